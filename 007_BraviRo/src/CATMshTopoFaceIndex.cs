@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BraviRo {
+public partial class CATMshTopoFaceIndex : global::System.IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  /// <summary>
+  /// Only the pointer and the ownership flag are stored, and no native call is made here.
+  /// </summary>
+  public CATMshTopoFaceIndex(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(CATMshTopoFaceIndex obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public HandleRef GetNativeCPtr()
+  {
+    return swigCPtr;
+  }
+
+  public virtual IntPtr Handle {
+    get {
+      return swigCPtr.Handle;
+    }
+  }
+
+  public virtual bool SWIGMemOwn {
+    get {
+      return swigCMemOwn;
+    }
+  }
+
+  public void TransferOwnershipToWrapper()
+  {
+    swigCMemOwn = true;
+  }
+
+  public void RelinquishOwnershipByWrapper()
+  {
+    swigCMemOwn = false;
+  }
+
+  public override bool Equals(object obj) {
+    CATMshTopoFaceIndex other = obj as CATMshTopoFaceIndex;
+    if (other != null)
+      return this.Handle == other.Handle;
+    else
+      return base.Equals(obj);
+  }
+
+  /// <summary>
+  /// This compares native pointers, not index values.
+  /// </summary>
+  public static bool operator ==(CATMshTopoFaceIndex a, object b) {
+    int ret = opEqualsEqualsHelper(a, b);
+    if (ret == -1) {
+      CATMshTopoFaceIndex aObject = a;
+      CATMshTopoFaceIndex bObject = b as CATMshTopoFaceIndex;
+      return aObject.Handle == bObject.Handle;
+    }
+    return ret != 0;
+  }
+
+  /// <summary>
+  /// Returns 1 for equal, 0 for unequal, or -1 when the handles must decide.
+  /// </summary>
+  protected static int opEqualsEqualsHelper(CATMshTopoFaceIndex a, object b) {
+    if ((object)a == b)
+      return 1;
+    if ((object)a == null || !(b is CATMshTopoFaceIndex))
+      return 0;
+    if (a == null && b == null)
+      return 1;
+    if ((object)a == null || b == null)
+      return 0;
+    return -1;
+  }
+
+  public static bool operator !=(CATMshTopoFaceIndex a, object b) {
+    return !(a == b);
+  }
+
+  ~CATMshTopoFaceIndex() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    // This keeps the finalizer from disposing a second time.
+    global::System.GC.SuppressFinalize(this);
+  }
+
+  /// <summary>
+  /// Default construction creates a native index that this wrapper owns.
+  /// </summary>
+  public CATMshTopoFaceIndex() : this(CGMMeshSimCorePInvoke.new_CATMshTopoFaceIndex__SWIG_0(), true) {
+    if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// idx is unsigned, and the resulting native index is owned by this wrapper.
+  /// </summary>
+  public CATMshTopoFaceIndex(uint idx) : this(CGMMeshSimCorePInvoke.new_CATMshTopoFaceIndex__SWIG_1(idx), true) {
+    if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
+  }
+}
+}
