@@ -155,6 +155,56 @@ namespace SelroTix
 			DestroyCells(&table->cells);
 		}
 
+		/// <summary>
+		/// Frees the cell vector's storage and leaves it empty, as the constructor does.
+		/// </summary>
+		internal static void DestroyCells(StdVector* cells)
+		{
+			if (cells->first != null)
+				Marshal.FreeHGlobal((IntPtr)cells->first);
+
+			cells->first = null;
+			cells->last = null;
+			cells->end = null;
+		}
+
+		/// <summary>
+		/// Copies count characters into the string and ends them with a null. While Capacity is below 8
+		/// the text lives inline in Buffer, which holds 7 characters and the terminator. From 8 on, it
+		/// lives behind Pointer, and a block too small for the text is replaced by one that fits.
+		/// </summary>
+		internal static void AssignString(WideString* os, char* chars, uint count)
+		{
+			bool onHeap = 8u <= (uint)os->Capacity;
+			char* target;
+
+			if (!onHeap && count < 8u)
+			{
+				target = os->Buffer;
+				os->Capacity = 7;
+			}
+			else if (onHeap && count <= (uint)os->Capacity)
+			{
+				target = os->Pointer;
+			}
+			else
+			{
+				target = (char*)Marshal.AllocHGlobal((int)(count + 1) * sizeof(char));
+
+				if (onHeap)
+					Marshal.FreeHGlobal((IntPtr)os->Pointer);
+
+				os->Pointer = target;
+				os->Capacity = (int)count;
+			}
+
+			for (uint index = 0; index < count; index++)
+				target[index] = chars[index];
+
+			target[count] = '\0';
+			os->Size = (int)count;
+		}
+
 		internal static void MarshalString(string s, WideString* os)
 		{
 			// Marshals to a null-terminated UTF-16 copy, measures it up to the terminator, and
