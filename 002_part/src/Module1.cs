@@ -112,6 +112,7 @@ internal unsafe partial class Module1
         }
     }
 
+#if false // built from 004_CrtImplementationDetails/src/Module1.cs, the fuller copy
     internal static int cvt_is_uidref(XmlNode root)
     {
         if (root == null || root.Attributes.GetNamedItem("uidRef") == null) {
@@ -138,6 +139,7 @@ internal unsafe partial class Module1
         dst_n = cvt.src.DocumentElement.SelectSingleNode(string.Format("//*[@uid = '{0}']", ref_n.InnerText));
         return dst_n;
     }
+#endif
 
     internal static int gco_set_units(GcoWriter* wr, double sunits)
     {
@@ -145,6 +147,7 @@ internal unsafe partial class Module1
         return 0;
     }
 
+#if false // built from 004_CrtImplementationDetails/src/Module1.cs, the fuller copy
     internal static byte[] MakeNullTermUTF8(string dotnet_str)
     {
         if(dotnet_str == null)
@@ -159,4 +162,5 @@ internal unsafe partial class Module1
 
         return utf8_bytes;
     }
+#endif
 }
