@@ -25,7 +25,8 @@ namespace Client_Configuration
             // The install root is the parent of the executable's folder and keeps its trailing
             // backslash, e.g. C:\Theorem\bin gives C:\Theorem\. Paths built later rely on that
             // backslash, such as theorem_inst + "ts_env.bat" and theorem_inst + "vcredist".
-            string theorem_inst = directory.Substring(0, directory.LastIndexOf('\\') + 1); ;
+            // The separator is the platform's, so under Mono /opt/Theorem/bin gives /opt/Theorem/.
+            string theorem_inst = directory.Substring(0, directory.LastIndexOf(Path.DirectorySeparatorChar) + 1); ;
 
             string filename = directory + @"\TheoremProps.txt";
             string ts_env_file = theorem_inst + @"ts_env.bat";
