@@ -1,5 +1,4 @@
-namespace Fenrovel {
-namespace CGM {
+namespace BraviRo {
 
 using System;
 using System.Runtime.InteropServices;
@@ -21,6 +20,63 @@ partial class CGMComponentPInvoke {
   /// </summary>
   static CustomExceptionHelper exceptionHelper = new CustomExceptionHelper();
   
+  /// <summary>
+  /// An explicit static constructor makes the runtime run the field initializers above before the first
+  /// call into the native library, so the callbacks are registered before the native side can need them.
+  /// </summary>
+  static CGMComponentPInvoke() {
+  }
+
+  public class SWIGPendingException {
+    public static bool Pending { get { return SWIGPendingExceptions.Pending; } }
+    public static Exception Retrieve() { return SWIGPendingExceptions.Retrieve(); }
+  }
+
+  protected class SWIGExceptionHelper {
+    [DllImport("CGMComponentProxyCs", EntryPoint="SWIGRegisterExceptionCallbacks_CGMComponent")]
+    public static extern void SWIGRegisterExceptionCallbacks_CGMComponent(SWIGPendingExceptions.ExceptionDelegate applicationDelegate, SWIGPendingExceptions.ExceptionArgumentDelegate argumentDelegate, SWIGPendingExceptions.ExceptionArgumentDelegate argumentNullDelegate, SWIGPendingExceptions.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_CGMComponent(SWIGPendingExceptions.applicationDelegate, SWIGPendingExceptions.argumentDelegate, SWIGPendingExceptions.argumentNullDelegate, SWIGPendingExceptions.argumentOutOfRangeDelegate);
+    }
+  }
+
+  protected class SWIGWStringExceptionHelper {
+    [DllImport("CGMComponentProxyCs", EntryPoint="SWIGRegisterWStringExceptionCallbacks_CGMComponent")]
+    public static extern void SWIGRegisterWStringExceptionCallbacks_CGMComponent(SWIGPendingExceptions.WStringExceptionDelegate applicationDelegate, SWIGPendingExceptions.WStringExceptionArgumentDelegate argumentDelegate, SWIGPendingExceptions.WStringExceptionArgumentDelegate argumentNullDelegate, SWIGPendingExceptions.WStringExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static SWIGWStringExceptionHelper() {
+      SWIGRegisterWStringExceptionCallbacks_CGMComponent(SWIGPendingExceptions.wstringApplicationDelegate, SWIGPendingExceptions.wstringArgumentDelegate, SWIGPendingExceptions.wstringArgumentNullDelegate, SWIGPendingExceptions.wstringArgumentOutOfRangeDelegate);
+    }
+  }
+
+  protected class SWIGStringHelper {
+    [DllImport("CGMComponentProxyCs", EntryPoint="SWIGRegisterStringCallback_CGMComponent")]
+    public static extern void SWIGRegisterStringCallback_CGMComponent(SWIGPendingExceptions.StringDelegate stringDelegate);
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_CGMComponent(SWIGPendingExceptions.stringDelegate);
+    }
+  }
+
+  protected class SWIGWStringHelper {
+    [DllImport("CGMComponentProxyCs", EntryPoint="SWIGRegisterWStringCallback_CGMComponent")]
+    public static extern void SWIGRegisterWStringCallback_CGMComponent(SWIGPendingExceptions.WStringDelegate wstringDelegate);
+
+    static SWIGWStringHelper() {
+      SWIGRegisterWStringCallback_CGMComponent(SWIGPendingExceptions.wstringDelegate);
+    }
+  }
+
+  class CustomExceptionHelper {
+    [DllImport("CGMComponentProxyCs", EntryPoint="SWIGRegisterCustomExceptionCallbacks_CGMComponent")]
+    public static extern void SWIGRegisterCustomExceptionCallbacks_CGMComponent(SWIGPendingExceptions.CATErrorExceptionDelegate catErrorDelegate, SWIGPendingExceptions.ExceptionDelegate briveLorErrorDelegate);
+
+    static CustomExceptionHelper() {
+      SWIGRegisterCustomExceptionCallbacks_CGMComponent(SWIGPendingExceptions.catErrorDelegate, SWIGPendingExceptions.briveLorErrorDelegate);
+    }
+  }
+
   /// <summary>
   /// Every import names the library without a file extension, so the runtime probes for the
   /// platform's own naming of that library. Each EntryPoint must match the exported symbol exactly,
@@ -1220,7 +1276,15 @@ partial class CGMComponentPInvoke {
   public static extern IntPtr CATICGMTopReverseSheet_SWIGUpcast(IntPtr jarg1);
   [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATICGMTopSeparateDomains_SWIGUpcast___")]
   public static extern IntPtr CATICGMTopSeparateDomains_SWIGUpcast(IntPtr jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CGMPart___")]
+  public static extern void delete_CGMPart(HandleRef jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CGMPointCloud___")]
+  public static extern void delete_CGMPointCloud(HandleRef jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CGMPointCloudData___")]
+  public static extern void delete_CGMPointCloudData(HandleRef jarg1);
 }
 
 }
-}
+
+// The 12 files that still say "using Fenrovel;" need the namespace to exist.
+namespace Fenrovel {}
