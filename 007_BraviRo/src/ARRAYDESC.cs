@@ -109,6 +109,18 @@ public partial class ARRAYDESC : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_ARRAYDESC(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public ushort cDims { set 
 			{
         SystemPInvoke.ARRAYDESC_cDims_set(swigCPtr, value);

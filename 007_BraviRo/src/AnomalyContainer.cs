@@ -87,6 +87,18 @@ Dispose(true);
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_AnomalyContainer(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each native call here is followed at once by a check that rethrows any error the native side
   /// left pending.
@@ -182,6 +194,18 @@ Dispose(true);
     public void Dispose() {
 Dispose(true);
       GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            CGMCompPolyPInvoke.delete_AnomalyContainer_Iterator(swigCPtr);
+          }
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+        }
+      }
     }
 
     public Iterator(Iterator other) : this(CGMCompPolyPInvoke.new_AnomalyContainer_Iterator(getCPtr(other)), true) {

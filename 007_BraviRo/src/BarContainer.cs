@@ -86,6 +86,18 @@ Dispose(true);
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_BarContainer(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public BarContainer() : this(CGMCompPolyPInvoke.new_BarContainer__SWIG_0(), true) {
     // Pending native errors are raised right after the call. When that happens, the wrapper
     // already holds the new pointer as owned.
@@ -171,6 +183,18 @@ Dispose(true);
     public void Dispose() {
 Dispose(true);
       GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            CGMCompPolyPInvoke.delete_BarContainer_Iterator(swigCPtr);
+          }
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+        }
+      }
     }
 
     /// <summary>

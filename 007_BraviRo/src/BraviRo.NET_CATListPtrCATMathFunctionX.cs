@@ -120,6 +120,18 @@ public partial class CATListPtrCATMathFunctionX : global::System.IDisposable, gl
     global::System.GC.SuppressFinalize(this);
   }
 
+	protected virtual void Dispose(bool disposing) {
+	   lock(this) {
+	      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+	         if (swigCMemOwn) {
+	            swigCMemOwn = false;
+	            GeometricObjectsPInvoke.delete_CATListPtrCATMathFunctionX(swigCPtr);
+	         }
+	         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+	      }
+	   }
+	}
+
   public global::System.Collections.IEnumerator GetEnumerator() {
     // Positions are 1-based, from 1 through Size(). The count is read once before the loop, so the
     // list should not be resized while it is being enumerated.
@@ -156,6 +168,13 @@ public partial class CATListPtrCATMathFunctionX : global::System.IDisposable, gl
   /// </summary>
   public CATListPtrCATMathFunctionX(CATListPtrCATMathFunctionX iCopy) : this(GeometricObjectsPInvoke.new_CATListPtrCATMathFunctionX__SWIG_2(CATListPtrCATMathFunctionX.getCPtr(iCopy)), true) {
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATMathFunctionX(CATMathFunctionX[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATMathFunctionX.getCPtr(iArray[i]).Handle;
+    return GeometricObjectsPInvoke.new_CATListPtrCATMathFunctionX__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATMathFunctionX(CATMathFunctionX[] iArray, int iSize) : this(SwigConstructCATListPtrCATMathFunctionX(iArray, iSize), true) {

@@ -97,6 +97,18 @@ public partial class BriveLorCGMHealTypeUtils : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorCgmPInvoke.delete_BriveLorCGMHealTypeUtils(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public static BriveLorWString CGMHealTypeToString(BriveLorCGMHealType iHealType) {
     // The enum goes across as int. The returned string wrapper owns its native memory.
     BriveLorWString ret = new BriveLorWString(BriveLorCgmPInvoke.BriveLorCGMHealTypeUtils_CGMHealTypeToString((int)iHealType), true);

@@ -94,6 +94,18 @@ public partial class BriveLorCGMSystem : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorCgmPInvoke.delete_BriveLorCGMSystem(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public static int Initialize(string ipLicenseKey) {
     int ret = BriveLorCgmPInvoke.BriveLorCGMSystem_Initialize__SWIG_0(ipLicenseKey);
     // A native exception is stored as pending during the call and rethrown here, and ret is then

@@ -82,6 +82,18 @@ public partial class BriveLorCGMSystemInitGuard : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorCgmPInvoke.delete_BriveLorCGMSystemInitGuard(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The guard is built from the licence key, and this wrapper owns the native object it creates.
   /// </summary>

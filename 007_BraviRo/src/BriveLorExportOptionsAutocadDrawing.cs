@@ -111,6 +111,18 @@ protected static int opEqualsEqualsHelper(BriveLorExportOptionsAutocadDrawing a,
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorExportOptionsAutocadDrawing(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// <inheritdoc/>
   /// </summary>

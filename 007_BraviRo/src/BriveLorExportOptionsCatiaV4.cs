@@ -124,6 +124,18 @@ public partial class BriveLorExportOptionsCatiaV4 : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorExportOptionsCatiaV4(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every native call is followed by this check. SWIG stores a native error as a pending
   /// exception, and without the check it would surface at some unrelated later call.

@@ -105,6 +105,18 @@ public partial class BriveLorImportOptionsSWDirectDrawing : IDisposable {
      GC.SuppressFinalize(this);
    }
 
+   protected virtual void Dispose(bool disposing) {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BriveLorPInvoke.delete_BriveLorImportOptionsSWDirectDrawing(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+     }
+   }
+
   /// <summary>
   /// The freshly created native object belongs to this wrapper.
   /// </summary>

@@ -106,6 +106,18 @@ public partial class BriveLorImportOptionsSolidWorksDrawing : IDisposable {
      GC.SuppressFinalize(this);
    }
 
+   protected virtual void Dispose(bool disposing) {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BriveLorPInvoke.delete_BriveLorImportOptionsSolidWorksDrawing(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+     }
+   }
+
   /// <summary>
   /// The new native object is owned by this wrapper.
   /// </summary>

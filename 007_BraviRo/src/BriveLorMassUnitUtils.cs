@@ -106,6 +106,18 @@ public partial class BriveLorMassUnitUtils : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorMassUnitUtils(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The enum is passed as its int value, so the managed numbering must match the native one; the
   /// returned string wrapper is owned by the caller.

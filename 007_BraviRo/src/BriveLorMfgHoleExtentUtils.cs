@@ -93,6 +93,19 @@ public partial class BriveLorMfgHoleExtentUtils : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorMfgHoleExtentUtils(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The returned string wraps a new native string that it owns.
   /// </summary>

@@ -153,6 +153,18 @@ public partial class BriveLorMultiProcessBatchDefinition : BriveLorObject {
       global::System.GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            BriveLorPInvoke.delete_BriveLorMultiProcessBatchDefinition_Token_t(swigCPtr);
+          }
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        }
+      }
+    }
+
     /// <summary>
     /// Creates an empty token owned by the wrapper, for use as oRefToken in
     /// WaitForNextAvailableReference.

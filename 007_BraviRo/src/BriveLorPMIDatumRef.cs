@@ -177,6 +177,18 @@ namespace BraviRo
                 GC.SuppressFinalize(this);
             }
 
+            protected virtual void Dispose(bool disposing) {
+                lock(this) {
+                    if (swigCPtr.Handle != IntPtr.Zero) {
+                        if (swigCMemOwn) {
+                            swigCMemOwn = false;
+                            BriveLorPInvoke.delete_BriveLorPMIDatumRef_ModifiedDatum(swigCPtr);
+                        }
+                        swigCPtr = new HandleRef(null, IntPtr.Zero);
+                    }
+                }
+            }
+
             public BriveLorPMIDatum Datum {
                 set {
                     // The assigned datum's wrapper keeps its own ownership. A null value is sent

@@ -162,6 +162,19 @@ namespace BraviRo
         // Stops the finalizer from running Dispose(false) again after an explicit dispose.
         GC.SuppressFinalize(this);
       }
+
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+            if (swigCMemOwn) {
+              swigCMemOwn = false;
+              BriveLorPInvoke.delete_BriveLorPMILeader_Point(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+        }
+      }
+
       public float x {
         set {
           // Writes straight into the native point; no managed copy of the coordinate is kept.
@@ -277,6 +290,19 @@ namespace BraviRo
         Dispose(true);
         GC.SuppressFinalize(this);
       }
+
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+            if (swigCMemOwn) {
+              swigCMemOwn = false;
+              BriveLorPInvoke.delete_BriveLorPMILeader_Point3D(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+        }
+      }
+
       public float x {
         set {
           BriveLorPInvoke.BriveLorPMILeader_Point3D_x_set(swigCPtr, value);

@@ -147,6 +147,18 @@ public partial class BriveLorPMINote : BriveLorPMIAnnotation {
       GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            BriveLorPInvoke.delete_BriveLorPMINote_Text(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+
     public double[] RGBAColor {
       set {
         SetRGBAColor(value);

@@ -98,6 +98,18 @@ public partial class BriveLorPolicyStream : IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorPolicyStream(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual bool Stream(BriveLorPolicyExchange iPolicyExchange) {
     bool ret = BriveLorPInvoke.BriveLorPolicyStream_Stream(swigCPtr, BriveLorPolicyExchange.getCPtr(iPolicyExchange));
     // The native call records failures as a pending exception rather than throwing, so it must be

@@ -131,6 +131,18 @@ public partial class BriveLorUnitSystemUtils : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BriveLorPInvoke.delete_BriveLorUnitSystemUtils(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
 
 /// <summary>
 ///     This method returns the name of a given unit system as a string.

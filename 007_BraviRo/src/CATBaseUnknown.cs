@@ -119,6 +119,18 @@ public partial class CATBaseUnknown : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_CATBaseUnknown(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public uint AddRef() {
     uint ret = SystemPInvoke.CATBaseUnknown_AddRef(swigCPtr);
     // The native side records an error as pending instead of unwinding, and it is rethrown here

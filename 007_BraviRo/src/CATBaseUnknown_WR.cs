@@ -99,6 +99,18 @@ public partial class CATBaseUnknown_WR : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_CATBaseUnknown_WR(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATBaseUnknown_WR() : this(SystemPInvoke.new_CATBaseUnknown_WR__SWIG_0(), true) {
     if (SystemPInvoke.SWIGPendingException.Pending) throw SystemPInvoke.SWIGPendingException.Retrieve();
   }

@@ -117,6 +117,19 @@ using System.Runtime.InteropServices;
      Dispose(true);
      global::System.GC.SuppressFinalize(this);
    }
+
+   protected virtual void Dispose(bool disposing) {
+     lock(this) {
+       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           GMModelCmpInterfacesPInvoke.delete_CATBendParameters(swigCPtr);
+         }
+         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+       }
+     }
+   }
+
    /// <summary>
    /// Object-valued getters return non-owning wrappers (false) around the pointer the native side
    /// hands back, or null for a zero pointer. Every accessor checks SWIGPendingException after the

@@ -32,14 +32,14 @@ public class CATBodyToMeshAdapterAssociative : CATBodyToMeshAdapter {
     // A zero native pointer means the node has no cell and yields null. The wrapper is built
     // without ownership, so releasing it never frees the cell. The factory picks the managed type,
     // and "as" gives null if that type is not a CATCell.
-    BraviRo.CATCell ret = (cPtr == global::System.IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new BraviRo.CONTAINER.CATCell(cPtr, false)) as CATCell;
+    BraviRo.CATCell ret = (cPtr == global::System.IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new BraviRo.CATCell(cPtr, false)) as CATCell;
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public BraviRo.CATCell GetTriangleCell(BraviRo.Triangle t) {
     global::System.IntPtr cPtr = CGMCompPolyPInvoke.CATBodyToMeshAdapterAssociative_GetTriangleCell(swigCPtr, BraviRo.Triangle.getCPtr(t));
-    BraviRo.CATCell ret = (cPtr == global::System.IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new BraviRo.CONTAINER.CATCell(cPtr, false)) as CATCell;
+    BraviRo.CATCell ret = (cPtr == global::System.IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new BraviRo.CATCell(cPtr, false)) as CATCell;
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

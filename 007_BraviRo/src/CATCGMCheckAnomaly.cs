@@ -95,6 +95,19 @@ using System.Runtime.InteropServices;
      Dispose(true);
      global::System.GC.SuppressFinalize(this);
    }
+
+   protected virtual void Dispose(bool disposing) {
+     lock(this) {
+       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           GMModelCmpInterfacesPInvoke.delete_CATCGMCheckAnomaly(swigCPtr);
+         }
+         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+       }
+     }
+   }
+
    /// <summary>
    /// The values are distinct bits, 1 and 2. GetSeverity casts the native integer without checking
    /// it, so any other value comes through as an unnamed enum value.

@@ -97,6 +97,18 @@ public partial class CATCGMCheckAnomalyValueInfo : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMCheckAnomalyValueInfo(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Creates an owned native copy of iOther. A null iOther is passed as a null pointer.
   /// </summary>

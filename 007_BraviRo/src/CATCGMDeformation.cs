@@ -96,6 +96,19 @@ using System.Runtime.InteropServices;
      Dispose(true);
      global::System.GC.SuppressFinalize(this);
    }
+
+   protected virtual void Dispose(bool disposing) {
+     lock(this) {
+       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           GMModelCmpInterfacesPInvoke.delete_CATCGMDeformation(swigCPtr);
+         }
+         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+       }
+     }
+   }
+
    /// <summary>
    /// Copy constructor. The native copy is owned by the new wrapper, and a null iOther is sent as a
    /// zero pointer.

@@ -119,6 +119,18 @@ public partial class CATCGMJournalList : IDisposable {
     Dispose(false);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATCGMJournalList(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public void Dispose() {
     Dispose(true);
     // This comes after Dispose(true), so the finalizer stays registered if Dispose(true) throws.

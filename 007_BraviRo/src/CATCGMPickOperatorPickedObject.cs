@@ -92,6 +92,18 @@ public partial class CATCGMPickOperatorPickedObject : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMPickOperatorPickedObject(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The distance is written through ref, and the uint return is the native status. Check it before
   /// trusting the value, since on failure the variable may keep its prior contents.

@@ -88,6 +88,18 @@ public partial class CATCGMPickOperatorResultIterator : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMPickOperatorResultIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// In C#, it++ rebinds the variable to the wrapper returned here. That wrapper is always
   /// non-owning, whatever the original wrapper's ownership was.

@@ -84,6 +84,18 @@ internal partial class CATCGMStreamUtils : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CATCGMStreamUtils(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The five header bytes are passed separately. Endianness and buffer size come back through the
   /// ref parameters, so read them only after this returns without throwing.

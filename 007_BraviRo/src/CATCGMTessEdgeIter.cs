@@ -94,6 +94,18 @@ public partial class CATCGMTessEdgeIter : IDisposable {
       GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+      lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+              if (swigCMemOwn) {
+                  swigCMemOwn = false;
+                  GMModelInterfacesPInvoke.delete_CATCGMTessEdgeIter(swigCPtr);
+              }
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+      }
+  }
+
   /// <summary>
   /// Every query here takes the face index iNuFace, so results are per face.
   /// </summary>

@@ -90,6 +90,18 @@ public partial class CATCGMTessFanIter : IDisposable {
       GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+      lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+              if (swigCMemOwn) {
+                  swigCMemOwn = false;
+                  GMModelInterfacesPInvoke.delete_CATCGMTessFanIter(swigCPtr);
+              }
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+      }
+  }
+
   /// <summary>
   /// Returns the fan count and also writes ioNbPtsAll. The parameter is ref, not out, so its
   /// incoming value is passed to native code too and must be assigned before the call.

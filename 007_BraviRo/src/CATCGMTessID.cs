@@ -90,6 +90,18 @@ public partial class CATCGMTessID : IDisposable {
       GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+      lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+              if (swigCMemOwn) {
+                  swigCMemOwn = false;
+                  GMModelInterfacesPInvoke.delete_CATCGMTessID(swigCPtr);
+              }
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+      }
+  }
+
   /// <summary>
   /// When both operands are typed CATCGMTessID, this overload wins over operator==(CATCGMTessID,
   /// object) and compares through native operator_equals_equals. Through the object overload, the

@@ -94,6 +94,18 @@ public partial class CATCGMTessPointIter : IDisposable {
       GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+      lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+              if (swigCMemOwn) {
+                  swigCMemOwn = false;
+                  GMModelInterfacesPInvoke.delete_CATCGMTessPointIter(swigCPtr);
+              }
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+      }
+  }
+
   public virtual int GetNbPoint() {
     int ret = GMModelInterfacesPInvoke.CATCGMTessPointIter_GetNbPoint(swigCPtr);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();

@@ -84,6 +84,18 @@ public partial class CATCGMTessPointPolyIter : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMTessPointPolyIter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual CATFace GetFace() {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMTessPointPolyIter_GetFace(swigCPtr);
     // A zero pointer gives null. Otherwise the face wrapper is created with ownership false.

@@ -85,6 +85,18 @@ public partial class CATCGMTessPolyIter : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMTessPolyIter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual int GetNbPoly(ref int ioNbPtsAll) {
     // ioNbPtsAll is passed by reference, so native code can read it and overwrite it. The return
     // value comes straight from native code.

@@ -81,6 +81,18 @@ public partial class CATCGMTessStripeIter : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMTessStripeIter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual int GetNbStri(ref int ioNbPtsAll) {
     // ioNbPtsAll is passed by reference, so the value given in may be overwritten by native code.
     // The return value is not altered here.

@@ -82,6 +82,18 @@ public partial class CATCGMTessTrianIter : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMTessTrianIter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual int GetNbTrian() {
     // The count comes straight from native code, with no range check here.
     int ret = GMModelInterfacesPInvoke.CATCGMTessTrianIter_GetNbTrian(swigCPtr);

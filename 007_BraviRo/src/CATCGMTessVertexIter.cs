@@ -82,6 +82,18 @@ public partial class CATCGMTessVertexIter : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelInterfacesPInvoke.delete_CATCGMTessVertexIter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual int GetNbFace() {
     // The count is returned as native code gives it, and nothing here checks that it is
     // non-negative.

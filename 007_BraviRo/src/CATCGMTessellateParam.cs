@@ -94,6 +94,18 @@ public partial class CATCGMTessellateParam : IDisposable {
       GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+      lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+              if (swigCMemOwn) {
+                  swigCMemOwn = false;
+                  GMModelInterfacesPInvoke.delete_CATCGMTessellateParam(swigCPtr);
+              }
+              swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+      }
+  }
+
   /// <summary>
   /// The native object is created inside the this(...) chain with ownership true. The
   /// pending-exception check can only run after that chain, when the wrapper already holds whatever

@@ -86,6 +86,18 @@ public partial class CATCGMVirtual : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATCGMVirtual(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Metaclass wrappers are built with ownership false, so this wrapper never owns the metaclass.
   /// Each call yields a new wrapper, so compare results with == or Equals, which go by handle, and

@@ -82,6 +82,18 @@ public partial class CATCGMVirtualMetaClass : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATCGMVirtualMetaClass(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// A null parent reaches the native constructor as a zero pointer. The new wrapper owns the
   /// metaclass it creates.

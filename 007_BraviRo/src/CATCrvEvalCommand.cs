@@ -90,6 +90,18 @@ public partial class CATCrvEvalCommand : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATCrvEvalCommand(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each read builds a new non-owning wrapper over the same native static command. Repeated reads
   /// give distinct managed objects that still compare equal under ==. Disposing one does not

@@ -122,6 +122,18 @@ public partial class CATCrvLimits : IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATCrvLimits(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATCrvLimits() : this(GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_0(), true) {
     // Native errors are recorded during the call, not thrown. This check rethrows them as managed
     // exceptions. Every wrapper below repeats it right after its native call and before the result

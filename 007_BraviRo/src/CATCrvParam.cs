@@ -105,6 +105,18 @@ public partial class CATCrvParam : IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATCrvParam(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Only a positive native result counts as true; 0 and negative results give false. The first
   /// operand must be non-null, because its method is called directly and a null throws

@@ -109,6 +109,18 @@ namespace BraviRo {
             GC.SuppressFinalize(this);
         }
 
+        protected virtual void Dispose(bool disposing) {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        GMOperatorsInterfacePInvoke.delete_CATDynFilletRadius(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+
         /// <summary>
         /// The wrapper created here owns the new native object. A null iLocation is passed as a
         /// zero handle.

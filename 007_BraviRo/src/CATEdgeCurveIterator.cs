@@ -135,6 +135,18 @@ public partial class CATEdgeCurveIterator : CATCGMVirtual {
       System.GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            GeometricObjectsPInvoke.delete_CATEdgeCurveIterator_CrvRep(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+
     public CATCurve _Crv {
       set {
         // A null curve stores a null pointer in the native field.
@@ -261,6 +273,7 @@ public partial class CATEdgeCurveIterator : CATCGMVirtual {
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
+    private HandleRef swigCPtr;
     protected bool swigCMemOwn;
   }
 

@@ -129,6 +129,18 @@ public partial class CATError : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CATError(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Replaces a plain CATError wrapper with a wrapper of the most specific listed error type that
   /// the native object reports, so callers can catch or test by type. The native error itself is
@@ -421,6 +433,26 @@ public partial class CATError : global::System.IDisposable {
     return ret;
   }
   /// @endcond
+
+  /// <summary>
+  /// Native copy of this error, wrapped without ownership; subclasses return their own copy.
+  /// </summary>
+  public virtual CATError CloneSelf() {
+    IntPtr cPtr = CGMComponentPInvoke.CATError_CloneSelf(swigCPtr);
+    CATError ret = (cPtr == IntPtr.Zero) ? null : new CATError(cPtr, false);
+    if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void raise() {
+    CGMComponentPInvoke.CATError_raise(swigCPtr);
+    if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void raise_ptr() {
+    CGMComponentPInvoke.CATError_raise_ptr(swigCPtr);
+    if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
+  }
 
 }
 

@@ -95,6 +95,18 @@ public partial class CATExtClonableManager : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATExtClonableManager(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual CATICGMObject ReadImage(CATICGMObject arg0) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATExtClonableManager_ReadImage(swigCPtr, CATICGMObject.getCPtr(arg0));
     // A zero pointer means no image and yields null; the wrapper is made with ownership false, so

@@ -115,6 +115,18 @@ public partial class CATFeatureIterator : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CATFeatureIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   
   public CATFeatureIterator() : this(GMModelCmpInterfacesPInvoke.new_CATFeatureIterator__SWIG_0(), true) {
     // A native error is stored as pending and rethrown right after the call. Checking after every

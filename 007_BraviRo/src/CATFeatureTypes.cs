@@ -102,6 +102,18 @@ public partial class CATFeatureTypes : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CATFeatureTypes(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
  public CATFeatureTypes() : this(GMModelCmpInterfacesPInvoke.new_CATFeatureTypes__SWIG_0(), true) {
     // Native failures are recorded during the call and rethrown here as a managed exception.
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();

@@ -81,6 +81,18 @@ public partial class CATHLRBodySubEdgeIterator : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATHLRBodySubEdgeIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Moves the shared native cursor and returns this same instance, not a copy.
   /// </summary>

@@ -99,6 +99,18 @@ public partial class CATICGMObjectHashTable : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATICGMObjectHashTable(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public virtual CATICGMObject KeyInterfaceLocate(int iTag) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATICGMObjectHashTable_KeyInterfaceLocate(swigCPtr, iTag);
     // A zero pointer means no object has this tag. The result does not own its native memory.

@@ -83,6 +83,18 @@ public partial class CATListPtrCATCGMVirtualItf : IDisposable, IEnumerable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATCGMVirtualItf(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Positions run from 1 to Size(), not from 0. For a size of 3, the items at 1, 2 and 3 are
   /// yielded. Size is read once before the loop, so the list must not change during enumeration.
@@ -118,6 +130,13 @@ public CATCGMVirtualItf this[int i] {
   /// </summary>
   public CATListPtrCATCGMVirtualItf(CATListPtrCATCGMVirtualItf iCopy) : this(MathematicsPInvoke.new_CATListPtrCATCGMVirtualItf__SWIG_2(CATListPtrCATCGMVirtualItf.getCPtr(iCopy)), true) {
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATCGMVirtualItf(CATCGMVirtualItf[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATCGMVirtualItf.getCPtr(iArray[i]).Handle;
+    return MathematicsPInvoke.new_CATListPtrCATCGMVirtualItf__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATCGMVirtualItf(CATCGMVirtualItf[] iArray, int iSize) : this(SwigConstructCATListPtrCATCGMVirtualItf(iArray, iSize), true) {

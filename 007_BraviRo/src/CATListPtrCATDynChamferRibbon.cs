@@ -132,6 +132,18 @@ public partial class CATListPtrCATDynChamferRibbon : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynChamferRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every constructor passes true, so the wrapper owns the native list it just created.
   /// </summary>
@@ -147,6 +159,13 @@ public partial class CATListPtrCATDynChamferRibbon : IDisposable {
 
   public CATListPtrCATDynChamferRibbon(CATListPtrCATDynChamferRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynChamferRibbon__SWIG_2(CATListPtrCATDynChamferRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynChamferRibbon(CATDynChamferRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynChamferRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynChamferRibbon__SWIG_3(ptrs, iSize);
   }
 
   /// <summary>

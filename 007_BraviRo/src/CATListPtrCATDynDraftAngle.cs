@@ -123,6 +123,18 @@ public partial class CATListPtrCATDynDraftAngle : System.IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynDraftAngle(swigCPtr);
+        }
+        swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>Constructor allowing you to initialize the capacity of the list. This could help performances to avoid allocation of memory.</summary>
   /// <param name="iInitAlloc">The number of bucket allocated in the list. Such number become minimum allocation size if the list is emptied.</param>
   public CATListPtrCATDynDraftAngle(int iInitAlloc) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftAngle__SWIG_0(iInitAlloc), true) {
@@ -140,6 +152,13 @@ public partial class CATListPtrCATDynDraftAngle : System.IDisposable {
   /// <summary>Copy constructor</summary>
   public CATListPtrCATDynDraftAngle(CATListPtrCATDynDraftAngle iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftAngle__SWIG_2(CATListPtrCATDynDraftAngle.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static global::System.IntPtr SwigConstructCATListPtrCATDynDraftAngle(CATDynDraftAngle[] iArray, int iSize) {
+    global::System.IntPtr[] ptrs = new global::System.IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynDraftAngle.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftAngle__SWIG_3(ptrs, iSize);
   }
 
   /// <summary>Constructor with an array and its size</summary>

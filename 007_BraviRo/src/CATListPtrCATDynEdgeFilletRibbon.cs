@@ -113,6 +113,18 @@ public partial class CATListPtrCATDynEdgeFilletRibbon : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynEdgeFilletRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every constructor below passes true, so the wrapper owns the list it creates. A native error
   /// is stored as pending, not thrown across the boundary, so it is checked straight after the
@@ -131,6 +143,13 @@ public partial class CATListPtrCATDynEdgeFilletRibbon : IDisposable {
   /// </summary>
   public CATListPtrCATDynEdgeFilletRibbon(CATListPtrCATDynEdgeFilletRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynEdgeFilletRibbon__SWIG_2(CATListPtrCATDynEdgeFilletRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynEdgeFilletRibbon(CATDynEdgeFilletRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynEdgeFilletRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynEdgeFilletRibbon__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynEdgeFilletRibbon(CATDynEdgeFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynEdgeFilletRibbon(iArray, iSize), true) {

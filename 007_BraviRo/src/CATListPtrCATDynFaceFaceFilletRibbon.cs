@@ -111,6 +111,18 @@ public partial class CATListPtrCATDynFaceFaceFilletRibbon : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynFaceFaceFilletRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// All constructors pass true, so the new native list belongs to this wrapper. Native failures
   /// are left pending instead of crossing the boundary, so each call is followed by a check.
@@ -128,6 +140,13 @@ public partial class CATListPtrCATDynFaceFaceFilletRibbon : IDisposable {
   /// </summary>
   public CATListPtrCATDynFaceFaceFilletRibbon(CATListPtrCATDynFaceFaceFilletRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFaceFaceFilletRibbon__SWIG_2(CATListPtrCATDynFaceFaceFilletRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynFaceFaceFilletRibbon(CATDynFaceFaceFilletRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynFaceFaceFilletRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFaceFaceFilletRibbon__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynFaceFaceFilletRibbon(CATDynFaceFaceFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynFaceFaceFilletRibbon(iArray, iSize), true) {

@@ -97,6 +97,19 @@ public partial class CATListPtrCATDynFilletBlendVertex : global::System.IDisposa
     // a second time.
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynFilletBlendVertex(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public int Size() {
     int ret = GMOperatorsInterfacePInvoke.CATListPtrCATDynFilletBlendVertex_Size__SWIG_0(swigCPtr);
     // A native error is recorded rather than thrown across the boundary. It must be checked

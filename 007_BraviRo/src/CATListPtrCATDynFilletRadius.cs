@@ -95,6 +95,19 @@ public partial class CATListPtrCATDynFilletRadius : global::System.IDisposable {
     // Dispose(true).
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynFilletRadius(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The chained constructor creates the native list first and marks it as owned by this wrapper.
   /// Only after that is the pending error checked, so a failure throws before the caller gets a
@@ -117,6 +130,13 @@ public partial class CATListPtrCATDynFilletRadius : global::System.IDisposable {
   /// </summary>
   public CATListPtrCATDynFilletRadius(CATListPtrCATDynFilletRadius iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRadius__SWIG_2(CATListPtrCATDynFilletRadius.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static global::System.IntPtr SwigConstructCATListPtrCATDynFilletRadius(CATDynFilletRadius[] iArray, int iSize) {
+    global::System.IntPtr[] ptrs = new global::System.IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynFilletRadius.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRadius__SWIG_3(ptrs, iSize);
   }
 
   /// <summary>

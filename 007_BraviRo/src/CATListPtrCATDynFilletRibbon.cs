@@ -129,6 +129,19 @@ public partial class CATListPtrCATDynFilletRibbon : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynFilletRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The native list is created in the constructor initializer, before the body runs. A native
   /// error is recorded as pending and rethrown here as a managed exception.
@@ -146,6 +159,13 @@ public partial class CATListPtrCATDynFilletRibbon : IDisposable {
   /// </summary>
   public CATListPtrCATDynFilletRibbon(CATListPtrCATDynFilletRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRibbon__SWIG_2(CATListPtrCATDynFilletRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynFilletRibbon(CATDynFilletRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynFilletRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRibbon__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynFilletRibbon(CATDynFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynFilletRibbon(iArray, iSize), true) {

@@ -129,6 +129,19 @@ public partial class CATListPtrCATDynRemoveFaceFilletRibbon : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynRemoveFaceFilletRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The native list is created in the constructor initializer, before the body runs. A native
   /// error is recorded as pending and rethrown here as a managed exception.
@@ -146,6 +159,13 @@ public partial class CATListPtrCATDynRemoveFaceFilletRibbon : IDisposable {
   /// </summary>
   public CATListPtrCATDynRemoveFaceFilletRibbon(CATListPtrCATDynRemoveFaceFilletRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynRemoveFaceFilletRibbon__SWIG_2(CATListPtrCATDynRemoveFaceFilletRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynRemoveFaceFilletRibbon(CATDynRemoveFaceFilletRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynRemoveFaceFilletRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynRemoveFaceFilletRibbon__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynRemoveFaceFilletRibbon(CATDynRemoveFaceFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynRemoveFaceFilletRibbon(iArray, iSize), true) {

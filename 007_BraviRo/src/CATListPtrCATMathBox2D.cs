@@ -102,6 +102,18 @@ public partial class CATListPtrCATMathBox2D : IDisposable, IEnumerable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathBox2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator()
   {
     // The count is taken once at the start. With Size() == 2 the loop yields this[1] and this[2].

@@ -104,6 +104,18 @@ public partial class CATListPtrCATMathCircleArc2D : IDisposable, IEnumerable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathCircleArc2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator()
   {
     // Size() is called once. Positions 1 to Size() are yielded in order, for example 1, 2, 3 for

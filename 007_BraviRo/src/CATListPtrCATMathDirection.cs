@@ -105,6 +105,18 @@ public partial class CATListPtrCATMathDirection : IDisposable, IEnumerable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathDirection(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator()
   {
     // The loop counts down from the size read at the start while the index counts up from 1. With

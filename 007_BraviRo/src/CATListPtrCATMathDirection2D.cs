@@ -105,6 +105,18 @@ public partial class CATListPtrCATMathDirection2D : IDisposable, IEnumerable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathDirection2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator()
   {
     // The size is fixed at the first call. Positions start at 1, so two directions yield this[1]

@@ -104,6 +104,18 @@ public partial class CATListPtrCATMathLine2D : global::System.IDisposable, globa
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathLine2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Get an enumerator for this list
   /// </summary>

@@ -89,6 +89,18 @@ public partial class CATListPtrCATMathTransformation : IDisposable, IEnumerable 
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathTransformation(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator() {
     int size = Size();
     // Positions are 1-based. Size() is taken once before the loop, so the count stays fixed for

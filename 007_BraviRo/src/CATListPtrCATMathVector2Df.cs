@@ -92,6 +92,18 @@ public partial class CATListPtrCATMathVector2Df : IDisposable, IEnumerable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATListPtrCATMathVector2Df(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator GetEnumerator() {
     int size = Size();
     // Positions are 1-based, and Size() is read once before the loop.

@@ -81,7 +81,7 @@ public class CATListPtrCATPoint : CATCollecRoot {
   /// </summary>
   private CATPoint GetAt(int iPos) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATListPtrCATPoint_GetAt(swigCPtr, iPos);
-    CATPoint ret = (cPtr == IntPtr.Zero) ? null : GeometricObjectFactory.Instance.Make(new CATPoint(cPtr, false)) as CATPoint;
+    CATPoint ret = (cPtr == IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new CATPoint(cPtr, false)) as CATPoint;
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -70,7 +70,7 @@ public class CATListPtrCATSurface : CATCollecRoot {
   /// </summary>
   private CATSurface GetAt(int iPos) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATListPtrCATSurface_GetAt(swigCPtr, iPos);
-    CATSurface ret = (cPtr == IntPtr.Zero) ? null : GeometricObjectFactory.Instance.Make(new CATSurface(cPtr, false)) as CATSurface;
+    CATSurface ret = (cPtr == IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new CATSurface(cPtr, false)) as CATSurface;
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -121,6 +121,18 @@ namespace BraviRo {
       global::System.GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            GMModelCmpInterfacesPInvoke.delete_CATListPtrCGMTessBody(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+
     /// <summary>
     /// Indices run from 1 to Size() inclusive, and Size is read once before the loop. For Size 3
     /// this yields this[1], this[2], this[3]. An empty list yields nothing.
@@ -152,6 +164,13 @@ namespace BraviRo {
 
   public CATListPtrCGMTessBody(CATListPtrCGMTessBody iCopy) : this(GMModelCmpInterfacesPInvoke.new_CATListPtrCGMTessBody__SWIG_2(CATListPtrCGMTessBody.getCPtr(iCopy)), true) {
     if ((GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) != false) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCGMTessBody(CGMTessBody[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CGMTessBody.getCPtr(iArray[i]).Handle;
+    return GMModelCmpInterfacesPInvoke.new_CATListPtrCGMTessBody__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCGMTessBody(CGMTessBody[] iArray, int iSize) : this(SwigConstructCATListPtrCGMTessBody(iArray, iSize), true) {

@@ -66,6 +66,13 @@ public partial class CATListValCATString : CATCollecRoot {
     if (SystemPInvoke.SWIGPendingException.Pending) throw SystemPInvoke.SWIGPendingException.Retrieve();
   }
 
+  private static IntPtr SwigConstructCATListValCATString(CATString[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATString.getCPtr(iArray[i]).Handle;
+    return SystemPInvoke.new_CATListValCATString__SWIG_5(ptrs, iSize);
+  }
+
   /// <summary>
   /// The managed array is first converted by SwigConstructCATListValCATString, and its pointer
   /// result then feeds the owning constructor chain.

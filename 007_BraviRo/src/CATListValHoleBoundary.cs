@@ -63,7 +63,7 @@ public class CATListValHoleBoundary : CATCollecRoot
     return ret;
   }
 
-  public void RemoveAll(BraviRo.CORE.CATCollec.MemoryHandling iMH) {
+  public void RemoveAll(BraviRo.CATCollec.MemoryHandling iMH) {
     // The enum is passed as its int value, so its members must keep the native numbering.
     CGMCompPolyPInvoke.CATListValHoleBoundary_RemoveAll__SWIG_0(swigCPtr, (int)iMH);
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();

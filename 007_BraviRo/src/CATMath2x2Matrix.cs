@@ -117,6 +117,18 @@ namespace BraviRo {
       // The native matrix is already released, so the finalizer must not run a second time.
       GC.SuppressFinalize(this);
     }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            MathematicsPInvoke.delete_CATMath2x2Matrix(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
      
       /// <summary>
       /// Each native call records its error rather than throwing across the native boundary. The

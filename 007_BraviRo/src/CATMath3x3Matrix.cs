@@ -110,6 +110,18 @@ public partial class CATMath3x3Matrix : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMath3x3Matrix(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each operator returns a fresh wrapper that owns its result. In a chained expression such as a
   /// * b + c, the intermediate wrapper is left to the finalizer unless it is kept and disposed.

@@ -106,6 +106,18 @@ public partial class CATMathBox : IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathBox(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMathBox() : this(MathematicsPInvoke.new_CATMathBox__SWIG_0(), true) {
     // Native code records a failure instead of throwing across the boundary. The failure is
     // rethrown here, after the native object was created.

@@ -112,6 +112,19 @@ public partial class CATMathComplex : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathComplex(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
  /// <summary>
  /// Each constructor allocates a native object owned by this wrapper. A native error is parked as a
  /// pending exception and rethrown here, after the wrapper already holds the pointer.

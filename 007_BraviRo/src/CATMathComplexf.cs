@@ -110,6 +110,19 @@ public partial class CATMathComplexf : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathComplexf(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
  /// <summary>
  /// Each constructor allocates an owned native object. A pending native error is rethrown only
  /// after the wrapper has taken the pointer.

@@ -43,6 +43,13 @@ public partial class CATMathGridOfPoints : CATMathGrid {
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
+  private static IntPtr SwigConstructCATMathGridOfPoints(int iNbRows, int iNbColumns, CATMathPoint[] iArrayPoint) {
+    IntPtr[] ptrs = new IntPtr[iArrayPoint == null ? 0 : iArrayPoint.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATMathPoint.getCPtr(iArrayPoint[i]).Handle;
+    return MathematicsPInvoke.new_CATMathGridOfPoints__SWIG_2(iNbRows, iNbColumns, ptrs);
+  }
+
   public CATMathGridOfPoints(int iNbRows, int iNbColumns, CATMathPoint[] iArrayPoint) : this(SwigConstructCATMathGridOfPoints(iNbRows, iNbColumns, iArrayPoint), true) {
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }

@@ -33,6 +33,13 @@ public partial class CATMathGridOfVectors : CATMathGrid {
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
+  private static IntPtr SwigConstructCATMathGridOfVectors(int iNbRows, int iNbColumns, CATMathVector[] iArrayVector) {
+    IntPtr[] ptrs = new IntPtr[iArrayVector == null ? 0 : iArrayVector.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATMathVector.getCPtr(iArrayVector[i]).Handle;
+    return MathematicsPInvoke.new_CATMathGridOfVectors__SWIG_2(iNbRows, iNbColumns, ptrs);
+  }
+
   /// <summary>
   /// The array goes through SwigConstructCATMathGridOfVectors; nothing here checks its length
   /// against iNbRows times iNbColumns.

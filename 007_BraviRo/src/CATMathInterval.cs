@@ -152,6 +152,18 @@ namespace BraviRo {
       System.GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != System.IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            AdvancedMathematicsPInvoke.delete_CATMathInterval(swigCPtr);
+          }
+          swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        }
+      }
+    }
+
     /// <summary> Overloaded addition operator </summary>
     public static CATMathInterval operator +(CATMathInterval lhs, CATMathInterval rhs) {
       // Every arithmetic operator returns a new wrapper that owns a new native result. Chained

@@ -106,6 +106,18 @@ public partial class CATMathLine2D : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathLine2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMathLine2D() : this(MathematicsPInvoke.new_CATMathLine2D__SWIG_0(), true) {
     // Native errors are queued rather than thrown, so each call checks for a pending exception
     // afterwards.

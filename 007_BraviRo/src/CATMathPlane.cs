@@ -109,6 +109,19 @@ public partial class CATMathPlane : IDisposable  {
     // Keeps the finalizer from calling Dispose a second time.
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathPlane(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The native allocation runs in the chained constructor call before this body. The wrapper
   /// therefore already holds the pointer when a pending native error is checked and thrown.

@@ -97,6 +97,19 @@ public partial class CATMathPoint : IDisposable  {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathPoint(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every arithmetic operator allocates a new native result owned by the returned wrapper. In a
   /// chained expression such as a + v - w, the intermediate wrappers are never disposed, so their

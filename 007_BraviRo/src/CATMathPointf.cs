@@ -85,6 +85,18 @@ public partial class CATMathPointf : System.IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathPointf(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each coordinate access crosses into native code and checks for a pending kernel error. Read
   /// values into locals inside loops.

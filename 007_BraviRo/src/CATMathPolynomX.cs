@@ -2,7 +2,7 @@ using global::System;
 using global::System.Runtime.InteropServices;
 
 namespace BraviRo {
-public class CATMathPolynomX : CATMathFoundationX {
+public class CATMathPolynomX : CATMathFunctionX {
   internal new HandleRef swigCPtr;
 
   /// <summary>

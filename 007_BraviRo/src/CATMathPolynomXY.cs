@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using BraviRo;
 
 namespace BraviRo {
-public class CATMathPolynomXY : CATMathFoundationXY {
+public class CATMathPolynomXY : CATMathFunctionXY {
   /// <summary>
   /// Pointer to the native object as this class's own native type. HandleRef ties it to this
   /// wrapper so the wrapper stays reachable for the length of each native call.

@@ -127,6 +127,18 @@ namespace BraviRo {
       global::System.GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            MathematicsPInvoke.delete_CATMathSetOfLongs(swigCPtr);
+          }
+          swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+        }
+      }
+    }
+
     /// <summary>Default constructor.</summary>
     public CATMathSetOfLongs() : this(MathematicsPInvoke.new_CATMathSetOfLongs__SWIG_0(), true) {
       // Native errors are queued as a pending exception and rethrown here. Every wrapped call

@@ -127,6 +127,18 @@ public partial class CATMathTransformation2D : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathTransformation2D(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Native errors are not thrown across the boundary; they are left as a pending exception. The
   /// flag must be checked right after each native call so the failure is raised by the call that

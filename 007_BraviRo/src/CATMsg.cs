@@ -91,6 +91,18 @@ public partial class CATMsg : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_CATMsg(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMsg() : this(SystemPInvoke.new_CATMsg__SWIG_0(), true) {
     // Native errors are held as pending and rethrown here, so this check has to follow every
     // native call before its result is used.

@@ -88,6 +88,18 @@ public partial class CATMsgCatalog : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_CATMsgCatalog(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Catalogs created through these constructors are owned by this wrapper, as the true flag shows.
   /// </summary>

@@ -114,6 +114,20 @@ public partial class CATMshBase : IDisposable {
     CGMMeshSimCorePInvoke.CATMshBase_ReleaseInternal(swigCPtr);
     if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
   }
+
+  /// <summary>
+  /// Releases the native reference once, owned or not: creators hand these objects over unowned
+  /// and Release() no longer releases them.
+  /// </summary>
+  protected void ReleaseForDispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        ReleaseInternal();
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
 }
 
 }

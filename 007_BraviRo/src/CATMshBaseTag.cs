@@ -91,6 +91,18 @@ public partial class CATMshBaseTag : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshBaseTag(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each constructor creates a native tag owned by this wrapper; the pending-error check runs only
   /// after the wrapper is built, so a failure still leaves a finalizable object.

@@ -103,6 +103,18 @@ namespace BraviRo {
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						CGMMeshSimCorePInvoke.delete_CATMshDomain(swigCPtr);
+					}
+					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Each call creates a new native enumerator, and foreach disposes it when the loop ends.
 		/// </summary>

@@ -93,6 +93,18 @@ namespace BraviRo {
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						CGMMeshSimCorePInvoke.delete_CATMshDomainEnumerator(swigCPtr);
+					}
+					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Each read calls the native side and wraps a new element object, so read Current once per
 		/// step and keep it in a local.

@@ -94,6 +94,18 @@ namespace BraviRo {
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						CGMMeshSimCorePInvoke.delete_CATMshDomainIndex(swigCPtr);
+					}
+					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+				}
+			}
+		}
+
 		
 		/// <summary>
 		/// Builds an index with no value supplied, so the native default applies.

@@ -92,6 +92,18 @@ namespace BraviRo {
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						CGMMeshSimCorePInvoke.delete_CATMshElement(swigCPtr);
+					}
+					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Values cross to native code as int, so they must keep matching the native enumeration.
 		/// Casting an int from native never fails, so an unlisted value becomes an unnamed Type.

@@ -92,6 +92,18 @@ namespace BraviRo {
 			global::System.GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						CGMMeshSimCorePInvoke.delete_CATMshElementVertexIndexEnumerator(swigCPtr);
+					}
+					swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+				}
+			}
+		}
+
 		/// <summary>
 		/// Each read wraps a new CATMshVertexIndex that owns its native object, so two reads in one
 		/// step give two separate objects.

@@ -98,6 +98,18 @@ internal partial class CATMshMeshContainerOfCATMshDomainEnumerator : global::Sys
     global::System.GC.SuppressFinalize(this);
   } 
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshMeshContainerOfCATMshDomainEnumerator(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   object global::System.Collections.IEnumerator.Current {
     get {
       return this.Current;

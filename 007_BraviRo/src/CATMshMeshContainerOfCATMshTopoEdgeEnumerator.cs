@@ -95,6 +95,18 @@ internal partial class CATMshMeshContainerOfCATMshTopoEdgeEnumerator : global::S
 /// </summary>
 public void Dispose() {Dispose(true); global::System.GC.SuppressFinalize(this);}
 
+protected virtual void Dispose(bool disposing) {
+  lock(this) {
+    if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        CGMMeshSimCorePInvoke.delete_CATMshMeshContainerOfCATMshTopoEdgeEnumerator(swigCPtr);
+      }
+      swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+    }
+  }
+}
+
   /// <summary>
   /// Each read builds a new CATMshTopoEdge wrapper marked as owning its native object, so repeated
   /// reads give distinct wrappers.

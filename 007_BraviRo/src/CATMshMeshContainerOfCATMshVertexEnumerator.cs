@@ -97,6 +97,18 @@ internal partial class CATMshMeshContainerOfCATMshVertexEnumerator : global::Sys
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshMeshContainerOfCATMshVertexEnumerator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMshVertex Current {
     get {
       return GetCurrent();

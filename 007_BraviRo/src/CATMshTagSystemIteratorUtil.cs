@@ -94,6 +94,18 @@ internal partial class CATMshTagSystemIteratorUtil : global::System.IDisposable 
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshTagSystemIteratorUtil(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The iterator owns its native object. A null ipOwner or ipTag is passed on as a zero pointer.
   /// </summary>

@@ -94,5 +94,18 @@ public partial class CATMshTopoEdge : global::System.IDisposable {
     // This keeps the finalizer from disposing again after an explicit Dispose.
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshTopoEdge(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
 }
 }

@@ -89,6 +89,18 @@ public partial class CATMshTopoVertex : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshTopoVertex(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMshMeshCloneableContainerCATMshVertex GetContainerOfVertices() {
     // This wrapper does not own the container, so disposing the wrapper leaves the native
     // container in place.

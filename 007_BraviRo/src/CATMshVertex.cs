@@ -81,6 +81,18 @@ public partial class CATMshVertex : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_CATMshVertex(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMshVertex(CATMshVertexIndex vertexIndex, double iX, double iY, double iZ)
  {
     // The factory returns a wrapper that does not own the native vertex, and its handle is moved

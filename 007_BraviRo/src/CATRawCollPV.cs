@@ -85,6 +85,18 @@ public partial class CATRawCollPV : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemPInvoke.delete_CATRawCollPV(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATRawCollPV(int iInitAlloc) : this(SystemPInvoke.new_CATRawCollPV__SWIG_0(iInitAlloc), true) {
     if (SystemPInvoke.SWIGPendingException.Pending) throw SystemPInvoke.SWIGPendingException.Retrieve();
   }

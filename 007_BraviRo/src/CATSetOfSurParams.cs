@@ -98,6 +98,18 @@ public partial class CATSetOfSurParams : IDisposable {
 		GC.SuppressFinalize(this);
 	}
 
+	protected virtual void Dispose(bool disposing) {
+	   lock(this) {
+	      if (swigCPtr.Handle != IntPtr.Zero) {
+	         if (swigCMemOwn) {
+	            swigCMemOwn = false;
+	            GeometricObjectsPInvoke.delete_CATSetOfSurParams(swigCPtr);
+	         }
+	         swigCPtr = new HandleRef(null, IntPtr.Zero);
+	      }
+	   }
+	}
+
   public CATSetOfSurParams() : this(GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_0(), true) {
     // Native errors are only recorded during the call, so each wrapper checks and rethrows them
     // right after.

@@ -88,6 +88,18 @@ public partial class CATSoftwareModification : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CATMathStreamPInvoke.delete_CATSoftwareModification(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Returns null when the native lookup yields no object. The wrapper does not own the result, so
   /// disposing it leaves the native modification in place.

@@ -120,6 +120,18 @@ public partial class CATString : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemTSPInvoke.delete_CATString(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every native call is followed by this check. Native errors are recorded as pending rather than
   /// thrown across the boundary, and are rethrown here. In constructors, the chained this(...) has

@@ -126,6 +126,18 @@ public partial class CATSurEvalCommand : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATSurEvalCommand(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Creates a native object owned by this wrapper. The pending-exception check must follow each
   /// native call directly, because errors raised in native code are stored and only surface when

@@ -101,6 +101,18 @@ namespace BraviRo {
             global::System.GC.SuppressFinalize(this);
         }
 
+        protected virtual void Dispose(bool disposing) {
+            lock(this) {
+                if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        GeometricObjectsPInvoke.delete_CATSurLimits(swigCPtr);
+                    }
+                    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+                }
+            }
+        }
+
         /// <summary>
         /// Native failures are recorded rather than thrown across the P/Invoke boundary. Every
         /// native call is followed by this check so the failure surfaces before any result is used.

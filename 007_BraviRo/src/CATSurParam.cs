@@ -104,6 +104,18 @@ public partial class CATSurParam : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATSurParam(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public static bool operator ==(CATSurParam lhs, CATSurParam rhs) {   
     if (ReferenceEquals(lhs, rhs)) {
       return true;

@@ -26,7 +26,7 @@ namespace BraviRo {
             IntPtr cPtr = GeometricObjectsPInvoke.CATTabulatedCylinder_GetProfile__SWIG_0(swigCPtr);
             // The factory takes a non-owning CATCurve and may return a more derived wrapper; the
             // "as" cast yields null if the result is not a CATCurve.
-            CATCurve ret = (cPtr == IntPtr.Zero) ? null : CATICGMUnknownFactory.Make<CATCurve>(new CATCurve(cPtr, false)) as CATCurve;
+            CATCurve ret = (cPtr == IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new CATCurve(cPtr, false)) as CATCurve;
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
             return ret;
         }

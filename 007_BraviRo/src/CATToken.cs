@@ -84,6 +84,18 @@ public partial class CATToken : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemTSPInvoke.delete_CATToken(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The tokenizer owns its native object from construction. The input string is passed by pointer,
   /// so a null input becomes a null pointer.

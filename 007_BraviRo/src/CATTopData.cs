@@ -105,6 +105,18 @@ namespace BraviRo
         System.GC.SuppressFinalize(this);
       }
 
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+            if (swigCMemOwn) {
+              swigCMemOwn = false;
+              GMModelInterfacesPInvoke.delete_CATTopData(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+        }
+      }
+
       /// <summary>
       /// A pending native exception is rethrown right after the call, before the wrapper is used.
       /// Constructors create a native object that this wrapper owns.

@@ -96,6 +96,18 @@ namespace BraviRo
         System.GC.SuppressFinalize(this);
       }
 
+      protected virtual void Dispose(bool disposing) {
+        lock(this) {
+          if (swigCPtr.Handle != IntPtr.Zero) {
+            if (swigCMemOwn) {
+              swigCMemOwn = false;
+              GMModelInterfacesPInvoke.delete_CATTopSharpness(swigCPtr);
+            }
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+          }
+        }
+      }
+
       /// <summary>
       /// Reads and writes go straight to the native field on every access. No copy is kept on the
       /// managed side, so the value reflects native updates.

@@ -112,6 +112,18 @@ public partial class CATTransitionDeviationResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATTransitionDeviationResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public double PtDev {
     set {
       GMOperatorsInterfacePInvoke.CATTransitionDeviationResult_PtDev_set(swigCPtr, value);

@@ -113,6 +113,18 @@ public partial class CATTransitionPositionResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATTransitionPositionResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CATPoint PtDev1 {
     set {
       // A null point is passed to native code as a zero pointer.

@@ -127,6 +127,18 @@ public partial class CATUnicodeChar : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemTSPInvoke.delete_CATUnicodeChar(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATUnicodeChar() : this(SystemTSPInvoke.new_CATUnicodeChar__SWIG_0(), true) {
     // Native errors are recorded during the call and raised here. The wrapper already exists and
     // already owns its pointer when the exception is thrown.

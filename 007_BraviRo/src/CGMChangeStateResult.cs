@@ -107,6 +107,18 @@ public partial class CGMChangeStateResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMChangeStateResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The returned wrapper is created as owner, so each call gives a separate CGMChangeData with its
   /// own lifetime.

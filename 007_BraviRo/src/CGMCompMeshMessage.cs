@@ -95,6 +95,18 @@ public partial class CGMCompMeshMessage : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompMesherBridgePInvoke.delete_CGMCompMeshMessage(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public int GetCode() {
     int ret = CGMCompMesherBridgePInvoke.CGMCompMeshMessage_GetCode(swigCPtr);
     // A native error is stored during the call and rethrown here, so each call must be checked

@@ -86,6 +86,18 @@ public partial class CGMCompMeshStreamer : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompMesherBridgePInvoke.delete_CGMCompMeshStreamer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Returns null when the native read gives no mesh. Ownership moves to the returned wrapper only
   /// when a mesh came back.

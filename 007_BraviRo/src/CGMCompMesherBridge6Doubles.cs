@@ -89,6 +89,18 @@ namespace BraviRo {
             GC.SuppressFinalize(this);
         }
 
+        protected virtual void Dispose(bool disposing) {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        CGMCompMesherBridgePInvoke.delete_CGMCompMesherBridge6Doubles(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+            }
+        }
+
         /// <summary>
         /// The wrapper owns the object it just created.
         /// </summary>

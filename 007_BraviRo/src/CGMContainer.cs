@@ -24,8 +24,7 @@ public class CGMContainer : CATCGMVirtual {
   }
 
   protected override void Dispose(bool disposing) {
-    // Runs before base disposal, while swigCPtr still points at the native object;
-    // ReleaseForDispose is not shown here.
+    // Runs before base disposal, while swigCPtr still points at the native object.
     ReleaseForDispose();
     base.Dispose(disposing);
   }
@@ -84,6 +83,20 @@ public class CGMContainer : CATCGMVirtual {
   protected void ReleaseInternal() {
     CGMComponentPInvoke.CGMContainer_ReleaseInternal(swigCPtr);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Releases the native reference once, owned or not: creators hand these objects over unowned
+  /// and Release() no longer releases them.
+  /// </summary>
+  protected void ReleaseForDispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        ReleaseInternal();
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
   }
 }
 }

@@ -106,6 +106,18 @@ public partial class CGMContainerLoadResult : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMContainerLoadResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every native call is followed by this check. An error raised in native code is queued and
   /// rethrown here as a managed exception. The change data is wrapped as owned by the returned

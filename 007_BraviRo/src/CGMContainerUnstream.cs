@@ -92,6 +92,18 @@ public partial class CGMContainerUnstream : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMContainerUnstream(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// This method does not use the native object behind this wrapper. The static
   /// CATCGMStreamUtilsExt.UnstreamContainerExt reads the stream and sets oContainer.

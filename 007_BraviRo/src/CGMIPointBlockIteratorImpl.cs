@@ -94,6 +94,18 @@ public partial class CGMIPointBlockIteratorImpl : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMIPointBlockIteratorImpl(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// All members are virtual, so a subclass may override them. The base versions always call native
   /// code.

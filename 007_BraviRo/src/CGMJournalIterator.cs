@@ -96,6 +96,18 @@ public partial class CGMJournalIterator : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMJournalIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public void Reset() {
     // The native error check follows even this void call, so a failed reset throws here.
     CGMComponentPInvoke.CGMJournalIterator_Reset(swigCPtr);

@@ -93,6 +93,19 @@ public partial class CGMKeptObjectsManager : IDisposable {
     // time.
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMKeptObjectsManager(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMKeptObjectsManager() : this(CGMComponentPInvoke.new_CGMKeptObjectsManager__SWIG_0(), true) {
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }

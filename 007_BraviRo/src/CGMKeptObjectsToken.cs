@@ -90,6 +90,19 @@ public partial class CGMKeptObjectsToken : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMKeptObjectsToken(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMKeptObjectsToken() : this(CGMComponentPInvoke.new_CGMKeptObjectsToken__SWIG_0(), true) {
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }

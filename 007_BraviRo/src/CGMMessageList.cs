@@ -84,6 +84,19 @@ public partial class CGMMessageList : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMMessageList(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// A native failure is parked as a pending exception. Checking right after the call throws it
   /// here rather than handing back a half-built list.

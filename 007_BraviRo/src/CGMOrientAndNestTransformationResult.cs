@@ -104,6 +104,18 @@ public partial class CGMOrientAndNestTransformationResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMOrientAndNestTransformationResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The iterator is owned by the caller's wrapper. A null iBody is passed as a zero pointer.
   /// </summary>

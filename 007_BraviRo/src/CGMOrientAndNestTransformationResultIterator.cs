@@ -108,6 +108,18 @@ public partial class CGMOrientAndNestTransformationResultIterator : IDisposable 
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMOrientAndNestTransformationResultIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Builds a new native object from iOther's pointer, and this wrapper owns it. A null iOther
   /// passes a zero pointer.
@@ -233,6 +245,18 @@ public partial class CGMOrientAndNestTransformationResultIterator : IDisposable 
     public void Dispose() {
       Dispose(true);
       GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            GMModelCmpInterfacesPInvoke.delete_CGMOrientAndNestTransformationResultIterator_TransformData(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
     }
 
 

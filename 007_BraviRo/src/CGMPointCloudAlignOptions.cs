@@ -95,6 +95,18 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudAlignOptions(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMPointCloudAlignOptions() : this(CGMComponentPInvoke.new_CGMPointCloudAlignOptions(), true) {
     // SWIG queues native errors instead of unwinding across the boundary. Every call must check
     // the queue and rethrow before any result is used.

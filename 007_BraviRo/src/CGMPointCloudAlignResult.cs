@@ -85,6 +85,18 @@ public partial class CGMPointCloudAlignResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudAlignResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMPointCloudAlignResult() : this(CGMComponentPInvoke.new_CGMPointCloudAlignResult(), true) {
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }

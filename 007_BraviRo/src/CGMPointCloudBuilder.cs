@@ -83,6 +83,18 @@ public partial class CGMPointCloudBuilder : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudBuilder(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /** Constructor. 
 */
   public CGMPointCloudBuilder() : this(CGMComponentPInvoke.new_CGMPointCloudBuilder__SWIG_0(), true) {

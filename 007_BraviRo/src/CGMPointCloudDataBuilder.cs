@@ -82,6 +82,18 @@ public partial class CGMPointCloudDataBuilder : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudDataBuilder(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /** Constructor. 
 */
   public CGMPointCloudDataBuilder(double iResolution) : this(CGMComponentPInvoke.new_CGMPointCloudDataBuilder(iResolution), true) {

@@ -114,6 +114,18 @@ public partial class CGMPointCloudData_const_sptr : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudData_const_sptr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// This overload is chosen when both operands are typed as this class. Unlike the object
   /// overload, it compares non-null operands with the native smart-pointer operator.

@@ -115,6 +115,18 @@ public partial class CGMPointCloudData_sptr : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudData_sptr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMPointCloudData_sptr() : this(CGMComponentPInvoke.new_CGMPointCloudData_sptr__SWIG_0(), true) {
     // A native error is held as a pending exception and rethrown after each native call.
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();

@@ -97,6 +97,18 @@ public partial class CGMPointCloudFilterBase : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudFilterBase(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// ClassifyBox casts the native integer straight onto these members in declaration order, 0, 1
   /// and 2. Reordering them breaks that mapping.

@@ -92,6 +92,18 @@ public partial class CGMPointCloudNearestNeighbors : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloudNearestNeighbors(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   private static IntPtr SwigConstructCGMPointCloudNearestNeighbors(CATMathPoint iPoint, CGMPointCloud_const_sptr ipCloud) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudNearestNeighbors(cPtr_iPoint, CGMPointCloud_const_sptr.getCPtr(ipCloud));

@@ -83,6 +83,18 @@ public partial class CGMPointCloud_const_sptr : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPointCloud_const_sptr(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Unlike Equals, which compares handles, this asks the native operator, so Equals and == may
   /// disagree for the same pair. The object casts keep the null checks from recursing.

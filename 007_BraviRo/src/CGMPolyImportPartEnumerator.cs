@@ -115,6 +115,18 @@ internal partial class CGMPolyImportPartEnumerator: global::System.IDisposable, 
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_CGMPolyImportPartEnumerator(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Every read builds a fresh owning Mesh wrapper through GetCurrent. Read it once per step rather
   /// than repeatedly.

@@ -107,6 +107,18 @@ public partial class CGMPropertyExaminer : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_CGMPropertyExaminer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
 
   public CGMPropertyExaminer(CATICGMObject ipObject) : this(CGMComponentPInvoke.new_CGMPropertyExaminer(CATICGMObject.getCPtr(ipObject)), true) {
     // Native errors are stored as pending and only surface here. Every call checks straight after

@@ -82,6 +82,18 @@ public partial class CGMTessBodyEdgeSerializer : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMTessBodyEdgeSerializer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public CGMTessBodyEdgeSerializer() : this(GMModelCmpInterfacesPInvoke.new_CGMTessBodyEdgeSerializer__SWIG_0(), true) {
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }

@@ -108,6 +108,19 @@ public partial class CGMTessBodyFaceSerializer : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMTessBodyFaceSerializer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// This wrapper owns the native object created here. Every native call is followed by the
   /// pending-exception check, which rethrows the error recorded during that call. Without the

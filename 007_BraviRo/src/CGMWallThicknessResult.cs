@@ -82,6 +82,18 @@ public partial class CGMWallThicknessResult : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMWallThicknessResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public void GetThicknesses(double[] ioThicknessBuffer) {
     // The array is filled in place and no length travels with it, so it must be allocated large
     // enough beforehand.

@@ -86,6 +86,18 @@ public partial class CGMWireSupportAnchorPattern : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMWireSupportAnchorPattern(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The wrapper owns the native pattern created here.
   /// </summary>

@@ -97,6 +97,19 @@ public partial class CGMWireSupportPerforationPattern : IDisposable {
     // Keeps the finalizer from running Dispose a second time.
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMWireSupportPerforationPattern(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /**
     * Constructor <b>None</b> containing <b>CATCGMWireSupportPerforationPattern::CATCGMWireSupportPerforationPattern</b> documentation.<br>
     */

@@ -78,6 +78,19 @@ public partial class CGMWireSupportResult : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMWireSupportResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /**
     * Method <b>Slice.</b><div class="Constructor">
     * containing <b>CATCGMWireSupportResult::Slice</b> documentation.</div><br>

@@ -74,6 +74,19 @@ public partial class CGMWireSupportSlice : IDisposable {
     Dispose(true);
     GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMModelCmpInterfacesPInvoke.delete_CGMWireSupportSlice(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /**
     * Method <b>GetNumberOfSegments</b> containing <b>CATCGMWireSupportSlice::GetNumberOfSegments</b> documentation.<br>
     */

@@ -127,6 +127,19 @@ public partial class CATMathBox2D : IDisposable {
     // release does not run again from finalization.
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathBox2D(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMathBox2D() : this(MathematicsPInvoke.new_CATMathBox2D__SWIG_0(), true) {
     // Native errors are recorded during the call rather than thrown. This check after the call
     // rethrows them as managed exceptions, and every native call below follows the same pattern.
@@ -693,6 +706,19 @@ public partial class CATMathCircleArc2D : IDisposable {
     Dispose(true);
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          MathematicsPInvoke.delete_CATMathCircleArc2D(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATMathCircleArc2D() : this(MathematicsPInvoke.new_CATMathCircleArc2D__SWIG_0(), true) {
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }

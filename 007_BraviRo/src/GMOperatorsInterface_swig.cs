@@ -117,6 +117,18 @@ public partial class CATListPtrCATDynDraftParam : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynDraftParam(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATListPtrCATDynDraftParam(int iInitAlloc) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftParam__SWIG_0(iInitAlloc), true) {
     // Native errors are stored rather than thrown across the boundary, so this check has to follow
     // every call. In a constructor the instance already exists when it throws, so its finalizer
@@ -130,6 +142,13 @@ public partial class CATListPtrCATDynDraftParam : global::System.IDisposable {
 
   public CATListPtrCATDynDraftParam(CATListPtrCATDynDraftParam iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftParam__SWIG_2(CATListPtrCATDynDraftParam.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynDraftParam(CATDynDraftParam[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynDraftParam.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftParam__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynDraftParam(CATDynDraftParam[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynDraftParam(iArray, iSize), true) {
@@ -397,6 +416,18 @@ public partial class CATListPtrCATDynDraftRibbon : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GMOperatorsInterfacePInvoke.delete_CATListPtrCATDynDraftRibbon(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public CATListPtrCATDynDraftRibbon(int iInitAlloc) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftRibbon__SWIG_0(iInitAlloc), true) {
     // Checked after construction; if it throws, this instance is still finalized with ownership
     // true.
@@ -409,6 +440,13 @@ public partial class CATListPtrCATDynDraftRibbon : global::System.IDisposable {
 
   public CATListPtrCATDynDraftRibbon(CATListPtrCATDynDraftRibbon iCopy) : this(GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftRibbon__SWIG_2(CATListPtrCATDynDraftRibbon.getCPtr(iCopy)), true) {
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
+  }
+
+  private static IntPtr SwigConstructCATListPtrCATDynDraftRibbon(CATDynDraftRibbon[] iArray, int iSize) {
+    IntPtr[] ptrs = new IntPtr[iArray == null ? 0 : iArray.Length];
+    for (int i = 0; i < ptrs.Length; i++)
+      ptrs[i] = CATDynDraftRibbon.getCPtr(iArray[i]).Handle;
+    return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftRibbon__SWIG_3(ptrs, iSize);
   }
 
   public CATListPtrCATDynDraftRibbon(CATDynDraftRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynDraftRibbon(iArray, iSize), true) {

@@ -86,6 +86,18 @@ public partial class GUID : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SystemTSPInvoke.delete_GUID(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each get or set crosses into native code and acts on the field in place. No managed copy is
   /// kept, so a write is seen by every wrapper over the same pointer.

@@ -6,7 +6,7 @@ namespace BraviRo
     /// the native function, wrap any non-null pointer, then rethrow any exception the native side
     /// left pending before returning.
     /// </summary>
-    public class Globals
+    public partial class Globals
     {
         public static GUID IID_CATICGMTopCrvToNurbsCrvOperator
         {

@@ -6,7 +6,7 @@ namespace BraviRo {
 /// the pending-exception flag before returning, so a native error surfaces as a managed exception
 /// instead of a garbage result.
 /// </summary>
-public class Globals {
+public partial class Globals {
   public static CATMathInterval sqrt(CATMathInterval iToOperate) {
     // The true flag gives the new wrapper ownership of the native result, so its disposal frees
     // that memory; passing false would leak it.

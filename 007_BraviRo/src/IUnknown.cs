@@ -120,6 +120,20 @@ public partial class IUnknown : IDisposable {
     return ret;
   }
 
+  /// <summary>
+  /// Releases the native reference once, owned or not: creators hand these objects over unowned
+  /// and Release() no longer releases them.
+  /// </summary>
+  protected void ReleaseForDispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        ReleaseInternal();
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
 }
 
 }

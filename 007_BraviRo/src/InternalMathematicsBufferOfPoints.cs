@@ -88,6 +88,18 @@ namespace BraviRo {
 			GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						MathematicsPInvoke.delete_InternalMathematicsBufferOfPoints(swigCPtr);
+					}
+					swigCPtr = new HandleRef(null, IntPtr.Zero);
+				}
+			}
+		}
+
 		/// <summary>
 		/// The wrapper owns memory it allocates. Native errors are stored as pending and are
 		/// rethrown only after the call returns.

@@ -91,6 +91,18 @@ namespace BraviRo {
 			GC.SuppressFinalize(this);
 		}
 
+		protected virtual void Dispose(bool disposing) {
+			lock(this) {
+				if (swigCPtr.Handle != IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						MathematicsPInvoke.delete_InternalMathematicsBufferOfVectors(swigCPtr);
+					}
+					swigCPtr = new HandleRef(null, IntPtr.Zero);
+				}
+			}
+		}
+
 		public InternalMathematicsBufferOfVectors(int iSize) : this(MathematicsPInvoke.new_InternalMathematicsBufferOfVectors(iSize), true) {
 			if (MathematicsPInvoke.SWIGPendingException.Pending) {
 				throw MathematicsPInvoke.SWIGPendingException.Retrieve() ;

@@ -88,6 +88,18 @@ internal partial class InternalMeshBridgeVertexIndexBuffer : IDisposable {
     System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompMesherBridgePInvoke.delete_InternalMeshBridgeVertexIndexBuffer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// iSize is passed unchanged to the native constructor, and the wrapper owns the new buffer.
   /// </summary>

@@ -113,6 +113,18 @@ swigCMemOwn = false;
         GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+        lock(this) {
+            if (swigCPtr.Handle != IntPtr.Zero) {
+                if (swigCMemOwn) {
+                    swigCMemOwn = false;
+                    CGMCompPolyPInvoke.delete_Mesh(swigCPtr);
+                }
+                swigCPtr = new HandleRef(null, IntPtr.Zero);
+            }
+        }
+    }
+
         public  TriangleContainer GetAllTriangles() {
           TriangleContainer ret = new TriangleContainer(CGMCompPolyPInvoke.Mesh_GetAllTriangles(swigCPtr), true);
           // Native errors are not thrown across the P/Invoke boundary; they are held and rethrown

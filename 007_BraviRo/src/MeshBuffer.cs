@@ -91,6 +91,18 @@ swigCMemOwn = false;
         GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+        lock(this) {
+            if (swigCPtr.Handle != IntPtr.Zero) {
+                if (swigCMemOwn) {
+                    swigCMemOwn = false;
+                    CGMCompPolyPInvoke.delete_MeshBuffer(swigCPtr);
+                }
+                swigCPtr = new HandleRef(null, IntPtr.Zero);
+            }
+        }
+    }
+
         /// <summary>
         /// iIsDouble fixes the buffer's precision when it is constructed. The float and double
         /// AddNode overloads go to separate native entry points.

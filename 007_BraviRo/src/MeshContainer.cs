@@ -91,6 +91,18 @@ swigCMemOwn = false;
         GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+        lock(this) {
+            if (swigCPtr.Handle != IntPtr.Zero) {
+                if (swigCMemOwn) {
+                    swigCMemOwn = false;
+                    CGMCompPolyPInvoke.delete_MeshContainer(swigCPtr);
+                }
+                swigCPtr = new HandleRef(null, IntPtr.Zero);
+            }
+        }
+    }
+
     public partial class Iterator : IDisposable {
         /// <summary>
         /// Wraps a native position in a MeshContainer. It has the same handle, ownership and
@@ -178,6 +190,18 @@ swigCMemOwn = false;
       public void Dispose() {
           Dispose(true);
           GC.SuppressFinalize(this);
+      }
+
+      protected virtual void Dispose(bool disposing) {
+          lock(this) {
+              if (swigCPtr.Handle != IntPtr.Zero) {
+                  if (swigCMemOwn) {
+                      swigCMemOwn = false;
+                      CGMCompPolyPInvoke.delete_MeshContainer_Iterator(swigCPtr);
+                  }
+                  swigCPtr = new HandleRef(null, IntPtr.Zero);
+              }
+          }
       }
 
             /// <summary>

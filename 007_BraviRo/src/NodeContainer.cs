@@ -97,6 +97,18 @@ swigCMemOwn = false;
         GC.SuppressFinalize(this);
     }
 
+    protected virtual void Dispose(bool disposing) {
+        lock(this) {
+            if (swigCPtr.Handle != IntPtr.Zero) {
+                if (swigCMemOwn) {
+                    swigCMemOwn = false;
+                    CGMCompPolyPInvoke.delete_NodeContainer(swigCPtr);
+                }
+                swigCPtr = new HandleRef(null, IntPtr.Zero);
+            }
+        }
+    }
+
         /// <summary>
         /// Each call creates a new enumerator object over this container.
         /// </summary>

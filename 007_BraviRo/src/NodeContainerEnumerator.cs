@@ -97,6 +97,18 @@ internal partial class NodeContainerEnumerator : global::System.IDisposable, glo
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_NodeContainerEnumerator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public Node Current {
     get {
       return GetCurrent();

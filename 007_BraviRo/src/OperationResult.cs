@@ -98,6 +98,19 @@ public partial class OperationResult : global::System.IDisposable, global::Syste
     // Dispose has run, so the finalizer is not needed.
     global::System.GC.SuppressFinalize(this);
   }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_OperationResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /// <summary>Get the enumerator of the OperationResult</summary>
     public global::System.Collections.Generic.IEnumerator<Mesh> GetEnumerator() {
       // Each call creates a new native enumerator owned by its wrapper. foreach disposes it, but

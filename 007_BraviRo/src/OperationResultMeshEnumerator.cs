@@ -96,6 +96,18 @@ internal partial class OperationResultMeshEnumerator : global::System.IDisposabl
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_OperationResultMeshEnumerator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public Mesh Current {
     get {
       return GetCurrent();

@@ -112,6 +112,20 @@ public partial class Operator : global::System.IDisposable {
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
   }
 
+  /// <summary>
+  /// Releases the native reference once, owned or not: creators hand these objects over unowned
+  /// and Release() no longer releases them.
+  /// </summary>
+  protected void ReleaseForDispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        ReleaseInternal();
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
 }
 
 }

@@ -101,6 +101,18 @@ public partial class Part : global::System.IDisposable, global::System.Collectio
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_Part(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /// <summary>Get the enumerator of the Part</summary>
     public global::System.Collections.Generic.IEnumerator<Mesh> GetEnumerator() {
       // Each enumeration creates a new native enumerator over the meshes. foreach disposes it, but

@@ -102,6 +102,18 @@ public partial class SPA3DPMCellSpecificParams : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMCellSpecificParams(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// The shorter overloads leave the remaining limits to whatever the native constructor assigns.
   /// </summary>

@@ -89,6 +89,18 @@ public partial class SPA3DPMException : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMException(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public SPA3DPMOperatorResult GetResultInfo() {
     // The returned result wrapper is created as owner of its native object.
     SPA3DPMOperatorResult ret = new SPA3DPMOperatorResult(SPA3dPmCGMPInvoke.SPA3DPMException_GetResultInfo(swigCPtr), true);

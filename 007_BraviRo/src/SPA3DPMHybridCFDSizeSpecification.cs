@@ -87,6 +87,18 @@ public partial class SPA3DPMHybridCFDSizeSpecification : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMHybridCFDSizeSpecification(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// A null face reaches native code as a zero pointer through CATFace.getCPtr.
   /// </summary>

@@ -93,6 +93,18 @@ public partial class SPA3DPMMesh : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMMesh(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public int GetVertexCount() {
     int ret = SPA3dPmCGMPInvoke.SPA3DPMMesh_GetVertexCount(swigCPtr);
     if (SPA3dPmCGMPInvoke.SWIGPendingException.Pending) throw SPA3dPmCGMPInvoke.SWIGPendingException.Retrieve();

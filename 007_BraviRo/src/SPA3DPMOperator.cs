@@ -138,6 +138,20 @@ public partial class SPA3DPMOperator : IDisposable {
     if (SPA3dPmCGMPInvoke.SWIGPendingException.Pending) throw SPA3dPmCGMPInvoke.SWIGPendingException.Retrieve();
   }
 
+  /// <summary>
+  /// Releases the native reference once, owned or not: creators hand these objects over unowned
+  /// and Release() no longer releases them.
+  /// </summary>
+  protected void ReleaseForDispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCMemOwn = false;
+        ReleaseInternal();
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
 }
 
 }

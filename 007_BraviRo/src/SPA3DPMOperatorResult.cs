@@ -88,6 +88,18 @@ public partial class SPA3DPMOperatorResult : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMOperatorResult(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Use this count to bound loops over iMessage. The getters below make no managed range check.
   /// </summary>

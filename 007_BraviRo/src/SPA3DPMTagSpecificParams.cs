@@ -85,6 +85,18 @@ public partial class SPA3DPMTagSpecificParams : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SPA3dPmCGMPInvoke.delete_SPA3DPMTagSpecificParams(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
     /// <summary>
     /// The four-argument form gives all four defaults. The shorter overloads call separate native
     /// constructors, which choose the omitted values.

@@ -88,6 +88,18 @@ Dispose(true);
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMComponentPInvoke.delete_SPAPlayBackLogger(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public SPAPlayBackLogger(CATUnicodeString iPlayBackFileRoot) : this(CGMComponentPInvoke.new_SPAPlayBackLogger(CATUnicodeString.getCPtr(iPlayBackFileRoot)), true) {
     // Native errors are held as pending and raised here, just after the call. By then this wrapper
     // already owns the returned pointer.

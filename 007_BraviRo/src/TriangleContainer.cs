@@ -104,6 +104,18 @@ public partial class TriangleContainer : IDisposable, IEnumerable<Triangle> {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_TriangleContainer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public IEnumerator<Triangle> GetEnumerator() {
     // Each call creates a new native enumerator owned by its wrapper. foreach disposes it when the
     // loop ends, but a manual MoveNext loop must dispose it itself.

@@ -102,6 +102,18 @@ public partial class TriangleContainerContainer : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_TriangleContainerContainer(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Each call allocates a new iterator owned by its wrapper, so every begin() and end() result
   /// needs disposing. Call end() once before a loop rather than once per step.
@@ -254,6 +266,18 @@ public partial class TriangleContainerContainer : IDisposable {
     public void Dispose() {
       Dispose(true);
       GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            CGMCompPolyPInvoke.delete_TriangleContainerContainer_Iterator(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
     }
 
     /// <summary>

@@ -102,6 +102,18 @@ partial class TriangleContainerEnumerator : IDisposable, IEnumerator<Triangle> {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_TriangleContainerEnumerator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public Triangle Current {
     get {
       // Each read calls GetCurrent, so reading Current twice makes two Triangle wrappers, each

@@ -105,6 +105,18 @@ public partial class TriangleTagMap : IDisposable {
     GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMCompPolyPInvoke.delete_TriangleTagMap(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
   public TriangleTagMap() : this(CGMCompPolyPInvoke.new_TriangleTagMap__SWIG_0(), true) {
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
   }

@@ -119,6 +119,18 @@ partial class InternalMeshSimCoreBufferOfCATIMshElementLocation : global::System
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_InternalMeshSimCoreBufferOfCATIMshElementLocation(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   /// <summary>
   /// Allocates a new native buffer. The wrapper owns it, hence the true flag, and iSize is passed
   /// through unchanged.
@@ -239,6 +251,18 @@ partial class InternalMeshSimCoreBufferOfCATIMshVertexLocation : global::System.
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_InternalMeshSimCoreBufferOfCATIMshVertexLocation(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public InternalMeshSimCoreBufferOfCATIMshVertexLocation(int iSize) : this(CGMMeshSimCorePInvoke.new_InternalMeshSimCoreBufferOfCATIMshVertexLocation(iSize), true) {
     if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
   }
@@ -345,6 +369,18 @@ partial class InternalMeshSimCoreBufferOfDoubles : global::System.IDisposable {
   public void Dispose() {
     Dispose(true);
     global::System.GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_InternalMeshSimCoreBufferOfDoubles(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
   }
 
   public InternalMeshSimCoreBufferOfDoubles(int iSize) : this(CGMMeshSimCorePInvoke.new_InternalMeshSimCoreBufferOfDoubles(iSize), true) {
@@ -456,6 +492,18 @@ partial class InternalMeshSimCoreBufferOfInts : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_InternalMeshSimCoreBufferOfInts(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public InternalMeshSimCoreBufferOfInts(int iSize) : this(CGMMeshSimCorePInvoke.new_InternalMeshSimCoreBufferOfInts(iSize), true) {
     if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
   }
@@ -565,6 +613,18 @@ partial class InternalMeshSimCoreBufferOfStrings : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          CGMMeshSimCorePInvoke.delete_InternalMeshSimCoreBufferOfStrings(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
+
   public InternalMeshSimCoreBufferOfStrings(int iSize) : this(CGMMeshSimCorePInvoke.new_InternalMeshSimCoreBufferOfStrings(iSize), true) {
     if (CGMMeshSimCorePInvoke.SWIGPendingException.Pending) throw CGMMeshSimCorePInvoke.SWIGPendingException.Retrieve();
   }
@@ -649,3 +709,7 @@ public class CATCartesianPoint : CATPoint {
 }
 
 }
+
+// Named by using directives; nothing in them is used.
+namespace ApplicativeContextLib { }
+namespace BraviRo.Internal { }
