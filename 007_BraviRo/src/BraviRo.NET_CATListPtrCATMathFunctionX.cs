@@ -120,17 +120,17 @@ public partial class CATListPtrCATMathFunctionX : global::System.IDisposable, gl
     global::System.GC.SuppressFinalize(this);
   }
 
-	protected virtual void Dispose(bool disposing) {
-	   lock(this) {
-	      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-	         if (swigCMemOwn) {
-	            swigCMemOwn = false;
-	            GeometricObjectsPInvoke.delete_CATListPtrCATMathFunctionX(swigCPtr);
-	         }
-	         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
-	      }
-	   }
-	}
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          GeometricObjectsPInvoke.delete_CATListPtrCATMathFunctionX(swigCPtr);
+        }
+        swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+      }
+    }
+  }
 
   public global::System.Collections.IEnumerator GetEnumerator() {
     // Positions are 1-based, from 1 through Size(). The count is read once before the loop, so the

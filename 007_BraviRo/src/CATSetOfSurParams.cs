@@ -99,15 +99,15 @@ public partial class CATSetOfSurParams : IDisposable {
 	}
 
 	protected virtual void Dispose(bool disposing) {
-	   lock(this) {
-	      if (swigCPtr.Handle != IntPtr.Zero) {
-	         if (swigCMemOwn) {
-	            swigCMemOwn = false;
-	            GeometricObjectsPInvoke.delete_CATSetOfSurParams(swigCPtr);
-	         }
-	         swigCPtr = new HandleRef(null, IntPtr.Zero);
-	      }
-	   }
+		lock(this) {
+			if (swigCPtr.Handle != IntPtr.Zero) {
+				if (swigCMemOwn) {
+					swigCMemOwn = false;
+					GeometricObjectsPInvoke.delete_CATSetOfSurParams(swigCPtr);
+				}
+				swigCPtr = new HandleRef(null, IntPtr.Zero);
+			}
+		}
 	}
 
   public CATSetOfSurParams() : this(GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_0(), true) {
