@@ -6377,6 +6377,14 @@ partial class BriveLorPInvoke {
   public static extern int BriveLorImportOptionsNXDirect_GetCurrentTranslateFreeCurvesMode(HandleRef jarg1);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorImportOptionsNXDirect_GetBriveLorImportOptionsNXDirect___")]
   public static extern IntPtr BriveLorImportOptionsNXDirect_GetBriveLorImportOptionsNXDirect(HandleRef jarg1);
+  [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorWString_SWIGUpcast___")]
+  public static extern IntPtr BriveLorWString_SWIGUpcast(IntPtr jarg1);
+  [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_new_BriveLorWString___")]
+  public static extern IntPtr new_BriveLorWString(string jarg1);
+  [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorWString_ToString___")]
+  public static extern string BriveLorWString_ToString(HandleRef jarg1);
+  [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorWString_GetBriveLorWString___")]
+  public static extern IntPtr BriveLorWString_GetBriveLorWString(HandleRef jarg1);
 }
 
 }

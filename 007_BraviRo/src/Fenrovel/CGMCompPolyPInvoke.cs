@@ -695,6 +695,12 @@ partial class CGMCompPolyPInvoke {
   public static extern int TriangleTagMap_GetTag__SWIG_1(HandleRef jarg1, HandleRef jarg2);
   [DllImport("CGMCompPolyProxyCs", EntryPoint="CSharp_FenrovelfCGM_TriangleTagMap_GetSurfaceVertices___")]
   public static extern void TriangleTagMap_GetSurfaceVertices(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("CGMCompPolyProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_Bar___")]
+  public static extern void delete_Bar(HandleRef jarg1);
+  [DllImport("CGMCompPolyProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_Node___")]
+  public static extern void delete_Node(HandleRef jarg1);
+  [DllImport("CGMCompPolyProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_Triangle___")]
+  public static extern void delete_Triangle(HandleRef jarg1);
 }
 
 }

@@ -1282,6 +1282,12 @@ partial class CGMComponentPInvoke {
   public static extern void delete_CGMPointCloud(HandleRef jarg1);
   [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CGMPointCloudData___")]
   public static extern void delete_CGMPointCloudData(HandleRef jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATError_CloneSelf___")]
+  public static extern IntPtr CATError_CloneSelf(HandleRef jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATError_raise___")]
+  public static extern void CATError_raise(HandleRef jarg1);
+  [DllImport("CGMComponentProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATError_raise_ptr___")]
+  public static extern void CATError_raise_ptr(HandleRef jarg1);
 }
 
 }

@@ -2855,6 +2855,8 @@ partial class GMModelInterfacesPInvoke {
   public static extern void IID_CATICGMDynMassProperties1D_set(HandleRef jarg1);
   [DllImport("GMModelInterfacesProxyCs", EntryPoint="CSharp_FenrovelfCGM_IID_CATICGMDynMassProperties1D_get___")]
   public static extern IntPtr IID_CATICGMDynMassProperties1D_get();
+  [DllImport("GMModelInterfacesProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_SPAArrayOfShort___")]
+  public static extern void delete_SPAArrayOfShort(HandleRef jarg1);
 }
 
 }

@@ -3879,6 +3879,10 @@ partial class GMOperatorsInterfacePInvoke {
   public static extern int CATFrFFreeTgtDir_get();
   [DllImport("GMOperatorsInterfaceProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATFrFCollinearTgtDir_get___")]
   public static extern int CATFrFCollinearTgtDir_get();
+  [DllImport("GMOperatorsInterfaceProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_SPAArrayOfConstShort___")]
+  public static extern void delete_SPAArrayOfConstShort(HandleRef jarg1);
+  [DllImport("GMOperatorsInterfaceProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_SPAArrayOfDouble___")]
+  public static extern void delete_SPAArrayOfDouble(HandleRef jarg1);
 }
 
 }

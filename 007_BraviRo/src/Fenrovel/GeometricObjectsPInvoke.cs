@@ -4739,6 +4739,8 @@ partial class GeometricObjectsPInvoke {
   public static extern void CATCartesianPoint_SetZ(HandleRef jarg1, double jarg2);
   [DllImport("GeometricObjectsProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATCartesianPoint_GetCATCartesianPoint___")]
   public static extern IntPtr CATCartesianPoint_GetCATCartesianPoint(HandleRef jarg1);
+  [DllImport("GeometricObjectsProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CATEdgeCurveIterator_CrvRep___")]
+  public static extern void delete_CATEdgeCurveIterator_CrvRep(HandleRef jarg1);
 }
 
 }

@@ -2845,6 +2845,8 @@ partial class MathematicsPInvoke {
   public static extern int InternalMathematicsBufferOfVectors_Size(HandleRef jarg1);
   [DllImport("MathematicsProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CATCGMOwner___")]
   public static extern void delete_CATCGMOwner(HandleRef jarg1);
+  [DllImport("MathematicsProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CATCGMExclusive___")]
+  public static extern void delete_CATCGMExclusive(HandleRef jarg1);
 }
 
 }

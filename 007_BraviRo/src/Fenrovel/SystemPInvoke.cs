@@ -969,6 +969,12 @@ partial class SystemPInvoke {
   public static extern bool CATUuid_operator_equals_equals(HandleRef jarg1, HandleRef jarg2);
   [DllImport("SystemProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_CATCollec___")]
   public static extern void delete_CATCollec(HandleRef jarg1);
+  [DllImport("SystemProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_LibraryHandler___")]
+  public static extern void delete_LibraryHandler(HandleRef jarg1);
+  [DllImport("SystemProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_ListOfDelegated___")]
+  public static extern void delete_ListOfDelegated(HandleRef jarg1);
+  [DllImport("SystemProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_SAFEARRAYBOUND___")]
+  public static extern void delete_SAFEARRAYBOUND(HandleRef jarg1);
 }
 
 }
