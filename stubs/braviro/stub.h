@@ -41,4 +41,77 @@ char *stub_string(const char *s);
 #define UPCAST(cls) SHARED void *FN(cls##_SWIGUpcast)(void *p) { return p; }
 #define DELETE(cls) SHARED void FN(delete_##cls)(void *p) { obj_free(p); }
 
+/* modeller (issue 10): the session and the shapes that the modeller's operators make and read.
+   A container owns its factory; the factory owns what it creates (geometry, bodies) and frees it
+   with the container. A body is a triangle mesh: a solid's triangles face outward, a skin's are
+   one-sided, a wire holds segments and a point body nodes only. */
+typedef struct Factory Factory;
+
+typedef struct {
+    Obj h;
+    Factory *factory;
+    int scale;         /* CATCGMScaleCategory */
+    Obj *part;         /* the part that tracks its states, made when first asked for */
+} Container;
+
+struct Factory {
+    Obj h;
+    Container *container;
+    double resolution;
+    Obj **owned;
+    int nowned, capowned;
+};
+
+typedef struct { Obj h; } Config;  /* CATSoftwareConfiguration: reference counted */
+
+typedef struct {
+    Obj h;
+    Config *config;    /* one reference held */
+    void *journal;
+} TopData;
+
+typedef struct {
+    Obj h;
+    Factory *factory;
+    int dim;           /* highest cell dimension: 0 points, 1 wire, 2 skin, 3 solid */
+    int nnodes, ntris, nsegs;
+    double *nodes;     /* x, y, z a node */
+    int *tris;         /* three nodes a triangle */
+    int *faces;        /* the face a triangle lies on, from 0 */
+    int *segs;         /* two nodes a segment */
+    int capnodes, captris, capsegs;
+    char *name;
+    int rgba[4];       /* -1 while unset */
+    int hidden;
+    int *layers, nlayers;
+} Body;
+
+/* An operator: made with its factory and TopData; Run (o->h.run) leaves its body in result. */
+typedef struct {
+    Obj h;
+    Factory *factory;
+    Body *result;
+} Op;
+
+/* Math values (CATMathPoint, CATMathVector, CATMathDirection, ... ). */
+typedef struct { Obj h; double v[3]; } MathV3;
+typedef struct { Obj h; double lo[3], hi[3]; int empty; } MathBox;
+typedef struct { Obj h; double m[9], t[3]; } MathTransfo; /* x' = m x + t, m by rows */
+
+MathV3 *math_v3(const char *kind, double x, double y, double z);
+MathBox *math_box(void);
+void transfo_apply(const MathTransfo *t, const double in[3], double out[3]);
+
+void factory_own(Factory *f, void *o);  /* the factory frees o with itself */
+Body *body_new(Factory *f, int dim);
+int body_node(Body *b, double x, double y, double z);
+void body_tri(Body *b, int i, int j, int k, int face);
+void body_seg(Body *b, int i, int j);
+Body *body_copy(Factory *f, const Body *b);
+double body_volume(const Body *b, double cog[3]); /* solid: volume and centre of gravity */
+double body_area(const Body *b);
+void body_box(const Body *b, double lo[3], double hi[3]);
+double body_distance(const Body *a, const Body *b, double pa[3], double pb[3]);
+Op *op_new(size_t size, const char *kind, void *factory, int (*run)(Obj *));
+
 #endif
