@@ -472,3 +472,43 @@ UPCAST(CATTopObject)
 UPCAST(CATTopology)
 UPCAST(CATGeometry)
 UPCAST(CATICGMObject)
+
+/* The casts that CATICGMUnknownFactory.Make tries in turn: each hands back the object when it is
+   of that class or derives from it. */
+static const char *const lineage[][5] = {
+    { "CATBody", "CATTopObject", "CATTopology", "CATGeometry" },
+    { "CATCartesianPoint", "CATPoint", "CATGeometry" },
+    { "CATLine", "CATCurve", "CATGeometry" },
+    { "CATCircle", "CATConic", "CATCurve", "CATGeometry" },
+    { "CATPlane", "CATElementarySurface", "CATSurface", "CATGeometry" },
+    { "CATNurbsSurface", "CATSurface", "CATGeometry" },
+};
+
+static void *cast(Obj *o, const char *cls)
+{
+    if (!o)
+        return NULL;
+    if (!strcmp(o->kind, cls))
+        return o;
+    for (size_t i = 0; i < sizeof lineage / sizeof *lineage; i++)
+        if (!strcmp(lineage[i][0], o->kind))
+            for (int k = 1; k < 5 && lineage[i][k]; k++)
+                if (!strcmp(lineage[i][k], cls))
+                    return o;
+    return NULL;
+}
+
+#define CAST(cls) EXPORT void *FN(cls##_Get##cls)(Obj *o) { return cast(o, #cls); }
+CAST(CATEdge) CAST(CATFace) CAST(CATVertex) CAST(CATVolume) CAST(CATLoop) CAST(CATWire)
+CAST(CATCircle) CAST(CATEllipse) CAST(CATSimCurve) CAST(CATPCircle) CAST(CATPEllipse)
+CAST(CATPHyperbola) CAST(CATPLine) CAST(CATPNurbs) CAST(CATPParabola) CAST(CATPSpline)
+CAST(CATPointOnEdgeCurve) CAST(CATCone) CAST(CATCylinder) CAST(CATSphere) CAST(CATTorus)
+CAST(CATLump) CAST(CATShell) CAST(CATVertexInFace) CAST(CATVertexInVolume) CAST(CATBody)
+CAST(CATHelix) CAST(CATLine) CAST(CATNurbsCurve) CAST(CATSplineCurve) CAST(CATCartesianPoint)
+CAST(CATMacroPoint) CAST(CATPointOnSurface) CAST(CATNurbsSurface) CAST(CATOffsetSurface)
+CAST(CATPlane) CAST(CATRevolutionSurface) CAST(CATSweepSurface) CAST(CATTabulatedCylinder)
+CAST(CATCompositeLaw) CAST(CATConstantLaw) CAST(CATLinearLaw) CAST(CATSplineLaw)
+CAST(CATGeoFactory) CAST(CATEdgeDomain) CAST(CATCell) CAST(CATConic) CAST(CATEdgeCurve)
+CAST(CATPCurve) CAST(CATPointOnCurve) CAST(CATElementarySurface) CAST(CATDomain)
+CAST(CATTopObject) CAST(CATCurve) CAST(CATPoint) CAST(CATSurface) CAST(CATTopology)
+CAST(CATGeometry) CAST(CATLaw)
