@@ -63,6 +63,52 @@ public class BraviRoModellerTests
 		Assert.Equal(IntPtr.Zero, CGMContainer.getCPtr(s.Container).Handle);
 	}
 
+	private static double[] Coord(CATMathPoint p) => new[] { p.GetX(), p.GetY(), p.GetZ() };
+	private static double[] Coord(CATMathVector v) => new[] { v.GetX(), v.GetY(), v.GetZ() };
+
+	private static void Near(double[] expected, double[] actual)
+	{
+		Assert.Equal(expected.Length, actual.Length);
+		for (int i = 0; i < expected.Length; i++)
+			Assert.Equal(expected[i], actual[i], 9);
+	}
+
+	[Fact]
+	public void J10_MathValuesAndOperators()
+	{
+		CATMathPoint p = new CATMathPoint(1, 2, 3), q = new CATMathPoint(4, 6, 3);
+		Assert.Equal(5, p.DistanceTo(q), 12);
+		CATMathVector u = q - p, w = new CATMathVector(0, 0, 2);
+		Assert.Equal(5, u.Norm(), 12);
+		Near(new double[] { 9, -4, 3 }, Coord(p + (u ^ w)));
+		Assert.Equal(Math.PI / 2, u.GetAngleTo(w), 12);
+		u.Normalize();
+		Assert.Equal(0.8, u.GetY(), 12);
+		CATMathDirection d = new CATMathDirection(0, 3, 4);
+		Assert.Equal(0.6, d.GetY(), 12);
+
+		// a quarter turn about the vertical line through (1, 0, 0), then a shift
+		CATMathTransformation turn = new CATMathTransformation(Math.PI / 2, new CATMathLine(new CATMathPoint(1, 0, 0), w));
+		CATMathTransformation shift = new CATMathTransformation(new CATMathVector(10, 0, 0));
+		Near(new double[] { 1, 1, 5 }, Coord(turn * new CATMathPoint(2, 0, 5)));
+		Near(new double[] { 11, 1, 5 }, Coord(shift * turn * new CATMathPoint(2, 0, 5)));
+		Near(new double[] { 2, 0, 5 }, Coord(turn.Inverse() * new CATMathPoint(1, 1, 5)));
+		Assert.True(turn.IsIsometry());
+		Assert.False(new CATMathTransformation(p, 2).IsIsometry());
+
+		CATMathPlane plane = new CATMathPlane(new CATMathPoint(0, 0, 1), new CATMathVector(0, 0, 3));
+		Assert.Equal(2, plane.DistanceTo(p), 12);
+		Near(new double[] { 0, 0, 1 }, Coord(plane.GetNormal()));
+
+		CATMathBox box = new CATMathBox(0, 2, 0, 3, 0, 4);
+		Assert.Equal(24, box.Volume(), 12);
+		Assert.True(box.IsContaining(p));
+		Assert.False(box.IsContaining(q));
+		box.AddInside(q);
+		Assert.Equal(4 * 6 * 4, box.Volume(), 12);
+		Assert.Throws<CATErrorException>(() => new CATMathDirection(0, 0, 0));
+	}
+
 	[Fact]
 	public void J13_CuboidAndPrismBodies()
 	{
