@@ -32,6 +32,13 @@ public class BraviRoModellerTests
 		}
 	}
 
+	private static double Volume(CATTopData topData, CATBody body, out CATMathPoint cog)
+	{
+		using CATICGMDynMassProperties3D mass = Globals.CATCGMDynCreateMassProperties3D(topData, body);
+		cog = mass.GetCenterOfGravity();
+		return mass.GetVolume();
+	}
+
 	private static double[] Box(CATGeometry g)
 	{
 		double[] e = new double[6];
@@ -128,5 +135,48 @@ public class BraviRoModellerTests
 		using CATICGMSolidCuboid flat = Globals.CATCGMCreateSolidCuboid(s.Factory, s.TopData, new CATMathPoint(0, 0, 0),
 			new CATMathPoint(1, 0, 0), new CATMathPoint(0, 1, 0), new CATMathPoint(2, 3, 0));
 		Assert.Throws<CATErrorException>(() => flat.Run());
+	}
+
+	[Theory]
+	[InlineData(2, 2, 2, 120, 8, 56)] // overlapping by a 2-cube
+	[InlineData(0, 0, 2, 96, 32, 32)] // sharing four side planes
+	[InlineData(4, 0, 0, 128, 0, 64)] // touching by a face
+	public void J14_BooleansAndTransformation(double x, double y, double z, double union, double common, double removal)
+	{
+		using Session s = new Session();
+		CATBody part = s.Cuboid(0, 0, 0, 4, 4, 4), tool = s.Cuboid(x, y, z, 4, 4, 4);
+		double[] expected = { union, common, removal };
+		CATBody removed = null;
+		for (int type = 1; type <= 3; type++)
+		{
+			using CATICGMDynBoolean op = Globals.CATCGMCreateDynBoolean(s.Factory, s.TopData, (CATDynBooleanType)type, part, tool);
+			op.Run();
+			removed = op.GetResult();
+			Assert.Equal(expected[type - 1], Volume(s.TopData, removed, out _), 9);
+		}
+		// the removal's result turned a quarter about the z axis
+		using CATICGMDynTransformation turn = Globals.CATCGMCreateDynTransformation(s.Factory, s.TopData, removed);
+		turn.SetTransformation(new CATMathTransformation(Math.PI / 2, new CATMathLine(new CATMathPoint(0, 0, 0), new CATMathVector(0, 0, 1))));
+		turn.Run();
+		Volume(s.TopData, removed, out CATMathPoint before);
+		Assert.Equal(removal, Volume(s.TopData, turn.GetResult(), out CATMathPoint after), 9);
+		Near(new[] { -before.GetY(), before.GetX(), before.GetZ() }, Coord(after));
+	}
+
+	[Fact]
+	public void J15_MassPropertiesAndDistance()
+	{
+		using Session s = new Session();
+		CATBody a = s.Cuboid(0, 0, 0, 10, 20, 30), b = s.Cuboid(13, 24, 0, 2, 2, 2);
+		Assert.Equal(6000, Volume(s.TopData, a, out CATMathPoint cog), 9);
+		Near(new double[] { 5, 10, 15 }, Coord(cog));
+		using (CATICGMDynMassProperties3D mass = Globals.CATCGMDynCreateMassProperties3D(s.TopData, a))
+			Assert.Equal(2 * (200 + 600 + 300), mass.GetWetArea(), 9);
+		using CATICGMDistanceMinBodyBody d = Globals.CATCGMCreateDistanceMinTopo(s.Factory, s.TopData, a, b);
+		d.Run();
+		Assert.Equal(5, d.GetDistance(), 9); // from the edge x=10, y=20 to the edge x=13, y=24
+		using CATICGMDistanceMinBodyBody inside = Globals.CATCGMCreateDistanceMinTopo(s.Factory, s.TopData, a, s.Cuboid(1, 1, 1, 1, 1, 1));
+		inside.Run();
+		Assert.Equal(0, inside.GetDistance());
 	}
 }

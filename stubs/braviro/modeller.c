@@ -512,3 +512,556 @@ CAST(CATGeoFactory) CAST(CATEdgeDomain) CAST(CATCell) CAST(CATConic) CAST(CATEdg
 CAST(CATPCurve) CAST(CATPointOnCurve) CAST(CATElementarySurface) CAST(CATDomain)
 CAST(CATTopObject) CAST(CATCurve) CAST(CATPoint) CAST(CATSurface) CAST(CATTopology)
 CAST(CATGeometry) CAST(CATLaw)
+
+/* Measures: the closest points of two bodies, and whether a point lies in a solid */
+
+static void lerp(const double *a, const double *b, double t, double *r) { for (int i = 0; i < 3; i++) r[i] = a[i] + t * (b[i] - a[i]); }
+static double dist2(const double *a, const double *b) { double d[3]; sub(a, b, d); return dot(d, d); }
+static double clamp01(double t) { return t < 0 ? 0 : t > 1 ? 1 : t; }
+
+static void closest_on_segment(const double *p, const double *a, const double *b, double *r)
+{
+    double ab[3], ap[3];
+    sub(b, a, ab);
+    sub(p, a, ap);
+    double l = dot(ab, ab);
+    lerp(a, b, l > 0 ? clamp01(dot(ap, ab) / l) : 0, r);
+}
+
+static void closest_on_triangle(const double *p, const double *a, const double *b, const double *c, double *r)
+{
+    double ab[3], ac[3], n[3], ap[3], q[3];
+    sub(b, a, ab);
+    sub(c, a, ac);
+    cross(ab, ac, n);
+    double nn = dot(n, n);
+    sub(p, a, ap);
+    if (nn > 0) {
+        double s = dot(ap, n) / nn;
+        for (int i = 0; i < 3; i++)
+            q[i] = p[i] - s * n[i];
+        /* inside when the projection is on the inner side of the three edges */
+        const double *v[3] = { a, b, c };
+        int inside = 1;
+        for (int e = 0; e < 3 && inside; e++) {
+            double ev[3], qv[3], k[3];
+            sub(v[(e + 1) % 3], v[e], ev);
+            sub(q, v[e], qv);
+            cross(ev, qv, k);
+            inside = dot(k, n) >= 0;
+        }
+        if (inside) {
+            memcpy(r, q, sizeof q);
+            return;
+        }
+    }
+    double best = HUGE_VAL, t[3];
+    const double *v[3] = { a, b, c };
+    for (int e = 0; e < 3; e++) {
+        closest_on_segment(p, v[e], v[(e + 1) % 3], t);
+        if (dist2(p, t) < best)
+            best = dist2(p, t), memcpy(r, t, sizeof t);
+    }
+}
+
+static void closest_segments(const double *p1, const double *q1, const double *p2, const double *q2, double *c1, double *c2)
+{
+    double d1[3], d2[3], r[3];
+    sub(q1, p1, d1);
+    sub(q2, p2, d2);
+    sub(p1, p2, r);
+    double a = dot(d1, d1), e = dot(d2, d2), f = dot(d2, r), s = 0, t = 0;
+    if (a <= 0 && e <= 0)
+        s = t = 0;
+    else if (a <= 0)
+        t = clamp01(f / e);
+    else {
+        double c = dot(d1, r);
+        if (e <= 0)
+            s = clamp01(-c / a);
+        else {
+            double b = dot(d1, d2), den = a * e - b * b;
+            s = den > 0 ? clamp01((b * f - c * e) / den) : 0;
+            t = (b * s + f) / e;
+            if (t < 0)
+                t = 0, s = clamp01(-c / a);
+            else if (t > 1)
+                t = 1, s = clamp01((b - c) / a);
+        }
+    }
+    lerp(p1, q1, s, c1);
+    lerp(p2, q2, t, c2);
+}
+
+/* Where the segment pq crosses the triangle abc, if it does. */
+static int segment_hits_triangle(const double *p, const double *q, const double *a, const double *b, const double *c, double *x)
+{
+    double ab[3], ac[3], n[3], ap[3], aq[3];
+    sub(b, a, ab);
+    sub(c, a, ac);
+    cross(ab, ac, n);
+    sub(p, a, ap);
+    sub(q, a, aq);
+    double sp = dot(ap, n), sq = dot(aq, n);
+    if ((sp > 0 && sq > 0) || (sp < 0 && sq < 0) || sp == sq)
+        return 0;
+    lerp(p, q, sp / (sp - sq), x);
+    double y[3];
+    closest_on_triangle(x, a, b, c, y);
+    return dist2(x, y) <= 1e-20 * (1 + dot(n, n));
+}
+
+/* The winding number of a closed surface about p, from the solid angles of its triangles. */
+static int body_contains(const Body *b, const double *p)
+{
+    if (b->dim != 3)
+        return 0;
+    double w = 0;
+    for (int t = 0; t < b->ntris; t++) {
+        double a[3], u[3], c[3], k[3];
+        sub(node(b, b->tris[3 * t]), p, a);
+        sub(node(b, b->tris[3 * t + 1]), p, u);
+        sub(node(b, b->tris[3 * t + 2]), p, c);
+        double la = sqrt(dot(a, a)), lu = sqrt(dot(u, u)), lc = sqrt(dot(c, c));
+        cross(u, c, k);
+        w += 2 * atan2(dot(a, k), la * lu * lc + dot(a, u) * lc + dot(a, c) * lu + dot(u, c) * la);
+    }
+    return w / (4 * M_PI) > 0.5;
+}
+
+/* The edges of a body: its segments and its triangles' sides. */
+static int body_edges(const Body *b, int **edges)
+{
+    int n = b->nsegs + 3 * b->ntris;
+    int *e = malloc((n ? n : 1) * 2 * sizeof(int));
+    memcpy(e, b->segs, b->nsegs * 2 * sizeof(int));
+    for (int t = 0; t < b->ntris; t++)
+        for (int k = 0; k < 3; k++) {
+            e[2 * (b->nsegs + 3 * t + k)] = b->tris[3 * t + k];
+            e[2 * (b->nsegs + 3 * t + k) + 1] = b->tris[3 * t + (k + 1) % 3];
+        }
+    *edges = e;
+    return n;
+}
+
+static void keep(double *best, double *pa, double *pb, const double *x, const double *y)
+{
+    double d = dist2(x, y);
+    if (d < *best) {
+        *best = d;
+        memcpy(pa, x, 3 * sizeof(double));
+        memcpy(pb, y, 3 * sizeof(double));
+    }
+}
+
+/* The nodes of a against the nodes, edges and triangles of b. */
+static void nodes_to_body(const Body *a, const Body *b, const int *eb, int neb, double *best, double *pa, double *pb, int swap)
+{
+    double r[3];
+    for (int i = 0; i < a->nnodes; i++) {
+        const double *p = node(a, i);
+        for (int j = 0; j < b->nnodes; j++)
+            swap ? keep(best, pb, pa, node(b, j), p) : keep(best, pa, pb, p, node(b, j));
+        for (int j = 0; j < neb; j++) {
+            closest_on_segment(p, node(b, eb[2 * j]), node(b, eb[2 * j + 1]), r);
+            swap ? keep(best, pb, pa, r, p) : keep(best, pa, pb, p, r);
+        }
+        for (int t = 0; t < b->ntris; t++) {
+            closest_on_triangle(p, node(b, b->tris[3 * t]), node(b, b->tris[3 * t + 1]), node(b, b->tris[3 * t + 2]), r);
+            swap ? keep(best, pb, pa, r, p) : keep(best, pa, pb, p, r);
+        }
+    }
+}
+
+static int edges_cross(const Body *a, const int *ea, int nea, const Body *b, double *x)
+{
+    for (int i = 0; i < nea; i++)
+        for (int t = 0; t < b->ntris; t++)
+            if (segment_hits_triangle(node(a, ea[2 * i]), node(a, ea[2 * i + 1]), node(b, b->tris[3 * t]),
+                    node(b, b->tris[3 * t + 1]), node(b, b->tris[3 * t + 2]), x))
+                return 1;
+    return 0;
+}
+
+double body_distance(const Body *a, const Body *b, double pa[3], double pb[3])
+{
+    double best = HUGE_VAL, c1[3], c2[3];
+    int *ea, *eb, nea = body_edges(a, &ea), neb = body_edges(b, &eb);
+    for (int k = 0; k < 2; k++) {
+        const Body *in = k ? a : b, *out = k ? b : a;
+        for (int i = 0; i < out->nnodes; i++)
+            if (body_contains(in, node(out, i))) {
+                memcpy(pa, node(out, i), sizeof c1);
+                memcpy(pb, node(out, i), sizeof c1);
+                best = 0;
+            }
+    }
+    if (best > 0 && (edges_cross(a, ea, nea, b, c1) || edges_cross(b, eb, neb, a, c1))) {
+        memcpy(pa, c1, sizeof c1);
+        memcpy(pb, c1, sizeof c1);
+        best = 0;
+    }
+    if (best > 0) {
+        nodes_to_body(a, b, eb, neb, &best, pa, pb, 0);
+        nodes_to_body(b, a, ea, nea, &best, pa, pb, 1);
+        for (int i = 0; i < nea; i++)
+            for (int j = 0; j < neb; j++) {
+                closest_segments(node(a, ea[2 * i]), node(a, ea[2 * i + 1]), node(b, eb[2 * j]), node(b, eb[2 * j + 1]), c1, c2);
+                keep(&best, pa, pb, c1, c2);
+            }
+    }
+    free(ea);
+    free(eb);
+    return sqrt(best);
+}
+
+/* Mass properties: read straight from the body */
+typedef struct {
+    Op op;
+    Body *body;
+} Measure;
+
+static void *measure_new(const char *kind, Factory *f, Body *b, int (*run)(Obj *))
+{
+    if (!b) {
+        stub_raise_argument("no body to analyse", "iToAnalyze");
+        return NULL;
+    }
+    Measure *m = (Measure *)op_new(sizeof(Measure), kind, f, run);
+    m->body = b;
+    return m;
+}
+
+EXPORT void *FN(CATCGMDynCreateMassProperties3D__SWIG_0)(TopData *t, Body *b)
+{
+    return measure_new("CATICGMDynMassProperties3D", b ? b->factory : NULL, b, NULL);
+}
+EXPORT double FN(CATICGMDynMassProperties3D_GetVolume)(Measure *m) { return m->body->dim == 3 ? body_volume(m->body, NULL) : 0; }
+EXPORT double FN(CATICGMDynMassProperties3D_GetWetArea)(Measure *m) { return body_area(m->body); }
+EXPORT double FN(CATICGMDynMassProperties3D_GetLength)(Measure *m)
+{
+    double l = 0;
+    for (int i = 0; i < m->body->nsegs; i++)
+        l += sqrt(dist2(node(m->body, m->body->segs[2 * i]), node(m->body, m->body->segs[2 * i + 1])));
+    return l;
+}
+/* The centre of gravity of the volume for a solid, else of the area, the length or the points. */
+EXPORT void *FN(CATICGMDynMassProperties3D_GetCenterOfGravity)(Measure *m)
+{
+    Body *b = m->body;
+    double c[3] = { 0, 0, 0 }, w = 0;
+    if (b->dim == 3)
+        body_volume(b, c);
+    else if (b->ntris)
+        for (int t = 0; t < b->ntris; t++) {
+            double u[3], v[3], n[3];
+            const double *p = node(b, b->tris[3 * t]), *q = node(b, b->tris[3 * t + 1]), *r = node(b, b->tris[3 * t + 2]);
+            sub(q, p, u);
+            sub(r, p, v);
+            cross(u, v, n);
+            double a = sqrt(dot(n, n)) / 2;
+            for (int i = 0; i < 3; i++)
+                c[i] += a * (p[i] + q[i] + r[i]) / 3;
+            w += a;
+        }
+    else if (b->nsegs)
+        for (int s = 0; s < b->nsegs; s++) {
+            const double *p = node(b, b->segs[2 * s]), *q = node(b, b->segs[2 * s + 1]);
+            double l = sqrt(dist2(p, q));
+            for (int i = 0; i < 3; i++)
+                c[i] += l * (p[i] + q[i]) / 2;
+            w += l;
+        }
+    else
+        for (int n = 0; n < b->nnodes; n++, w++)
+            for (int i = 0; i < 3; i++)
+                c[i] += node(b, n)[i];
+    for (int i = 0; i < 3 && w > 0; i++)
+        c[i] /= w;
+    return math_v3("CATMathPoint", c[0], c[1], c[2]);
+}
+UPCAST(CATICGMDynMassProperties3D)
+
+/* Minimum distance of two bodies */
+typedef struct {
+    Op op;
+    Body *a, *b;
+    double distance, pa[3], pb[3];
+    int done;
+} DistanceMin;
+
+static int distance_run(Obj *o)
+{
+    DistanceMin *d = (DistanceMin *)o;
+    d->distance = body_distance(d->a, d->b, d->pa, d->pb);
+    d->done = 1;
+    return 0;
+}
+
+EXPORT void *FN(CATCGMCreateDistanceMinTopo__SWIG_1)(Factory *f, TopData *t, Body *a, Body *b)
+{
+    if (!a || !b || !a->nnodes || !b->nnodes) {
+        stub_raise_argument("the distance needs two bodies that hold points", "iBody1");
+        return NULL;
+    }
+    DistanceMin *d = (DistanceMin *)op_new(sizeof(DistanceMin), "CATICGMDistanceMinBodyBody", f, distance_run);
+    d->a = a;
+    d->b = b;
+    return d;
+}
+EXPORT void *FN(CATCGMCreateDistanceMinTopo__SWIG_0)(Factory *f, TopData *t, Body *a, Body *b, int mode)
+{
+    return FN(CATCGMCreateDistanceMinTopo__SWIG_1)(f, t, a, b);
+}
+EXPORT int FN(CATICGMDistanceMinBodyBody_Run)(Obj *o) { return distance_run(o); }
+EXPORT double FN(CATICGMDistanceMinBodyBody_GetDistance)(DistanceMin *d)
+{
+    if (!d->done)
+        stub_raise_caterror("the distance has not been computed: Run first", "TopOperatorNotRun_ERR");
+    return d->distance;
+}
+UPCAST(CATICGMDistanceMinBodyBody)
+
+/* Booleans of convex solids: each body's faces are cut by the other's face planes into the parts
+   inside and outside it, and the result is made of the parts the operation keeps. */
+#define MAXPOLY 64
+
+typedef struct {
+    int n;
+    double p[MAXPOLY][3];
+} Poly;
+
+typedef struct {
+    double n[3], d; /* outward normal and offset: inside where n.x <= d */
+} Plane;
+
+static int body_planes(const Body *b, Plane **out)
+{
+    Plane *pl = malloc((b->ntris ? b->ntris : 1) * sizeof(Plane));
+    int n = 0;
+    for (int t = 0; t < b->ntris; t++) {
+        double u[3], v[3], k[3];
+        const double *p = node(b, b->tris[3 * t]);
+        sub(node(b, b->tris[3 * t + 1]), p, u);
+        sub(node(b, b->tris[3 * t + 2]), p, v);
+        cross(u, v, k);
+        double l = sqrt(dot(k, k));
+        if (l == 0)
+            continue;
+        for (int i = 0; i < 3; i++)
+            k[i] /= l;
+        int seen = 0;
+        for (int j = 0; j < n && !seen; j++)
+            seen = dot(pl[j].n, k) > 1 - 1e-12 && fabs(pl[j].d - dot(k, p)) < 1e-9;
+        if (!seen) {
+            memcpy(pl[n].n, k, sizeof k);
+            pl[n++].d = dot(k, p);
+        }
+    }
+    *out = pl;
+    return n;
+}
+
+static int body_convex(const Body *b, const Plane *pl, int np, double tol)
+{
+    for (int j = 0; j < np; j++)
+        for (int i = 0; i < b->nnodes; i++)
+            if (dot(pl[j].n, node(b, i)) - pl[j].d > tol)
+                return 0;
+    return 1;
+}
+
+/* Splits a convex polygon by a plane into the parts on its inner and outer side. */
+static void split(const Poly *p, const Plane *pl, Poly *in, Poly *out)
+{
+    in->n = out->n = 0;
+    for (int i = 0; i < p->n; i++) {
+        const double *a = p->p[i], *b = p->p[(i + 1) % p->n];
+        double sa = dot(pl->n, a) - pl->d, sb = dot(pl->n, b) - pl->d;
+        if (sa <= 0)
+            memcpy(in->p[in->n++], a, 3 * sizeof(double));
+        if (sa >= 0)
+            memcpy(out->p[out->n++], a, 3 * sizeof(double));
+        if ((sa < 0 && sb > 0) || (sa > 0 && sb < 0)) {
+            lerp(a, b, sa / (sa - sb), in->p[in->n]);
+            memcpy(out->p[out->n++], in->p[in->n++], 3 * sizeof(double));
+        }
+    }
+}
+
+static double poly_area(const Poly *p)
+{
+    double s[3] = { 0, 0, 0 }, k[3];
+    for (int i = 1; i + 1 < p->n; i++) {
+        double u[3], v[3];
+        sub(p->p[i], p->p[0], u);
+        sub(p->p[i + 1], p->p[0], v);
+        cross(u, v, k);
+        for (int j = 0; j < 3; j++)
+            s[j] += k[j] / 2;
+    }
+    return sqrt(dot(s, s));
+}
+
+static int node_at(Body *b, const double *x, double tol)
+{
+    for (int i = 0; i < b->nnodes; i++)
+        if (dist2(node(b, i), x) <= tol * tol)
+            return i;
+    return body_node(b, x[0], x[1], x[2]);
+}
+
+static void add_poly(Body *r, const Poly *p, int face, int reverse, double tol)
+{
+    if (p->n < 3 || poly_area(p) <= tol * tol)
+        return;
+    int v[MAXPOLY];
+    for (int i = 0; i < p->n; i++)
+        v[i] = node_at(r, p->p[i], tol);
+    for (int i = 1; i + 1 < p->n; i++)
+        if (v[0] != v[i] && v[i] != v[i + 1] && v[0] != v[i + 1])
+            reverse ? body_tri(r, v[0], v[i + 1], v[i], face) : body_tri(r, v[0], v[i], v[i + 1], face);
+}
+
+/* Adds to r the parts of s's triangles that lie inside (want_in) or outside the convex body of the
+   planes pl. A part lying on one of those planes counts as inside when it faces the same way as
+   that plane if same_in, and when it faces the other way if opposite_in. */
+static void classify(Body *r, const Body *s, const Plane *pl, int np, int want_in, int same_in, int opposite_in,
+    int reverse, int face0, double tol)
+{
+    for (int t = 0; t < s->ntris; t++) {
+        Poly cur, in, out;
+        cur.n = 3;
+        for (int k = 0; k < 3; k++)
+            memcpy(cur.p[k], node(s, s->tris[3 * t + k]), 3 * sizeof(double));
+        double u[3], v[3], n[3];
+        sub(cur.p[1], cur.p[0], u);
+        sub(cur.p[2], cur.p[0], v);
+        cross(u, v, n);
+        for (int j = 0; j < np && cur.n; j++) {
+            int on = 1;
+            for (int k = 0; k < cur.n && on; k++)
+                on = fabs(dot(pl[j].n, cur.p[k]) - pl[j].d) <= tol;
+            if (on) {
+                if (!(dot(pl[j].n, n) > 0 ? same_in : opposite_in)) {
+                    if (!want_in)
+                        add_poly(r, &cur, face0 + s->faces[t], reverse, tol);
+                    cur.n = 0;
+                }
+                continue;
+            }
+            split(&cur, &pl[j], &in, &out);
+            if (!want_in && out.n >= 3)
+                add_poly(r, &out, face0 + s->faces[t], reverse, tol);
+            cur = in;
+            if (cur.n < 3)
+                cur.n = 0;
+        }
+        if (want_in && cur.n)
+            add_poly(r, &cur, face0 + s->faces[t], reverse, tol);
+    }
+}
+
+typedef struct {
+    Op op;
+    int type;
+    Body *part, *tool;
+} Boolean;
+
+static int boolean_run(Obj *o)
+{
+    Boolean *b = (Boolean *)o;
+    Body *p = b->part, *q = b->tool;
+    double tol = b->op.factory->resolution;
+    Plane *pp, *pq;
+    int npp = body_planes(p, &pp), npq = body_planes(q, &pq), status = 0;
+    if (!body_convex(p, pp, npp, tol) || !body_convex(q, pq, npq, tol)) {
+        stub_raise_caterror("this stand-in's boolean takes convex solids only", "TopBoolean_ERR_NotConvex");
+        status = 1;
+    } else {
+        int nf = 0;
+        for (int t = 0; t < p->ntris; t++)
+            nf = p->faces[t] >= nf ? p->faces[t] + 1 : nf;
+        Body *r = body_new(b->op.factory, 3);
+        /* Faces the two share are kept once where they bound the result, and dropped where the
+           result lies on both sides of them (or on neither). */
+        if (b->type == 1) {        /* union: what lies outside the other */
+            classify(r, p, pq, npq, 0, 0, 1, 0, 0, tol);
+            classify(r, q, pp, npp, 0, 1, 1, 0, nf, tol);
+        } else if (b->type == 2) { /* intersection: what lies inside the other */
+            classify(r, p, pq, npq, 1, 1, 0, 0, 0, tol);
+            classify(r, q, pp, npp, 1, 0, 0, 0, nf, tol);
+        } else {                   /* removal: the part outside the tool, closed by the tool inside it */
+            classify(r, p, pq, npq, 0, 1, 0, 0, 0, tol);
+            classify(r, q, pp, npp, 1, 0, 0, 1, nf, tol);
+        }
+        memcpy(r->rgba, p->rgba, sizeof r->rgba);
+        b->op.result = r;
+    }
+    free(pp);
+    free(pq);
+    return status;
+}
+
+EXPORT void *FN(CATCGMCreateDynBoolean)(Factory *f, TopData *t, int type, Body *part, Body *tool)
+{
+    if (type < 1 || type > 3) {
+        stub_raise_argument("the boolean is a union, an intersection or a removal", "iOperation");
+        return NULL;
+    }
+    if (!part || !tool || part->dim != 3 || tool->dim != 3) {
+        stub_raise_argument("a boolean takes two solid bodies", part && part->dim == 3 ? "iTool" : "iPart");
+        return NULL;
+    }
+    Boolean *b = (Boolean *)op_new(sizeof(Boolean), "CATICGMDynBoolean", f, boolean_run);
+    b->type = type;
+    b->part = part;
+    b->tool = tool;
+    return b;
+}
+UPCAST(CATICGMDynBoolean)
+UPCAST(CATICGMDynOperator)
+
+/* Transformation of a body: a copy moved by the transformation set on the operator. */
+typedef struct {
+    Op op;
+    Body *body;
+    MathTransfo t;
+} Transform;
+
+static int transform_run(Obj *o)
+{
+    Transform *x = (Transform *)o;
+    Body *r = body_copy(x->op.factory, x->body);
+    for (int i = 0; i < r->nnodes; i++)
+        transfo_apply(&x->t, r->nodes + 3 * i, r->nodes + 3 * i);
+    const double *m = x->t.m;
+    if (m[0] * (m[4] * m[8] - m[5] * m[7]) - m[1] * (m[3] * m[8] - m[5] * m[6]) + m[2] * (m[3] * m[7] - m[4] * m[6]) < 0)
+        body_flip(r); /* a mirror turns the faces inside out */
+    x->op.result = r;
+    return 0;
+}
+
+EXPORT void *FN(CATCGMCreateDynTransformation)(Factory *f, TopData *t, Body *b)
+{
+    if (!b) {
+        stub_raise_argument("no body to transform", "iBodytoTransform");
+        return NULL;
+    }
+    Transform *x = (Transform *)op_new(sizeof(Transform), "CATICGMDynTransformation", f, transform_run);
+    x->body = b;
+    x->t.m[0] = x->t.m[4] = x->t.m[8] = 1;
+    return x;
+}
+EXPORT void FN(CATICGMDynTransformation_SetTransformation)(Transform *x, MathTransfo *t)
+{
+    memcpy(x->t.m, t->m, sizeof t->m);
+    memcpy(x->t.t, t->t, sizeof t->t);
+}
+EXPORT void FN(CATICGMDynTransformation_SetTranslation)(Transform *x, MathV3 *v)
+{
+    static const double id[9] = { 1, 0, 0, 0, 1, 0, 0, 0, 1 };
+    memcpy(x->t.m, id, sizeof id);
+    memcpy(x->t.t, v->v, sizeof x->t.t);
+}
+UPCAST(CATICGMDynTransformation)
