@@ -179,4 +179,36 @@ public class BraviRoModellerTests
 		inside.Run();
 		Assert.Equal(0, inside.GetDistance());
 	}
+
+	[Fact]
+	public void J17_TessellationNodesAndTriangles()
+	{
+		using Session s = new Session();
+		CATBody body = s.Cuboid(0, 0, 0, 1, 2, 3);
+		foreach (double step in new double[] { 0, 1 })
+		{
+			CATCGMTessellateParam param = new CATCGMTessellateParam(0.01);
+			param.SetMaxStep(step);
+			using CGMTessBody tess = Globals.CGMCreateTessBody(body, s.Config, param);
+			CGMTessBodySerializer serializer = tess.GetBodySerializer();
+			double[] nodes = new double[serializer.GetSizeOfNodePositionBuffer()];
+			int[] triangles = new int[serializer.GetSizeOfTriangleBuffer()];
+			serializer.GetTessellationData(nodes, triangles);
+			Assert.Equal(3 * serializer.GetNbTriangles(), triangles.Length);
+			if (step == 0)
+				Assert.Equal(new[] { 8, 12 }, new[] { serializer.GetNbNodes(), serializer.GetNbTriangles() });
+			// the triangles close the cuboid: their signed volume is its own; no side is over the step
+			double volume = 0;
+			for (int t = 0; t < triangles.Length; t += 3)
+			{
+				CATMathVector a = new CATMathVector(nodes[3 * triangles[t]], nodes[3 * triangles[t] + 1], nodes[3 * triangles[t] + 2]);
+				CATMathVector b = new CATMathVector(nodes[3 * triangles[t + 1]], nodes[3 * triangles[t + 1] + 1], nodes[3 * triangles[t + 1] + 2]);
+				CATMathVector c = new CATMathVector(nodes[3 * triangles[t + 2]], nodes[3 * triangles[t + 2] + 1], nodes[3 * triangles[t + 2] + 2]);
+				volume += a * (b ^ c) / 6;
+				if (step > 0)
+					Assert.True((b - a).Norm() <= step + 1e-9 && (c - b).Norm() <= step + 1e-9 && (a - c).Norm() <= step + 1e-9);
+			}
+			Assert.Equal(6, volume, 9);
+		}
+	}
 }

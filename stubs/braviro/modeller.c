@@ -264,7 +264,7 @@ EXPORT int FN(CATICGMOperator_Run)(Obj *o)
     return o->run(o);
 }
 EXPORT void *FN(CATICGMOperator_GetFactory)(Op *o) { return o->factory; }
-EXPORT unsigned FN(IUnknown_ReleaseInternal)(Obj *o)
+SHARED unsigned FN(IUnknown_ReleaseInternal)(Obj *o)
 {
     int left = o->refs - 1;
     obj_release(o);
@@ -1065,3 +1065,110 @@ EXPORT void FN(CATICGMDynTransformation_SetTranslation)(Transform *x, MathV3 *v)
     memcpy(x->t.t, v->v, sizeof x->t.t);
 }
 UPCAST(CATICGMDynTransformation)
+
+/* Tessellation: the body's triangles, each cut into k x k when its longest side is over the
+   maximum step (nodes on shared sides are shared). */
+typedef struct { Obj h; double sag, step, angle; } TessParam;
+
+EXPORT void *FN(new_CATCGMTessellateParam__SWIG_0)(double sag)
+{
+    TessParam *p = obj_new(sizeof(TessParam), "CATCGMTessellateParam");
+    p->sag = sag;
+    return p;
+}
+EXPORT void FN(CATCGMTessellateParam_SetMaxStep)(TessParam *p, double step) { p->step = step; }
+EXPORT double FN(CATCGMTessellateParam_GetMaxStep)(TessParam *p) { return p->step; }
+EXPORT void FN(CATCGMTessellateParam_SetMaxAngle)(TessParam *p, double a) { p->angle = a; }
+EXPORT double FN(CATCGMTessellateParam_GetMaxDeviation)(TessParam *p) { return p->sag; }
+DELETE(CATCGMTessellateParam)
+
+typedef struct {
+    Obj h;
+    Body *body; /* the body it was made from */
+    Body *mesh; /* its triangles (not in a factory) */
+} TessBody;
+
+static void tess_destroy(Obj *o) { obj_free(((TessBody *)o)->mesh); }
+
+EXPORT void *FN(CGMCreateTessBody)(Body *b, Config *c, TessParam *p)
+{
+    if (!b || !p) {
+        stub_raise_argument("a tessellation needs a body and its parameters", b ? "iTessellateParam" : "iBody");
+        return NULL;
+    }
+    double tol = b->factory ? b->factory->resolution : 1e-6;
+    TessBody *t = obj_new(sizeof(TessBody), "CGMTessBody");
+    t->h.destroy = tess_destroy;
+    t->body = b;
+    t->mesh = body_new(NULL, b->dim);
+    for (int f = 0; f < b->ntris; f++) {
+        const double *v[3] = { node(b, b->tris[3 * f]), node(b, b->tris[3 * f + 1]), node(b, b->tris[3 * f + 2]) };
+        double longest = 0;
+        for (int e = 0; e < 3; e++)
+            longest = fmax(longest, sqrt(dist2(v[e], v[(e + 1) % 3])));
+        int k = p->step > 0 ? (int)ceil(longest / p->step - 1e-9) : 1;
+        k = k < 1 ? 1 : k;
+        /* barycentric grid: node (i, j) at v0 + i/k (v1 - v0) + j/k (v2 - v0) */
+        int *id = malloc((k + 1) * (k + 1) * sizeof(int));
+        for (int i = 0; i <= k; i++)
+            for (int j = 0; i + j <= k; j++) {
+                double x[3];
+                for (int c = 0; c < 3; c++)
+                    x[c] = v[0][c] + (double)i / k * (v[1][c] - v[0][c]) + (double)j / k * (v[2][c] - v[0][c]);
+                id[i * (k + 1) + j] = node_at(t->mesh, x, tol);
+            }
+        for (int i = 0; i < k; i++)
+            for (int j = 0; i + j < k; j++) {
+                body_tri(t->mesh, id[i * (k + 1) + j], id[(i + 1) * (k + 1) + j], id[i * (k + 1) + j + 1], b->faces[f]);
+                if (i + j + 1 < k)
+                    body_tri(t->mesh, id[(i + 1) * (k + 1) + j], id[(i + 1) * (k + 1) + j + 1], id[i * (k + 1) + j + 1], b->faces[f]);
+            }
+        free(id);
+    }
+    return t;
+}
+UPCAST(CGMTessBody)
+SHARED unsigned FN(CATCGMRefCounted_ReleaseInternal)(Obj *o)
+{
+    int left = o->refs - 1;
+    obj_release(o);
+    return left;
+}
+EXPORT void *FN(CGMTessBody_GetBody)(TessBody *t) { return t->body; }
+
+typedef struct {
+    Obj h;
+    TessBody *tess; /* one reference held */
+} TessSerializer;
+
+static void serializer_destroy(Obj *o) { obj_release(((TessSerializer *)o)->tess); }
+
+static void *serializer_new(TessBody *t)
+{
+    TessSerializer *s = obj_new(sizeof(TessSerializer), "CGMTessBodySerializer");
+    s->h.destroy = serializer_destroy;
+    s->tess = t;
+    t->h.refs++;
+    return s;
+}
+EXPORT void *FN(CGMTessBody_GetBodySerializer__SWIG_0)(TessBody *t, int mode) { return serializer_new(t); }
+EXPORT void *FN(CGMTessBody_GetBodySerializer__SWIG_1)(TessBody *t) { return serializer_new(t); }
+EXPORT void *FN(CGMTessBodySerializer_GetBody)(TessSerializer *s) { return s->tess->body; }
+EXPORT int FN(CGMTessBodySerializer_GetNbNodes)(TessSerializer *s) { return s->tess->mesh->nnodes; }
+EXPORT int FN(CGMTessBodySerializer_GetNbTriangles)(TessSerializer *s) { return s->tess->mesh->ntris; }
+EXPORT int FN(CGMTessBodySerializer_GetSizeOfNodePositionBuffer)(TessSerializer *s) { return 3 * s->tess->mesh->nnodes; }
+EXPORT int FN(CGMTessBodySerializer_GetSizeOfTriangleBuffer)(TessSerializer *s) { return 3 * s->tess->mesh->ntris; }
+EXPORT void FN(CGMTessBodySerializer_GetTessellationData__SWIG_1)(TessSerializer *s, double *nodes, int *tris)
+{
+    Body *m = s->tess->mesh;
+    memcpy(nodes, m->nodes, 3 * m->nnodes * sizeof(double));
+    memcpy(tris, m->tris, 3 * m->ntris * sizeof(int));
+}
+EXPORT void FN(CGMTessBodySerializer_GetTessellationData__SWIG_0)(TessSerializer *s, float *nodes, int *tris)
+{
+    Body *m = s->tess->mesh;
+    for (int i = 0; i < 3 * m->nnodes; i++)
+        nodes[i] = (float)m->nodes[i];
+    memcpy(tris, m->tris, 3 * m->ntris * sizeof(int));
+}
+DELETE(CGMTessBodySerializer)
