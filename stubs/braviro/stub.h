@@ -41,4 +41,16 @@ char *stub_string(const char *s);
 #define UPCAST(cls) SHARED void *FN(cls##_SWIGUpcast)(void *p) { return p; }
 #define DELETE(cls) SHARED void FN(delete_##cls)(void *p) { obj_free(p); }
 
+/* system (issue 12) */
+/* Strings: the UTF-8 text of a CATUnicodeString, BriveLorWString or CATString (the caller frees it),
+   and new ones from UTF-8. */
+char *stub_text(const void *s);
+void *stub_unicode_string(const char *utf8);
+void *stub_wstring(const char *utf8);
+void *stub_catstring(const char *s);
+/* An operator's Run: calls the operation-begin hook, logs the run for playback, announces progress,
+   asks the interrupt hook (an interrupted run raises CATError MathInterruptedOperator_ERR_110 and
+   returns 1 without running), runs o->run (0 when NULL), announces its end; the end hook last. */
+int stub_run(void *op);
+
 #endif
