@@ -261,7 +261,7 @@ EXPORT int FN(CATICGMOperator_Run)(Obj *o)
         stub_raise("this operator cannot run here");
         return 1;
     }
-    return o->run(o);
+    return stub_run(o);
 }
 EXPORT void *FN(CATICGMOperator_GetFactory)(Op *o) { return o->factory; }
 SHARED unsigned FN(IUnknown_ReleaseInternal)(Obj *o)
@@ -813,7 +813,7 @@ EXPORT void *FN(CATCGMCreateDistanceMinTopo__SWIG_0)(Factory *f, TopData *t, Bod
 {
     return FN(CATCGMCreateDistanceMinTopo__SWIG_1)(f, t, a, b);
 }
-EXPORT int FN(CATICGMDistanceMinBodyBody_Run)(Obj *o) { return distance_run(o); }
+EXPORT int FN(CATICGMDistanceMinBodyBody_Run)(Obj *o) { return stub_run(o); }
 EXPORT double FN(CATICGMDistanceMinBodyBody_GetDistance)(DistanceMin *d)
 {
     if (!d->done)
