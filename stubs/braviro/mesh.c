@@ -567,7 +567,7 @@ static PolyOperator *operator_new(const char *kind, void *mesh, MeshData *(*appl
 
 EXPORT void FN(Operator_ReleaseInternal)(void *op) { obj_release(op); }
 
-static void *modify(Meshes *p, PolyOperator *op, int keep_inputs)
+EXPORT void *FN(Part_ModifyUsing__SWIG_0)(Meshes *p, PolyOperator *op)
 {
     if (!op || !op->apply) {
         stub_raise_argument("no operator to apply", "ipOperator");
@@ -581,8 +581,7 @@ static void *modify(Meshes *p, PolyOperator *op, int keep_inputs)
     Meshes *r = meshes_new("OperationResult", NULL);
     for (int i = 0; i < op->inputs.n; i++) {
         MeshData *in = op->inputs.m[i], *out = op->apply(op, in);
-        if (!keep_inputs)
-            list_remove(&p->list, list_find(&p->list, in));
+        list_remove(&p->list, list_find(&p->list, in));
         list_add(&p->list, out);
         list_add(&r->list, out);
         obj_release(out);
@@ -590,8 +589,6 @@ static void *modify(Meshes *p, PolyOperator *op, int keep_inputs)
     return r;
 }
 
-EXPORT void *FN(Part_ModifyUsing__SWIG_0)(Meshes *p, PolyOperator *op) { return modify(p, op, 0); }
-EXPORT void *FN(Part_ModifyUsing__SWIG_1)(Meshes *p, PolyOperator *op, int keep) { return modify(p, op, keep); }
 
 /* FillHoles: each boundary loop v0 v1 .. vk-1 gets the triangles (v0, vi+1, vi), which run along its
    edges the other way round, so the filled mesh keeps its orientation. */
@@ -994,13 +991,11 @@ static long nb_points(CloudPtr *p)
 EXPORT long FN(CGMPointCloud_const_sptr_GetNbPoints)(CloudPtr *p) { return nb_points(p); }
 EXPORT long FN(CGMPointCloud_sptr_GetNbPoints)(CloudPtr *p) { return nb_points(p); }
 
-static void *cloud_box(CloudPtr *p)
+EXPORT void *FN(CGMPointCloud_sptr_GetBox)(CloudPtr *p)
 {
     Cloud *c = cloud_of(p);
     return c ? points_box(c->xyz, c->n) : NULL;
 }
-EXPORT void *FN(CGMPointCloud_const_sptr_GetBox)(CloudPtr *p) { return cloud_box(p); }
-EXPORT void *FN(CGMPointCloud_sptr_GetBox)(CloudPtr *p) { return cloud_box(p); }
 
 /* Filters: a box keeps the points inside it or on its sides. */
 typedef struct { Obj obj; double lo[3], hi[3]; } FilterBox;
@@ -1071,30 +1066,26 @@ EXPORT void FN(CGMPointCloudNearestNeighbors_SetNbNeighborsDesired)(Neighbours *
 }
 DELETE(CGMPointCloudNearestNeighbors)
 
-static const double *sort_from;
-static const double *sort_xyz;
+typedef struct { double d; long k; } Near;
 
 static int by_distance(const void *x, const void *y)
 {
-    double d[2];
-    for (int k = 0; k < 2; k++) {
-        double v[3];
-        v_sub(sort_xyz + 3 * ((const long *)(k ? y : x))[0], sort_from, v);
-        d[k] = v_dot(v, v);
-    }
-    return (d[0] > d[1]) - (d[0] < d[1]);
+    double a = ((const Near *)x)->d, b = ((const Near *)y)->d;
+    return (a > b) - (a < b);
 }
 
 EXPORT void FN(CGMPointCloudNearestNeighbors_Run)(Neighbours *n)
 {
-    long *order = malloc((n->c->n + 1) * sizeof(long));
-    for (long k = 0; k < n->c->n; k++)
-        order[k] = k;
-    sort_from = n->p, sort_xyz = n->c->xyz;
-    qsort(order, n->c->n, sizeof(long), by_distance);
+    Near *order = malloc((n->c->n + 1) * sizeof(Near));
+    for (long k = 0; k < n->c->n; k++) {
+        double v[3];
+        v_sub(n->c->xyz + 3 * k, n->p, v);
+        order[k] = (Near){ v_dot(v, v), k };
+    }
+    qsort(order, n->c->n, sizeof(Near), by_distance);
     Cloud *r = cloud_new();
     for (long k = 0; k < n->c->n && k < n->wanted; k++)
-        cloud_add(r, n->c->xyz + 3 * order[k]);
+        cloud_add(r, n->c->xyz + 3 * order[k].k);
     free(order);
     obj_release(n->result);
     n->result = ptr_new("CGMPointCloud_sptr", r);
