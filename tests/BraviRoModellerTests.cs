@@ -211,4 +211,53 @@ public class BraviRoModellerTests
 			Assert.Equal(6, volume, 9);
 		}
 	}
+
+	[Fact]
+	public void J16_PartStatesJournalAndProperties()
+	{
+		using Session s = new Session();
+		CGMPart part = s.Container.GetPart();
+		CATCGMJournalList journal = new CATCGMJournalList();
+		CATTopData topData = new CATTopData(s.Config, journal);
+		CATBody a = s.Cuboid(0, 0, 0, 2, 2, 2), b = s.Cuboid(1, 1, 1, 2, 2, 2);
+		part.Add(a);
+		part.Add(b);
+		CGMStateId noted = part.NoteState();
+		using CATICGMDynBoolean union = Globals.CATCGMCreateDynBoolean(s.Factory, topData, CATDynBooleanType.CATBoolUnion, a, b);
+		CGMModificationResult modified = part.ModifyUsing(union);
+		CATBody result = modified.GetResultBody();
+		Assert.Equal(15, Volume(s.TopData, result, out _), 9);
+		CATListPtrCATICGMObject outputs = new CATListPtrCATICGMObject();
+		modified.GetObjectTracker().GetOutputs(b, outputs);
+		CATListPtrCATGeometry lasts = new CATListPtrCATGeometry();
+		journal.FindLasts(a, lasts);
+		Assert.Equal(result.Handle, outputs[1].Handle);
+		Assert.Equal(result.Handle, lasts[1].Handle);
+
+		CGMChangeData change = part.GetChangeData(noted, part.NoteState());
+		CATListPtrCATBody before = new CATListPtrCATBody(), after = new CATListPtrCATBody(), now = new CATListPtrCATBody();
+		change.GetBeforeBodies(before);
+		change.GetAfterBodies(after);
+		Assert.Equal(new[] { a.Handle, b.Handle, result.Handle }, new[] { before[1].Handle, before[2].Handle, after[1].Handle });
+		part.ChangeState(noted);
+		part.GetBodies(now);
+		Assert.Equal(2, now.Size());
+		Assert.False(part.Contains(result));
+
+		using CATICGMPropertyChange props = Globals.CATCGMCreatePropertyChange(s.Factory, topData, result);
+		props.SetName(result, new CATUnicodeString("bracket"));
+		props.SetRGB(result, 10, 20, 30);
+		props.AddLayer(result, new CGMLayerId(7));
+		props.Run();
+		CGMPropertyExaminer examiner = new CGMPropertyExaminer(props.GetResult());
+		CATUnicodeString name = new CATUnicodeString();
+		string text = null;
+		int red = 0, green = 0, blue = 0;
+		Assert.True(examiner.GetName(name) && examiner.GetRGB(ref red, ref green, ref blue));
+		name.ConvertToString(ref text);
+		Assert.Equal(("bracket", 10, 20, 30), (text, red, green, blue));
+		Assert.True(examiner.IsInLayer(new CGMLayerId(7)));
+		Assert.False(examiner.IsInLayer(new CGMLayerId(8)));
+		Assert.False(new CGMPropertyExaminer(result).GetRGB(ref red, ref green, ref blue));
+	}
 }

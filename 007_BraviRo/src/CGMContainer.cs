@@ -47,6 +47,15 @@ public class CGMContainer : CATCGMVirtual {
     return ret;
   }
 
+  public CGMPart GetPart() {
+    IntPtr cPtr = CGMComponentPInvoke.CGMContainer_GetPart__SWIG_0(swigCPtr);
+    // The container owns its part; the wrapper holds the container so that it outlives the part.
+    CGMPart ret = (cPtr == IntPtr.Zero) ? null : new CGMPart(cPtr, false);
+    if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
+    ret?.addCGMContainerReference(this);
+    return ret;
+  }
+
   public void GetModelUnits(SPALengthUnit oUnit)
   {
           // Fills oUnit in place; a null oUnit passes a zero pointer.

@@ -1,6 +1,7 @@
 /* Stand-in (see stub.h): the geometric modeller's session (container, factory, software
    configuration, TopData) and its bodies, kept as triangle meshes, with the operators that make and
    measure them. */
+#include <malloc.h>
 #include <math.h>
 #include <stdlib.h>
 #include <string.h>
@@ -23,7 +24,7 @@ static void factory_destroy(Obj *o)
     free(f->owned);
 }
 
-static Container *container_new(int scale)
+Container *container_new(int scale)
 {
     static const double resolution[] = { 0.001, 1e-6, 1e-4, 0.001, 0.01, 0.1, 0.001 };
     Container *c = obj_new(sizeof(Container), "CGMContainer");
@@ -255,6 +256,14 @@ Op *op_new(size_t size, const char *kind, void *factory, int (*run)(Obj *))
     return o;
 }
 
+static void *op_with(Op *o, TopData *t, Body *a, Body *b)
+{
+    o->journal = t ? t->journal : NULL;
+    o->in[0] = a;
+    o->in[1] = b;
+    return o;
+}
+
 EXPORT int FN(CATICGMOperator_Run)(Obj *o)
 {
     if (!o->run) {
@@ -320,25 +329,26 @@ static int cuboid_run(Obj *o)
     if (body_volume(b, NULL) < 0)
         body_flip(b);
     c->op.result = b;
+    op_report(&c->op, 21);
     return 0;
 }
 
-static void *cuboid_new(Factory *f, const MathV3 *p1, const MathV3 *p2, const MathV3 *p3, const MathV3 *p4)
+static void *cuboid_new(Factory *f, TopData *t, const MathV3 *p1, const MathV3 *p2, const MathV3 *p3, const MathV3 *p4)
 {
     Cuboid *c = (Cuboid *)op_new(sizeof(Cuboid), "CATICGMSolidCuboid", f, cuboid_run);
     const MathV3 *p[4] = { p1, p2, p3, p4 };
     for (int i = 0; i < 4; i++)
         memcpy(c->p[i], p[i]->v, sizeof c->p[i]);
-    return c;
+    return op_with(&c->op, t, NULL, NULL);
 }
 
 EXPORT void *FN(CATCGMCreateSolidCuboid)(Factory *f, TopData *t, MathV3 *p1, MathV3 *p2, MathV3 *p3, MathV3 *p4)
 {
-    return cuboid_new(f, p1, p2, p3, p4);
+    return cuboid_new(f, t, p1, p2, p3, p4);
 }
 EXPORT void *FN(CATCGMTopCreateSolidCuboid)(Factory *f, TopData *t, MathV3 *p1, MathV3 *p2, MathV3 *p3, MathV3 *p4)
 {
-    return cuboid_new(f, p1, p2, p3, p4);
+    return cuboid_new(f, t, p1, p2, p3, p4);
 }
 UPCAST(CATICGMSolidCuboid)
 UPCAST(CATICGMSolidPrimitive)
@@ -420,6 +430,7 @@ static int prism_run(Obj *o)
             body_flip(b);
     }
     p->op.result = b;
+    op_report(&p->op, 21);
     return 0;
 }
 
@@ -440,7 +451,7 @@ EXPORT void *FN(CATCGMCreateTopPrism)(Factory *f, TopData *t, Body *profile, Mat
         p->d[i] = dir->v[i] / n;
     p->start = start;
     p->end = end;
-    return p;
+    return op_with(&p->op, t, profile, NULL);
 }
 UPCAST(CATICGMTopPrism)
 UPCAST(CATICGMTopExtrude)
@@ -997,6 +1008,7 @@ static int boolean_run(Obj *o)
         }
         memcpy(r->rgba, p->rgba, sizeof r->rgba);
         b->op.result = r;
+        op_report(&b->op, 23);
     }
     free(pp);
     free(pq);
@@ -1017,7 +1029,7 @@ EXPORT void *FN(CATCGMCreateDynBoolean)(Factory *f, TopData *t, int type, Body *
     b->type = type;
     b->part = part;
     b->tool = tool;
-    return b;
+    return op_with(&b->op, t, part, tool);
 }
 UPCAST(CATICGMDynBoolean)
 UPCAST(CATICGMDynOperator)
@@ -1039,6 +1051,7 @@ static int transform_run(Obj *o)
     if (m[0] * (m[4] * m[8] - m[5] * m[7]) - m[1] * (m[3] * m[8] - m[5] * m[6]) + m[2] * (m[3] * m[7] - m[4] * m[6]) < 0)
         body_flip(r); /* a mirror turns the faces inside out */
     x->op.result = r;
+    op_report(&x->op, 23);
     return 0;
 }
 
@@ -1051,7 +1064,7 @@ EXPORT void *FN(CATCGMCreateDynTransformation)(Factory *f, TopData *t, Body *b)
     Transform *x = (Transform *)op_new(sizeof(Transform), "CATICGMDynTransformation", f, transform_run);
     x->body = b;
     x->t.m[0] = x->t.m[4] = x->t.m[8] = 1;
-    return x;
+    return op_with(&x->op, t, b, NULL);
 }
 EXPORT void FN(CATICGMDynTransformation_SetTransformation)(Transform *x, MathTransfo *t)
 {
@@ -1172,3 +1185,570 @@ EXPORT void FN(CGMTessBodySerializer_GetTessellationData__SWIG_0)(TessSerializer
     memcpy(tris, m->tris, 3 * m->ntris * sizeof(int));
 }
 DELETE(CGMTessBodySerializer)
+
+/* Lists of pointers */
+
+static void ptrlist_destroy(Obj *o) { free(((PtrList *)o)->v); }
+
+PtrList *ptrlist_new(void)
+{
+    PtrList *l = obj_new(sizeof(PtrList), "CATListPtr");
+    l->h.destroy = ptrlist_destroy;
+    return l;
+}
+
+void ptrlist_add(PtrList *l, void *p)
+{
+    GROW(l->v, l->n, l->cap, 1)
+    l->v[l->n++] = p;
+}
+
+int ptrlist_find(const PtrList *l, const void *p)
+{
+    for (int i = 0; l && i < l->n; i++)
+        if (l->v[i] == p)
+            return i;
+    return -1;
+}
+
+static void ptrlist_copy(PtrList *to, const PtrList *from)
+{
+    to->n = 0;
+    for (int i = 0; from && i < from->n; i++)
+        ptrlist_add(to, from->v[i]);
+}
+
+static void *ptrlist_at(PtrList *l, int i)
+{
+    if (i < 1 || i > l->n) {
+        stub_raise_argument("the list has no such position (they count from 1)", "iPos");
+        return NULL;
+    }
+    return l->v[i - 1];
+}
+
+#define PTRLIST(cls)                                                                   \
+    EXPORT void *FN(new_##cls##__SWIG_1)(void) { return ptrlist_new(); }              \
+    EXPORT int FN(cls##_Size__SWIG_0)(PtrList *l) { return l->n; }                    \
+    EXPORT void *FN(cls##_GetAt)(PtrList *l, int i) { return ptrlist_at(l, i); }      \
+    EXPORT void FN(cls##_Append__SWIG_0)(PtrList *l, void *p) { ptrlist_add(l, p); } \
+    UPCAST(cls)
+PTRLIST(CATListPtrCATBody)
+PTRLIST(CATListPtrCATICGMObject)
+PTRLIST(CATListPtrCATGeometry)
+DELETE(CATCollecRoot)
+
+/* Journal: what each operator made from what */
+typedef struct {
+    int type;
+    PtrList *before, *after;
+} JournalItem;
+
+typedef struct {
+    Obj h;
+    JournalItem *items;
+    int n, cap;
+} Journal;
+
+static void journal_destroy(Obj *o)
+{
+    Journal *j = (Journal *)o;
+    for (int i = 0; i < j->n; i++) {
+        obj_free(j->items[i].before);
+        obj_free(j->items[i].after);
+    }
+    free(j->items);
+}
+
+EXPORT void *FN(new_CATCGMJournalList__SWIG_1)(void)
+{
+    Journal *j = obj_new(sizeof(Journal), "CATCGMJournalList");
+    j->h.destroy = journal_destroy;
+    return j;
+}
+DELETE(CATCGMJournalList)
+
+void op_report(Op *o, int type)
+{
+    Journal *j = o->journal;
+    if (!j || !o->result)
+        return;
+    GROW(j->items, j->n, j->cap, 1)
+    JournalItem *it = &j->items[j->n++];
+    it->type = type;
+    it->before = ptrlist_new();
+    it->after = ptrlist_new();
+    for (int i = 0; i < 2; i++)
+        if (o->in[i])
+            ptrlist_add(it->before, o->in[i]);
+    ptrlist_add(it->after, o->result);
+}
+
+/* The last objects made from an object, following the items in the order they were reported. */
+static void journal_lasts(Journal *j, void *o, PtrList *out, int from)
+{
+    int found = 0;
+    for (int i = from; i < j->n; i++)
+        if (ptrlist_find(j->items[i].before, o) >= 0) {
+            found = 1;
+            for (int k = 0; k < j->items[i].after->n; k++)
+                journal_lasts(j, j->items[i].after->v[k], out, i + 1);
+        }
+    if (!found && from > 0 && ptrlist_find(out, o) < 0)
+        ptrlist_add(out, o);
+}
+EXPORT void FN(CATCGMJournalList_FindLasts__SWIG_1)(Journal *j, void *o, PtrList *out) { journal_lasts(j, o, out, 0); }
+EXPORT void *FN(CATICGMTopOperator_GetJournal)(Op *o) { return o->journal; }
+
+/* The part: the bodies a container holds, with the states noted along the way. */
+typedef struct {
+    Obj h;
+    Container *container;
+    Config *config;
+    TopData *topdata;
+    PtrList *bodies;
+    PtrList **states; /* the bodies at each noted state */
+    int nstates, capstates;
+} Part;
+
+static void part_destroy(Obj *o)
+{
+    Part *p = (Part *)o;
+    obj_free(p->bodies);
+    for (int i = 0; i < p->nstates; i++)
+        obj_free(p->states[i]);
+    free(p->states);
+    obj_free(p->topdata);
+    obj_release(p->config);
+}
+
+void *container_part(Container *c)
+{
+    if (!c->part) {
+        Part *p = obj_new(sizeof(Part), "CGMPart");
+        p->h.destroy = part_destroy;
+        p->container = c;
+        p->config = config_new();
+        p->topdata = FN(new_CATTopData__SWIG_1)(p->config);
+        p->bodies = ptrlist_new();
+        c->part = &p->h;
+    }
+    return c->part;
+}
+EXPORT void *FN(CGMContainer_GetPart__SWIG_0)(Container *c) { return container_part(c); }
+EXPORT void *FN(CGMPart_GetContainer__SWIG_0)(Part *p) { return p->container; }
+EXPORT void *FN(CGMPart_GetFactory)(Part *p) { return p->container->factory; }
+EXPORT void *FN(CGMPart_GetTopData)(Part *p) { return p->topdata; }
+/* The caller's wrapper releases what it is handed, so it is handed a reference of its own. */
+EXPORT void *FN(CGMPart_GetSoftwareConfiguration)(Part *p)
+{
+    p->config->h.refs++;
+    return p->config;
+}
+EXPORT int FN(CGMPart_Contains)(Part *p, void *o) { return ptrlist_find(p->bodies, o) >= 0; }
+EXPORT void FN(CGMPart_GetBodies)(Part *p, PtrList *out) { ptrlist_copy(out, p->bodies); }
+EXPORT void FN(CGMPart_GetObjects)(Part *p, PtrList *out) { ptrlist_copy(out, p->bodies); }
+
+typedef struct { Obj h; Part *part; int state; } StateId; /* state -1: the empty state */
+
+static void *state_new(Part *p, int state)
+{
+    StateId *s = obj_new(sizeof(StateId), "CGMStateId");
+    s->part = p;
+    s->state = state;
+    return s;
+}
+EXPORT void *FN(CGMStateId_GetEmptyState)(void) { return state_new(NULL, -1); }
+EXPORT int FN(CGMStateId_IsValid)(StateId *s, Part *p) { return s->state < 0 || s->part == p; }
+DELETE(CGMStateId)
+
+EXPORT void *FN(CGMPart_NoteState)(Part *p)
+{
+    GROW(p->states, p->nstates, p->capstates, 1)
+    PtrList *l = ptrlist_new();
+    ptrlist_copy(l, p->bodies);
+    p->states[p->nstates] = l;
+    return state_new(p, p->nstates++);
+}
+
+static PtrList *state_bodies(Part *p, StateId *s)
+{
+    if (s->state >= 0 && (s->part != p || s->state >= p->nstates)) {
+        stub_raise_argument("the state was not noted on this part", "iState");
+        return NULL;
+    }
+    return s->state < 0 ? NULL : p->states[s->state];
+}
+
+/* What changed between two sets of bodies: the bodies only the first holds, and those only the
+   second holds. */
+typedef struct { Obj h; PtrList *before, *after; } ChangeData;
+
+static void change_destroy(Obj *o)
+{
+    obj_free(((ChangeData *)o)->before);
+    obj_free(((ChangeData *)o)->after);
+}
+
+static ChangeData *change_new(const PtrList *from, const PtrList *to)
+{
+    ChangeData *c = obj_new(sizeof(ChangeData), "CGMChangeData");
+    c->h.destroy = change_destroy;
+    c->before = ptrlist_new();
+    c->after = ptrlist_new();
+    for (int i = 0; from && i < from->n; i++)
+        if (ptrlist_find(to, from->v[i]) < 0)
+            ptrlist_add(c->before, from->v[i]);
+    for (int i = 0; to && i < to->n; i++)
+        if (ptrlist_find(from, to->v[i]) < 0)
+            ptrlist_add(c->after, to->v[i]);
+    return c;
+}
+EXPORT void FN(CGMChangeData_GetBeforeBodies)(ChangeData *c, PtrList *out) { ptrlist_copy(out, c->before); }
+EXPORT void FN(CGMChangeData_GetAfterBodies)(ChangeData *c, PtrList *out) { ptrlist_copy(out, c->after); }
+EXPORT void FN(CGMChangeData_GetBeforeObjects)(ChangeData *c, PtrList *out) { ptrlist_copy(out, c->before); }
+EXPORT void FN(CGMChangeData_GetAfterObjects)(ChangeData *c, PtrList *out) { ptrlist_copy(out, c->after); }
+DELETE(CGMChangeData)
+
+EXPORT void *FN(CGMPart_GetChangeData)(Part *p, StateId *a, StateId *b)
+{
+    PtrList *from = state_bodies(p, a), *to = state_bodies(p, b);
+    if ((a->state >= 0 && !from) || (b->state >= 0 && !to))
+        return NULL;
+    return change_new(from, to);
+}
+
+/* Going back (or forward) to a noted state: the part holds that state's bodies again. */
+typedef struct { Obj h; ChangeData *change; } ChangeStateResult;
+
+static void change_state_destroy(Obj *o) { obj_free(((ChangeStateResult *)o)->change); }
+
+EXPORT void *FN(CGMPart_ChangeState)(Part *p, StateId *s)
+{
+    PtrList *to = state_bodies(p, s);
+    if (s->state >= 0 && !to)
+        return NULL;
+    ChangeStateResult *r = obj_new(sizeof(ChangeStateResult), "CGMChangeStateResult");
+    r->h.destroy = change_state_destroy;
+    r->change = change_new(p->bodies, to);
+    ptrlist_copy(p->bodies, to);
+    return r;
+}
+EXPORT void *FN(CGMChangeStateResult_GetChangeData)(ChangeStateResult *r)
+{
+    return change_new(r->change->before, r->change->after);
+}
+DELETE(CGMChangeStateResult)
+
+/* A modification of the part: the bodies it took out and the ones it put in. */
+typedef struct { Obj h; PtrList *inputs, *results; } Modification;
+
+static void modification_destroy(Obj *o)
+{
+    obj_free(((Modification *)o)->inputs);
+    obj_free(((Modification *)o)->results);
+}
+
+static Modification *modification_new(void)
+{
+    Modification *m = obj_new(sizeof(Modification), "CGMModificationResult");
+    m->h.destroy = modification_destroy;
+    m->inputs = ptrlist_new();
+    m->results = ptrlist_new();
+    return m;
+}
+
+static void part_remove(Part *p, void *o)
+{
+    int i = ptrlist_find(p->bodies, o);
+    if (i >= 0)
+        memmove(p->bodies->v + i, p->bodies->v + i + 1, (--p->bodies->n - i) * sizeof(void *));
+}
+
+static void *part_add(Part *p, PtrList *objects)
+{
+    Modification *m = modification_new();
+    for (int i = 0; i < objects->n; i++)
+        if (ptrlist_find(p->bodies, objects->v[i]) < 0) {
+            ptrlist_add(p->bodies, objects->v[i]);
+            ptrlist_add(m->results, objects->v[i]);
+        }
+    return m;
+}
+
+static void *part_take(Part *p, PtrList *objects)
+{
+    Modification *m = modification_new();
+    for (int i = 0; i < objects->n; i++)
+        if (ptrlist_find(p->bodies, objects->v[i]) >= 0) {
+            part_remove(p, objects->v[i]);
+            ptrlist_add(m->inputs, objects->v[i]);
+        }
+    return m;
+}
+
+EXPORT void *FN(CGMPart_Add__SWIG_0)(Part *p, void *o)
+{
+    PtrList one = { .v = &o, .n = 1 };
+    return part_add(p, &one);
+}
+EXPORT void *FN(CGMPart_Add__SWIG_1)(Part *p, PtrList *l) { return part_add(p, l); }
+EXPORT void *FN(CGMPart_Remove__SWIG_0)(Part *p, void *o)
+{
+    PtrList one = { .v = &o, .n = 1 };
+    return part_take(p, &one);
+}
+EXPORT void *FN(CGMPart_Remove__SWIG_1)(Part *p, PtrList *l) { return part_take(p, l); }
+
+/* The operator runs; its input bodies leave the part (unless kept) and its result enters it. */
+static void *part_modify_using(Part *p, Op *o, PtrList *kept)
+{
+    if (!o || !o->h.run) {
+        stub_raise_argument("the part is modified by a topological operator", "ipToBeRun");
+        return NULL;
+    }
+    if (stub_run(o) != 0 || !o->result)
+        return NULL;
+    Modification *m = modification_new();
+    for (int i = 0; i < 2; i++)
+        if (o->in[i] && ptrlist_find(kept, o->in[i]) < 0 && ptrlist_find(p->bodies, o->in[i]) >= 0) {
+            part_remove(p, o->in[i]);
+            ptrlist_add(m->inputs, o->in[i]);
+        }
+    ptrlist_add(p->bodies, o->result);
+    ptrlist_add(m->results, o->result);
+    return m;
+}
+EXPORT void *FN(CGMPart_ModifyUsing__SWIG_0)(Part *p, Op *o) { return part_modify_using(p, o, NULL); }
+EXPORT void *FN(CGMPart_ModifyUsing__SWIG_1)(Part *p, Op *o, PtrList *kept) { return part_modify_using(p, o, kept); }
+
+EXPORT void *FN(CGMModificationResult_GetResultBody__SWIG_1)(Modification *m, int throw_if_many)
+{
+    if (m->results->n > 1 && throw_if_many) {
+        stub_raise_caterror("the modification made more than one body", "CGMMultiResultOperation_ERR");
+        return NULL;
+    }
+    return m->results->n ? m->results->v[0] : NULL;
+}
+EXPORT void *FN(CGMModificationResult_GetResultBody__SWIG_0)(Modification *m) { return FN(CGMModificationResult_GetResultBody__SWIG_1)(m, 1); }
+EXPORT void FN(CGMModificationResult_GetResultBodies)(Modification *m, PtrList *out) { ptrlist_copy(out, m->results); }
+EXPORT void *FN(CGMModificationResult_GetChangeData)(Modification *m) { return change_new(m->inputs, m->results); }
+EXPORT int FN(CGMModificationResult_IsValid)(Modification *m) { return 1; }
+DELETE(CGMModificationResult)
+
+/* The tracker of a modification: every result was made from every input. */
+typedef struct { Obj h; PtrList *inputs, *outputs; } Tracker;
+
+EXPORT void *FN(CGMModificationResult_GetObjectTracker)(Modification *m)
+{
+    Tracker *t = obj_new(sizeof(Tracker), "CGMObjectTracker");
+    t->h.destroy = modification_destroy;
+    t->inputs = ptrlist_new();
+    t->outputs = ptrlist_new();
+    ptrlist_copy(t->inputs, m->inputs);
+    ptrlist_copy(t->outputs, m->results);
+    return t;
+}
+EXPORT void FN(CGMObjectTracker_GetOutputs)(Tracker *t, void *in, PtrList *out)
+{
+    if (ptrlist_find(t->inputs, in) >= 0)
+        ptrlist_copy(out, t->outputs);
+}
+EXPORT void FN(CGMObjectTracker_GetInputs)(Tracker *t, void *o, PtrList *out)
+{
+    if (ptrlist_find(t->outputs, o) >= 0)
+        ptrlist_copy(out, t->inputs);
+}
+EXPORT void FN(CGMObjectTracker_GetTrackedInputs)(Tracker *t, PtrList *out) { ptrlist_copy(out, t->inputs); }
+EXPORT void FN(CGMObjectTracker_GetTrackedOutputs)(Tracker *t, PtrList *out) { ptrlist_copy(out, t->outputs); }
+DELETE(CGMObjectTracker)
+
+/* Properties: the change operator makes a copy of the body with its name, colour, visibility and
+   layers changed; the examiner reads them. */
+typedef struct { Obj h; int id; } LayerId;
+
+EXPORT void *FN(new_CGMLayerId__SWIG_0)(int id)
+{
+    LayerId *l = obj_new(sizeof(LayerId), "CGMLayerId");
+    l->id = id;
+    return l;
+}
+EXPORT int FN(CGMLayerId_GetId)(LayerId *l) { return l->id; }
+DELETE(CGMLayerId)
+
+typedef struct {
+    Op op;
+    Body *props; /* the properties to give the result, kept on a bodiless copy */
+} PropertyChange;
+
+static int property_run(Obj *o)
+{
+    PropertyChange *c = (PropertyChange *)o;
+    Body *r = body_copy(c->op.factory, c->op.in[0]), *p = c->props;
+    free(r->name);
+    r->name = p->name ? strdup(p->name) : NULL;
+    memcpy(r->rgba, p->rgba, sizeof r->rgba);
+    r->hidden = p->hidden;
+    free(r->layers);
+    r->layers = NULL;
+    r->nlayers = 0;
+    if (p->nlayers) {
+        r->layers = malloc(p->nlayers * sizeof(int));
+        memcpy(r->layers, p->layers, p->nlayers * sizeof(int));
+        r->nlayers = p->nlayers;
+    }
+    c->op.result = r;
+    op_report(&c->op, 23);
+    return 0;
+}
+
+static void property_destroy(Obj *o) { obj_free(((PropertyChange *)o)->props); }
+
+EXPORT void *FN(CATCGMCreatePropertyChange)(Factory *f, TopData *t, Body *b)
+{
+    if (!obj_is(b, "CATBody")) {
+        stub_raise_argument("the properties of a body are changed", "ipTopLevelBody");
+        return NULL;
+    }
+    PropertyChange *c = (PropertyChange *)op_new(sizeof(PropertyChange), "CATICGMPropertyChange", f, property_run);
+    c->op.h.destroy = property_destroy;
+    Body *p = body_copy(NULL, b);
+    p->nnodes = p->ntris = p->nsegs = 0;
+    c->props = p;
+    return op_with(&c->op, t, b, NULL);
+}
+
+/* Only the body itself carries properties here. */
+static Body *property_target(PropertyChange *c, void *target)
+{
+    if (target != c->op.in[0]) {
+        stub_raise_argument("this stand-in keeps properties on the body itself", "ipTargetTopology");
+        return NULL;
+    }
+    return c->props;
+}
+
+EXPORT void FN(CATICGMPropertyChange_SetName)(PropertyChange *c, void *target, void *name)
+{
+    Body *p = property_target(c, target);
+    if (p) {
+        free(p->name);
+        p->name = stub_text(name);
+    }
+}
+EXPORT void FN(CATICGMPropertyChange_SetRGB)(PropertyChange *c, void *target, int r, int g, int b)
+{
+    Body *p = property_target(c, target);
+    if (p)
+        p->rgba[0] = r, p->rgba[1] = g, p->rgba[2] = b;
+}
+EXPORT void FN(CATICGMPropertyChange_SetRGBA)(PropertyChange *c, void *target, int r, int g, int b, int a)
+{
+    Body *p = property_target(c, target);
+    if (p)
+        p->rgba[0] = r, p->rgba[1] = g, p->rgba[2] = b, p->rgba[3] = a;
+}
+EXPORT void FN(CATICGMPropertyChange_Hide)(PropertyChange *c, void *target)
+{
+    Body *p = property_target(c, target);
+    if (p)
+        p->hidden = 1;
+}
+EXPORT void FN(CATICGMPropertyChange_UnHide)(PropertyChange *c, void *target)
+{
+    Body *p = property_target(c, target);
+    if (p)
+        p->hidden = 0;
+}
+EXPORT void FN(CATICGMPropertyChange_AddLayer)(PropertyChange *c, void *target, LayerId *l)
+{
+    Body *p = property_target(c, target);
+    if (!p)
+        return;
+    for (int i = 0; i < p->nlayers; i++)
+        if (p->layers[i] == l->id)
+            return;
+    p->layers = realloc(p->layers, (p->nlayers + 1) * sizeof(int));
+    p->layers[p->nlayers++] = l->id;
+}
+EXPORT void FN(CATICGMPropertyChange_RemoveLayer)(PropertyChange *c, void *target, LayerId *l)
+{
+    Body *p = property_target(c, target);
+    for (int i = 0; p && i < p->nlayers; i++)
+        if (p->layers[i] == l->id)
+            p->layers[i--] = p->layers[--p->nlayers];
+}
+UPCAST(CATICGMPropertyChange)
+UPCAST(CATICGMPropertyOperator)
+
+typedef struct { Obj h; Body *body; } Examiner;
+
+static Body *examined(Examiner *e)
+{
+    if (!obj_is(e->body, "CATBody"))
+        stub_raise_argument("the examiner reads the properties of a body", "ipObject");
+    return obj_is(e->body, "CATBody") ? e->body : NULL;
+}
+
+EXPORT void *FN(new_CGMPropertyExaminer)(void *o)
+{
+    Examiner *e = obj_new(sizeof(Examiner), "CGMPropertyExaminer");
+    e->body = o;
+    return e;
+}
+EXPORT void FN(CGMPropertyExaminer_SetElement)(Examiner *e, void *o) { e->body = o; }
+/* Fills the caller's CATUnicodeString: a new one made from the text (system.c) trades contents with
+   it, since both are allocations of the same kind and size; the old text goes with the new one. */
+__attribute__((weak)) void stub_set_text(void *s, const char *utf8)
+{
+    Obj *t = stub_unicode_string(utf8);
+    size_t n = malloc_usable_size(t);
+    if (!obj_is(s, t->kind) || malloc_usable_size(s) != n) {
+        stub_raise_argument("a CATUnicodeString is expected", "ioName");
+    } else {
+        char *a = s, *b = (char *)t;
+        for (size_t i = sizeof(Obj); i < n; i++) {
+            char k = a[i];
+            a[i] = b[i], b[i] = k;
+        }
+    }
+    obj_free(t);
+}
+EXPORT int FN(CGMPropertyExaminer_GetName)(Examiner *e, void *name)
+{
+    Body *b = examined(e);
+    if (!b || !b->name)
+        return 0;
+    stub_set_text(name, b->name);
+    return 1;
+}
+EXPORT int FN(CGMPropertyExaminer_IsHidden)(Examiner *e)
+{
+    Body *b = examined(e);
+    return b && b->hidden;
+}
+EXPORT int FN(CGMPropertyExaminer_GetRGB)(Examiner *e, int *r, int *g, int *bl)
+{
+    Body *b = examined(e);
+    if (!b || b->rgba[0] < 0)
+        return 0;
+    *r = b->rgba[0], *g = b->rgba[1], *bl = b->rgba[2];
+    return 1;
+}
+EXPORT int FN(CGMPropertyExaminer_GetAlpha)(Examiner *e, int *a)
+{
+    Body *b = examined(e);
+    if (!b || b->rgba[3] < 0)
+        return 0;
+    *a = b->rgba[3];
+    return 1;
+}
+EXPORT int FN(CGMPropertyExaminer_IsInLayer)(Examiner *e, LayerId *l)
+{
+    Body *b = examined(e);
+    for (int i = 0; b && i < b->nlayers; i++)
+        if (b->layers[i] == l->id)
+            return 1;
+    return 0;
+}
+DELETE(CGMPropertyExaminer)

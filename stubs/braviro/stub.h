@@ -86,12 +86,22 @@ typedef struct {
     int *layers, nlayers;
 } Body;
 
-/* An operator: made with its factory and TopData; Run (o->h.run) leaves its body in result. */
+/* An operator: made with its factory and TopData; Run (o->h.run) leaves its body in result, and
+   reports it in the TopData's journal (a CATCGMJournalList) as made from its input bodies. */
 typedef struct {
     Obj h;
     Factory *factory;
     Body *result;
+    void *journal;
+    Body *in[2];
 } Op;
+
+/* A list of pointers (the CATListPtr* classes); it owns none of them. */
+typedef struct {
+    Obj h;
+    void **v;
+    int n, cap;
+} PtrList;
 
 /* Math values (CATMathPoint, CATMathVector, CATMathDirection, ... ). */
 typedef struct { Obj h; double v[3]; } MathV3;
@@ -115,6 +125,12 @@ double body_area(const Body *b);
 void body_box(const Body *b, double lo[3], double hi[3]);
 double body_distance(const Body *a, const Body *b, double pa[3], double pb[3]);
 Op *op_new(size_t size, const char *kind, void *factory, int (*run)(Obj *));
+void op_report(Op *o, int type); /* a journal item (CATCGMJournal::Type) from o->in to o->result */
+PtrList *ptrlist_new(void);
+void ptrlist_add(PtrList *l, void *p);
+int ptrlist_find(const PtrList *l, const void *p); /* its index, or -1 */
+Container *container_new(int scale);
+void *container_part(Container *c); /* the container's CGMPart, made when first asked for */
 
 /* system (issue 12) */
 /* Strings: the UTF-8 text of a CATUnicodeString, BriveLorWString or CATString (the caller frees it),
