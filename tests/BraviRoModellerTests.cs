@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using BraviRo;
 using Xunit;
 
@@ -217,8 +219,8 @@ public class BraviRoModellerTests
 	{
 		using Session s = new Session();
 		CGMPart part = s.Container.GetPart();
-		CATCGMJournalList journal = new CATCGMJournalList();
-		CATTopData topData = new CATTopData(s.Config, journal);
+		using CATCGMJournalList journal = new CATCGMJournalList(); // the operators report in it till the end
+		using CATTopData topData = new CATTopData(s.Config, journal);
 		CATBody a = s.Cuboid(0, 0, 0, 2, 2, 2), b = s.Cuboid(1, 1, 1, 2, 2, 2);
 		part.Add(a);
 		part.Add(b);
@@ -259,5 +261,46 @@ public class BraviRoModellerTests
 		Assert.True(examiner.IsInLayer(new CGMLayerId(7)));
 		Assert.False(examiner.IsInLayer(new CGMLayerId(8)));
 		Assert.False(new CGMPropertyExaminer(result).GetRGB(ref red, ref green, ref blue));
+	}
+
+	[Fact]
+	public void J21_ContainerToBytesAndFileAndBack()
+	{
+		using Session s = new Session();
+		CATBody cuboid = s.Cuboid(0, 0, 0, 1.5, 2, 3);
+		s.Cuboid(5, 5, 5, 1, 1, 1);
+		s.Container.GetPart().Add(cuboid);
+		CGMContainerAsBytesBuffer buffer = CATCGMStreamUtils.ContainerToBytes(s.Container, CGMMeshCompressionMode.eNoCompression);
+		byte[] bytes = new byte[buffer.GetBufferSize()];
+		Marshal.Copy(buffer.GetBuffer(), bytes, 0, bytes.Length);
+		short endianness = 0;
+		uint size = 0;
+		CATCGMStreamUtils.ParseHeaderInfo(bytes[0], bytes[1], bytes[2], bytes[3], bytes[4], ref endianness, ref size);
+		Assert.Equal((uint)bytes.Length, size);
+
+		string path = Path.GetTempFileName();
+		using CGMContainerStreamImpl file = new CGMContainerStreamImpl(s.Container);
+		file.EnableMeshCompression(CGMMeshCompressionMode.eCompressedIndexPersistance);
+		file.SetFileVersion(Globals.CreateCGMComponentVersion(0, 9, 1));
+		file.Stream(new CATUnicodeString(path));
+		foreach ((Stream input, int minor) in new[] { ((Stream)new MemoryStream(bytes), 0), (File.OpenRead(path), 9) })
+		{
+			CGMContainerLoadResult loaded = new CGMContainerUnstream().Unstream(input, out CGMContainer back);
+			input.Dispose();
+			int major = 0, minorRead = 0, point = 0;
+			loaded.GetFileVersion().GetReleaseVersion(ref major, ref minorRead, ref point);
+			Assert.Equal(minor, minorRead);
+			CATListPtrCATBody all = new CATListPtrCATBody(), inPart = new CATListPtrCATBody();
+			loaded.GetChangeData().GetAfterBodies(all);
+			back.GetPart().GetBodies(inPart);
+			Assert.Equal((2, 1), (all.Size(), inPart.Size()));
+			Assert.Equal(9, Volume(s.TopData, inPart[1], out CATMathPoint cog), 9);
+			Near(new[] { 0.75, 1, 1.5 }, Coord(cog));
+			back.Dispose();
+		}
+		File.Delete(path);
+		file.SetFileVersion(Globals.CreateCGMComponentVersion(99, 0, 0)); // newer than this release
+		Assert.Throws<CATErrorException>(() => file.Stream(new CATUnicodeString(path)));
+		Assert.Throws<CATErrorException>(() => new CGMContainerUnstream().Unstream(new MemoryStream(bytes, 0, 20), out _));
 	}
 }

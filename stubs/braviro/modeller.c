@@ -3,6 +3,7 @@
    measure them. */
 #include <malloc.h>
 #include <math.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "stub.h"
@@ -989,6 +990,10 @@ static int boolean_run(Obj *o)
     if (!body_convex(p, pp, npp, tol) || !body_convex(q, pq, npq, tol)) {
         stub_raise_caterror("this stand-in's boolean takes convex solids only", "TopBoolean_ERR_NotConvex");
         status = 1;
+    } else if (npp > MAXPOLY - 4 || npq > MAXPOLY - 4) {
+        /* a triangle cut by n planes keeps at most 3 + n corners */
+        stub_raise_caterror("this stand-in's boolean takes solids of at most 60 face planes", "TopBoolean_ERR_TooManyFaces");
+        status = 1;
     } else {
         int nf = 0;
         for (int t = 0; t < p->ntris; t++)
@@ -1752,3 +1757,269 @@ EXPORT int FN(CGMPropertyExaminer_IsInLayer)(Examiner *e, LayerId *l)
     return 0;
 }
 DELETE(CGMPropertyExaminer)
+
+/* Streaming a container: its bodies (and which of them its part holds) as bytes. The first five
+   bytes are the header: 1 for little-endian, then the whole size on four bytes; then the file
+   version (three ints) and the bodies. Mesh compression keeps node coordinates as floats. */
+enum { STREAM_MAJOR = 1, STREAM_MINOR = 0, STREAM_POINT = 0 }; /* this stand-in's release */
+
+typedef struct { Obj h; int v[3]; } Version;
+
+static void *version_new(int major, int minor, int point)
+{
+    Version *v = obj_new(sizeof(Version), "CGMComponentVersion");
+    v->v[0] = major, v->v[1] = minor, v->v[2] = point;
+    return v;
+}
+EXPORT void *FN(CreateCGMComponentVersion__SWIG_0)(int major, int minor, int point) { return version_new(major, minor, point); }
+EXPORT void *FN(new_CGMComponentVersion__SWIG_0)(void) { return version_new(STREAM_MAJOR, STREAM_MINOR, STREAM_POINT); }
+EXPORT void FN(CGMComponentVersion_GetReleaseVersion)(Version *v, int *major, int *minor, int *point)
+{
+    *major = v->v[0], *minor = v->v[1], *point = v->v[2];
+}
+EXPORT void FN(CGMComponentVersion_GetCurrentReleaseVersion)(int *major, int *minor, int *point)
+{
+    *major = STREAM_MAJOR, *minor = STREAM_MINOR, *point = STREAM_POINT;
+}
+DELETE(CGMComponentVersion)
+
+static int version_cmp(const int *a, const int *b)
+{
+    for (int i = 0; i < 3; i++)
+        if (a[i] != b[i])
+            return a[i] < b[i] ? -1 : 1;
+    return 0;
+}
+
+typedef struct { unsigned char *b; size_t n, cap; } Bytes;
+
+static void put(Bytes *o, const void *p, size_t n)
+{
+    if (o->n + n > o->cap) {
+        o->cap = 2 * (o->n + n);
+        o->b = realloc(o->b, o->cap);
+    }
+    memcpy(o->b + o->n, p, n);
+    o->n += n;
+}
+static void put_int(Bytes *o, int v) { put(o, &v, sizeof v); }
+
+static unsigned char *container_bytes(Container *c, int compress, const int *version, unsigned *size)
+{
+    static const int current[3] = { STREAM_MAJOR, STREAM_MINOR, STREAM_POINT };
+    if (version && version_cmp(version, current) > 0) {
+        stub_raise_caterror("a container cannot be saved in a version newer than this release", "CGMStreamVersion_ERR");
+        return NULL;
+    }
+    Bytes o = { 0 };
+    put(&o, "\1\0\0\0\0", 5);
+    for (int i = 0; i < 3; i++)
+        put_int(&o, (version ? version : current)[i]);
+    put_int(&o, compress);
+    Factory *f = c->factory;
+    Part *part = (Part *)c->part;
+    int nbodies = 0;
+    for (int i = 0; i < f->nowned; i++)
+        nbodies += obj_is(f->owned[i], "CATBody");
+    put_int(&o, nbodies);
+    for (int i = 0; i < f->nowned; i++) {
+        if (!obj_is(f->owned[i], "CATBody"))
+            continue;
+        Body *b = (Body *)f->owned[i];
+        int head[7] = { b->dim, b->nnodes, b->ntris, b->nsegs, b->hidden, b->nlayers, part && ptrlist_find(part->bodies, b) >= 0 };
+        put(&o, head, sizeof head);
+        for (int k = 0; k < 3 * b->nnodes; k++) {
+            float x = (float)b->nodes[k];
+            compress ? put(&o, &x, sizeof x) : put(&o, &b->nodes[k], sizeof(double));
+        }
+        put(&o, b->tris, 3 * b->ntris * sizeof(int));
+        put(&o, b->faces, b->ntris * sizeof(int));
+        put(&o, b->segs, 2 * b->nsegs * sizeof(int));
+        put(&o, b->rgba, sizeof b->rgba);
+        put(&o, b->layers, b->nlayers * sizeof(int));
+        int len = b->name ? (int)strlen(b->name) : -1;
+        put_int(&o, len);
+        put(&o, b->name, len > 0 ? len : 0);
+    }
+    for (int k = 0; k < 4; k++)
+        o.b[1 + k] = (unsigned char)(o.n >> (8 * k));
+    *size = o.n;
+    return o.b;
+}
+
+typedef struct { Obj h; unsigned char *b; unsigned n; } ByteBuffer;
+
+static void buffer_destroy(Obj *o) { free(((ByteBuffer *)o)->b); }
+
+/* The buffer stays with the container's factory: the caller's wrapper does not own it. */
+static void *bytes_buffer(Container *c, int compress, const int *version)
+{
+    unsigned n;
+    unsigned char *b = container_bytes(c, compress, version, &n);
+    if (!b)
+        return NULL;
+    ByteBuffer *buf = obj_new(sizeof(ByteBuffer), "CGMContainerAsBytesBuffer");
+    buf->h.destroy = buffer_destroy;
+    buf->b = b;
+    buf->n = n;
+    factory_own(c->factory, buf);
+    return buf;
+}
+EXPORT void *FN(CATCGMStreamUtils_ContainerToBytes__SWIG_0)(Container *c, int mode) { return bytes_buffer(c, mode, NULL); }
+EXPORT void *FN(CATCGMStreamUtils_ContainerToBytes__SWIG_1)(Container *c, int mode, Version *v) { return bytes_buffer(c, mode, v ? v->v : NULL); }
+EXPORT unsigned FN(CGMContainerAsBytesBuffer_GetBufferSize)(ByteBuffer *b) { return b->n; }
+EXPORT void *FN(CGMContainerAsBytesBuffer_GetBuffer)(ByteBuffer *b) { return b->b; }
+DELETE(CGMContainerAsBytesBuffer)
+
+EXPORT void FN(CATCGMStreamUtils_ParseHeaderInfo)(unsigned char b1, unsigned char b2, unsigned char b3, unsigned char b4,
+    unsigned char b5, short *endianness, unsigned *size)
+{
+    *endianness = b1;
+    *size = b2 | (unsigned)b3 << 8 | (unsigned)b4 << 16 | (unsigned)b5 << 24;
+}
+
+/* Loading: a new container holding the bodies read, and what the load changed (from nothing to
+   them) with the file's version. */
+typedef struct { Obj h; ChangeData *change; int version[3]; } LoadResult;
+
+static void load_destroy(Obj *o) { obj_free(((LoadResult *)o)->change); }
+
+typedef struct { const unsigned char *b; size_t n, at; int bad; } Reader;
+
+static void get(Reader *r, void *p, size_t n)
+{
+    if (r->bad || r->at + n > r->n) {
+        r->bad = 1;
+        memset(p, 0, n);
+        return;
+    }
+    memcpy(p, r->b + r->at, n);
+    r->at += n;
+}
+static int get_int(Reader *r) { int v; get(r, &v, sizeof v); return v; }
+
+EXPORT void *FN(CATCGMStreamUtils_LoadContainerFromBytes)(const unsigned char *bytes, unsigned n, void **out)
+{
+    *out = NULL;
+    Reader r = { bytes, n, 5, 0 };
+    unsigned size = n >= 5 ? bytes[1] | (unsigned)bytes[2] << 8 | (unsigned)bytes[3] << 16 | (unsigned)bytes[4] << 24 : 0;
+    if (n < 5 || bytes[0] != 1 || size != n) {
+        stub_raise_caterror("the bytes do not hold a streamed container", "CGMStreamBadData_ERR");
+        return NULL;
+    }
+    LoadResult *res = obj_new(sizeof(LoadResult), "CGMContainerLoadResult");
+    res->h.destroy = load_destroy;
+    for (int i = 0; i < 3; i++)
+        res->version[i] = get_int(&r);
+    int compress = get_int(&r), nbodies = get_int(&r);
+    Container *c = container_new(3);
+    Part *part = container_part(c);
+    PtrList *loaded = ptrlist_new();
+    for (int i = 0; i < nbodies && !r.bad; i++) {
+        int head[7];
+        get(&r, head, sizeof head);
+        if (head[1] < 0 || head[2] < 0 || head[3] < 0 || head[5] < 0 || (size_t)head[1] + head[2] + head[3] + head[5] > n) {
+            r.bad = 1;
+            break;
+        }
+        Body *b = body_new(c->factory, head[0]);
+        for (int k = 0; k < head[1]; k++) {
+            double x[3];
+            for (int j = 0; j < 3; j++) {
+                float fx;
+                compress ? get(&r, &fx, sizeof fx) : get(&r, &x[j], sizeof(double));
+                if (compress)
+                    x[j] = fx;
+            }
+            body_node(b, x[0], x[1], x[2]);
+        }
+        int *tris = malloc((3 * head[2] + 1) * sizeof(int)), *faces = malloc((head[2] + 1) * sizeof(int));
+        get(&r, tris, 3 * head[2] * sizeof(int));
+        get(&r, faces, head[2] * sizeof(int));
+        for (int t = 0; t < head[2]; t++)
+            if (tris[3 * t] < 0 || tris[3 * t] >= head[1] || tris[3 * t + 1] < 0 || tris[3 * t + 1] >= head[1] || tris[3 * t + 2] < 0 || tris[3 * t + 2] >= head[1])
+                r.bad = 1;
+            else
+                body_tri(b, tris[3 * t], tris[3 * t + 1], tris[3 * t + 2], faces[t]);
+        free(tris);
+        free(faces);
+        for (int s = 0; s < head[3]; s++) {
+            int seg[2];
+            get(&r, seg, sizeof seg);
+            if (seg[0] < 0 || seg[0] >= head[1] || seg[1] < 0 || seg[1] >= head[1])
+                r.bad = 1;
+            else
+                body_seg(b, seg[0], seg[1]);
+        }
+        get(&r, b->rgba, sizeof b->rgba);
+        b->hidden = head[4];
+        b->nlayers = head[5];
+        b->layers = malloc((head[5] + 1) * sizeof(int));
+        get(&r, b->layers, head[5] * sizeof(int));
+        int len = get_int(&r);
+        if (len >= 0 && (size_t)len <= n) {
+            b->name = calloc(len + 1, 1);
+            get(&r, b->name, len);
+        }
+        if (head[6])
+            ptrlist_add(part->bodies, b);
+        ptrlist_add(loaded, b);
+    }
+    if (r.bad) {
+        obj_free(loaded);
+        obj_free(res);
+        obj_release(c);
+        stub_raise_caterror("the streamed container is cut short or damaged", "CGMStreamBadData_ERR");
+        return NULL;
+    }
+    res->change = change_new(NULL, loaded);
+    obj_free(loaded);
+    *out = c;
+    return res;
+}
+EXPORT void *FN(CGMContainerLoadResult_GetChangeData)(LoadResult *r) { return change_new(r->change->before, r->change->after); }
+EXPORT void *FN(CGMContainerLoadResult_GetFileVersion)(LoadResult *r) { return version_new(r->version[0], r->version[1], r->version[2]); }
+DELETE(CGMContainerLoadResult)
+
+/* Streaming to a file */
+typedef struct { Obj h; Container *c; int compress, has_version, version[3]; } StreamImpl;
+
+static void stream_impl_destroy(Obj *o) { obj_release(((StreamImpl *)o)->c); }
+
+EXPORT void *FN(new_CGMContainerStreamImpl)(Container *c)
+{
+    if (!c) {
+        stub_raise_argument("no container to stream", "ipContainer");
+        return NULL;
+    }
+    StreamImpl *s = obj_new(sizeof(StreamImpl), "CGMContainerStreamImpl");
+    s->h.destroy = stream_impl_destroy;
+    s->c = c;
+    c->h.refs++;
+    return s;
+}
+EXPORT void FN(CGMContainerStreamImpl_EnableMeshCompression)(StreamImpl *s, int mode) { s->compress = mode; }
+EXPORT void FN(CGMContainerStreamImpl_SetFileVersion)(StreamImpl *s, Version *v)
+{
+    s->has_version = v != NULL;
+    if (v)
+        memcpy(s->version, v->v, sizeof s->version);
+}
+EXPORT void FN(CGMContainerStreamImpl_Stream)(StreamImpl *s, void *file_name)
+{
+    unsigned n;
+    unsigned char *b = container_bytes(s->c, s->compress, s->has_version ? s->version : NULL, &n);
+    if (!b)
+        return;
+    char *path = stub_text(file_name);
+    FILE *f = fopen(path, "wb");
+    if (!f || fwrite(b, 1, n, f) != n)
+        stub_raise_caterror("the container could not be written to its file", "CGMStreamWrite_ERR");
+    if (f)
+        fclose(f);
+    free(path);
+    free(b);
+}
+DELETE(CGMContainerStreamImpl)
+EXPORT void *FN(new_CGMContainerUnstream)(void) { return obj_new(sizeof(Obj), "CGMContainerUnstream"); }
+DELETE(CGMContainerUnstream)
