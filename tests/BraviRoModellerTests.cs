@@ -118,6 +118,28 @@ public class BraviRoModellerTests
 		Assert.Throws<CATErrorException>(() => new CATMathDirection(0, 0, 0));
 	}
 
+	[Theory]
+	[InlineData(new double[] { -8, 14, -7, 1 }, 0, 3, new double[] { 1, 2 })] // (x-1)(x-2)(x-4)
+	[InlineData(new double[] { 1, -1, -1, 1 }, -2, 2, new double[] { -1, 1 })] // (x-1)^2 (x+1): a double root
+	public void J11_PolynomialRootsAndDerivatives(double[] coefficients, double low, double high, double[] expected)
+	{
+		CATMathPolynomX p = new CATMathPolynomX(3, coefficients);
+		CATMathSetOfPointsND roots = new CATMathSetOfPointsND(1, 3);
+		Assert.Equal(CATMathDiagnostic.CATMathOK, Globals.SolveFunctionX(p, new CATMathInterval(low, high), roots));
+		Assert.Equal(expected.Length, roots.GetNumberOfPoints());
+		double[] root = new double[1];
+		for (int i = 0; i < expected.Length; i++)
+		{
+			roots.GetPoint(i, root);
+			Assert.Equal(expected[i], root[0], 6);
+		}
+		// value and derivatives at 3 from the coefficients
+		double[] c = coefficients;
+		Assert.Equal(c[0] + 3 * c[1] + 9 * c[2] + 27 * c[3], p.Eval(3), 9);
+		Assert.Equal(c[1] + 6 * c[2] + 27 * c[3], p.EvalFirstDeriv(3), 9);
+		Assert.Equal(2 * c[2] + 18 * c[3], p.EvalSecondDeriv(3), 9);
+	}
+
 	[Fact]
 	public void J13_CuboidAndPrismBodies()
 	{

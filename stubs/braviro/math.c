@@ -318,3 +318,185 @@ EXPORT void *FN(CATMathPlane_GetNormal__SWIG_1)(MathPlane *p)
     return math_v3("CATMathDirection", n[0], n[1], n[2]);
 }
 DELETE(CATMathPlane)
+
+/* Advanced math: polynomials of one variable (sum of c[i] (x - shift)^i), intervals, sets of
+   points, and the roots of a function on an interval. */
+typedef struct { Obj h; int deg; double *c, shift; } Polynom;
+typedef struct { Obj h; double lo, hi; } Interval;
+typedef struct { Obj h; int dim, n, cap; double *x; } PointSetND;
+
+static void polynom_destroy(Obj *o) { free(((Polynom *)o)->c); }
+
+static void *polynom_new(int deg, const double *c, double shift)
+{
+    if (deg < 0) {
+        stub_raise_argument("the degree of a polynomial is not negative", "iDeg");
+        return NULL;
+    }
+    Polynom *p = obj_new(sizeof(Polynom), "CATMathPolynomX");
+    p->h.destroy = polynom_destroy;
+    p->deg = deg;
+    p->c = calloc(deg + 1, sizeof(double));
+    if (c)
+        memcpy(p->c, c, (deg + 1) * sizeof(double));
+    p->shift = shift;
+    return p;
+}
+EXPORT void *FN(new_CATMathPolynomX__SWIG_0)(int deg, double *c, double shift) { return polynom_new(deg, c, shift); }
+EXPORT void *FN(new_CATMathPolynomX__SWIG_1)(int deg, double *c) { return polynom_new(deg, c, 0); }
+EXPORT void *FN(new_CATMathPolynomX__SWIG_2)(int deg) { return polynom_new(deg, NULL, 0); }
+UPCAST(CATMathPolynomX)
+UPCAST(CATMathFunctionX)
+UPCAST(CATMathFunctionGeneral)
+
+/* The k-th derivative at t (Horner on the derived coefficients). */
+static double polynom_eval(const Polynom *p, double t, int k)
+{
+    double x = t - p->shift, v = 0;
+    for (int i = p->deg; i >= k; i--) {
+        double c = p->c[i];
+        for (int j = 0; j < k; j++)
+            c *= i - j;
+        v = v * x + c;
+    }
+    return v;
+}
+
+static Polynom *function_polynom(Obj *f)
+{
+    if (!obj_is(f, "CATMathPolynomX")) {
+        stub_raise_caterror("this stand-in evaluates polynomials only", "MathFunctionNotAvailable_ERR");
+        return NULL;
+    }
+    return (Polynom *)f;
+}
+#define EVAL(cls, name, k)                                               \
+    EXPORT double FN(cls##_##name##__SWIG_0)(Obj *f, double t)           \
+    {                                                                    \
+        Polynom *p = function_polynom(f);                                \
+        return p ? polynom_eval(p, t, k) : 0;                            \
+    }
+EVAL(CATMathFunctionX, Eval, 0)
+EVAL(CATMathFunctionX, EvalFirstDeriv, 1)
+EVAL(CATMathFunctionX, EvalSecondDeriv, 2)
+EVAL(CATMathFunctionX, EvalThirdDeriv, 3)
+EVAL(CATMathPolynomX, Eval, 0)
+EVAL(CATMathPolynomX, EvalFirstDeriv, 1)
+EVAL(CATMathPolynomX, EvalSecondDeriv, 2)
+EVAL(CATMathPolynomX, EvalThirdDeriv, 3)
+
+EXPORT void *FN(new_CATMathInterval__SWIG_0)(void) { return obj_new(sizeof(Interval), "CATMathInterval"); }
+EXPORT void *FN(new_CATMathInterval__SWIG_1)(double lo, double hi)
+{
+    Interval *i = obj_new(sizeof(Interval), "CATMathInterval");
+    i->lo = fmin(lo, hi), i->hi = fmax(lo, hi);
+    return i;
+}
+DELETE(CATMathInterval)
+
+static void pointset_destroy(Obj *o) { free(((PointSetND *)o)->x); }
+
+EXPORT void *FN(new_CATMathSetOfPointsND__SWIG_0)(int dim, int n)
+{
+    if (dim < 1 || n < 0) {
+        stub_raise_argument("a set of points has a dimension of at least one", "iN");
+        return NULL;
+    }
+    PointSetND *s = obj_new(sizeof(PointSetND), "CATMathSetOfPointsND");
+    s->h.destroy = pointset_destroy;
+    s->dim = dim;
+    s->cap = n > 0 ? n : 1;
+    s->x = calloc(s->cap * dim, sizeof(double));
+    return s;
+}
+UPCAST(CATMathSetOfPointsND)
+
+static void pointset_add(PointSetND *s, const double *p)
+{
+    if (s->n == s->cap) {
+        s->cap *= 2;
+        s->x = realloc(s->x, s->cap * s->dim * sizeof(double));
+    }
+    memcpy(s->x + s->n++ * s->dim, p, s->dim * sizeof(double));
+}
+EXPORT int FN(CATMathSetOfPointsND_GetNumberOfPoints)(PointSetND *s) { return s->n; }
+EXPORT int FN(CATMathSetOfPointsND_GetDimension)(PointSetND *s) { return s->dim; }
+EXPORT void FN(CATMathSetOfPointsND_AddPoint)(PointSetND *s, double *p) { pointset_add(s, p); }
+EXPORT void FN(CATMathSetOfPointsND_GetPoint__SWIG_1)(PointSetND *s, int i, double *p)
+{
+    if (i < 0 || i >= s->n) {
+        stub_raise_argument("the set has no point of that index (they count from 0)", "iPointIndex");
+        return;
+    }
+    memcpy(p, s->x + i * s->dim, s->dim * sizeof(double));
+}
+
+/* The roots of the k-th derivative on [lo, hi], in order: between two roots of the next derivative
+   the function is monotone, so a change of sign there holds exactly one root, found by bisection;
+   a turning point where the function is nil is a root of even order. */
+static int polynom_roots(const Polynom *p, int k, double lo, double hi, double *out)
+{
+    if (p->deg - k <= 0)
+        return 0;
+    double cut[64];
+    int nc = 0, n = 0;
+    cut[nc++] = lo;
+    if (p->deg - k > 1)
+        nc += polynom_roots(p, k + 1, lo, hi, cut + 1);
+    cut[nc++] = hi;
+    double scale = 0;
+    for (int i = k; i <= p->deg; i++)
+        scale = fmax(scale, fabs(p->c[i]));
+    double tol = 1e-12 * (1 + scale);
+    for (int i = 0; i + 1 < nc; i++) {
+        double a = cut[i], b = cut[i + 1], fa = polynom_eval(p, a, k), fb = polynom_eval(p, b, k);
+        if (fabs(fa) <= tol) {
+            if (n == 0 || fabs(out[n - 1] - a) > 1e-9 * (1 + fabs(a)))
+                out[n++] = a;
+            continue;
+        }
+        if (fabs(fb) <= tol || (fa < 0) == (fb < 0))
+            continue;
+        for (int it = 0; it < 200 && b - a > 1e-15 * (1 + fabs(a)); it++) {
+            double m = (a + b) / 2, fm = polynom_eval(p, m, k);
+            if ((fm < 0) == (fa < 0))
+                a = m, fa = fm;
+            else
+                b = m;
+        }
+        out[n++] = (a + b) / 2;
+    }
+    if (fabs(polynom_eval(p, hi, k)) <= tol && (n == 0 || fabs(out[n - 1] - hi) > 1e-9 * (1 + fabs(hi))))
+        out[n++] = hi;
+    return n;
+}
+
+static int solve(Obj *f, Interval *d, PointSetND *roots)
+{
+    Polynom *p = function_polynom(f);
+    if (!p)
+        return 1;
+    if (p->deg > 60) {
+        stub_raise_caterror("this stand-in solves polynomials up to degree 60", "MathFunctionNotAvailable_ERR");
+        return 1;
+    }
+    int deg = p->deg;
+    while (deg > 0 && p->c[deg] == 0)
+        deg--;
+    if (deg == 0)
+        return p->c[0] == 0 ? 1 : 2; /* CATMathNullFunction, CATMathConstantFunction */
+    double out[64];
+    Polynom q = *p;
+    q.deg = deg;
+    int n = polynom_roots(&q, 0, d->lo, d->hi, out);
+    double *x = calloc(roots->dim, sizeof(double));
+    for (int i = 0; i < n; i++) {
+        x[0] = out[i];
+        pointset_add(roots, x);
+    }
+    free(x);
+    return 0;
+}
+EXPORT int FN(SolveFunctionX__SWIG_2)(Obj *f, Interval *d, PointSetND *roots) { return solve(f, d, roots); }
+EXPORT int FN(SolveFunctionX__SWIG_1)(Obj *f, Interval *d, PointSetND *roots, int general) { return solve(f, d, roots); }
+EXPORT int FN(SolveFunctionX__SWIG_0)(Obj *f, Interval *d, PointSetND *roots, int general, void *config) { return solve(f, d, roots); }

@@ -1703,14 +1703,14 @@ EXPORT void *FN(new_CGMPropertyExaminer)(void *o)
 }
 EXPORT void FN(CGMPropertyExaminer_SetElement)(Examiner *e, void *o) { e->body = o; }
 /* Fills the caller's CATUnicodeString: a new one made from the text (system.c) trades contents with
-   it, since both are allocations of the same kind and size; the old text goes with the new one. */
+   it past their headers; being of one kind, both hold the same struct within their allocations. */
 __attribute__((weak)) void stub_set_text(void *s, const char *utf8)
 {
     Obj *t = stub_unicode_string(utf8);
-    size_t n = malloc_usable_size(t);
-    if (!obj_is(s, t->kind) || malloc_usable_size(s) != n) {
+    if (!obj_is(s, t->kind)) {
         stub_raise_argument("a CATUnicodeString is expected", "ioName");
     } else {
+        size_t n = malloc_usable_size(s) < malloc_usable_size(t) ? malloc_usable_size(s) : malloc_usable_size(t);
         char *a = s, *b = (char *)t;
         for (size_t i = sizeof(Obj); i < n; i++) {
             char k = a[i];
