@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using BraviRo;
 using Xunit;
@@ -138,6 +139,37 @@ public class BraviRoModellerTests
 		Assert.Equal(c[0] + 3 * c[1] + 9 * c[2] + 27 * c[3], p.Eval(3), 9);
 		Assert.Equal(c[1] + 6 * c[2] + 27 * c[3], p.EvalFirstDeriv(3), 9);
 		Assert.Equal(2 * c[2] + 18 * c[3], p.EvalSecondDeriv(3), 9);
+	}
+
+	[Fact]
+	public void J12_GeometryFactoryCreatesAndReadsBack()
+	{
+		using Session s = new Session();
+		CATGeoFactory f = s.Factory;
+		CATCartesianPoint point = f.CreateCartesianPoint(1, 2, 3);
+		Near(new double[] { 1, 2, 3 }, new[] { point.GetX(), point.GetY(), point.GetZ() });
+		CATLine line = f.CreateLine(new CATMathPoint(1, 1, 1), new CATMathPoint(4, 5, 1));
+		Near(new double[] { 1, 1, 1, 0.6, 0.8, 0 }, Coord(line.GetOrigin()).Concat(Coord(line.GetDirection())).ToArray());
+		Near(new double[] { 1, 4, 1, 5, 1, 1 }, Box(line));
+		CATMathPlane axis = new CATMathPlane(new CATMathPoint(1, 2, 1), new CATMathVector(0, 0, 1));
+		CATCircle circle = f.CreateCircle(3, axis);
+		Assert.Equal(3, circle.GetRadius());
+		Near(new double[] { -2, 4, -1, 5, 1, 1 }, Box(circle));
+		CATPlane plane = f.CreatePlane(axis);
+		Near(new double[] { 1, 2, 1, 0, 0, 1 }, Coord(plane.GetAxis().GetOrigin()).Concat(Coord(plane.GetAxis().GetNormal())).ToArray());
+
+		// a quadratic patch over a 3 x 3 grid, its centre raised to 4 and weighted 2
+		CATMathPoint[] grid = new CATMathPoint[9];
+		for (int i = 0; i < 9; i++)
+			grid[i] = new CATMathPoint(i / 3, i % 3, i == 4 ? 4 : 0);
+		double[] weights = { 1, 1, 1, 1, 2, 1, 1, 1, 1 };
+		CATNurbsSurface nurbs = f.CreateNurbsSurface(new CATKnotVector(2, 0, 1), new CATKnotVector(2, 0, 1), 1, new CATMathGridOfPoints(3, 3, grid), weights);
+		Assert.True(nurbs.IsRational());
+		Assert.Equal(2, nurbs.GetOneWeight(2, 2));
+		Near(new double[] { 1, 1, 4 }, Coord(nurbs.GetOneControlPoint(2, 2)));
+		Near(new double[] { 1, 1, 1.6 }, Coord(nurbs.EvalPoint(nurbs.CreateParam(0.5, 0.5)))); // 4 * 2 / 4 over 1 + 1 / 4
+		Near(new double[] { 2, 2, 0 }, Coord(nurbs.EvalPoint(nurbs.CreateParam(1, 1))));
+		Assert.Throws<ArgumentException>(() => f.CreateNurbsSurface(new CATKnotVector(2, 0, 2), new CATKnotVector(2, 0, 1), 0, new CATMathGridOfPoints(3, 3, grid), weights));
 	}
 
 	[Fact]

@@ -311,6 +311,7 @@ EXPORT double FN(CATMathPlane_DistanceTo)(MathPlane *p, MathV3 *x)
     cross3(p->u, p->v, n);
     return fabs(dot3(n, d));
 }
+EXPORT void *FN(CATMathPlane_GetOrigin__SWIG_1)(MathPlane *p) { return math_v3("CATMathPoint", p->o[0], p->o[1], p->o[2]); }
 EXPORT void *FN(CATMathPlane_GetNormal__SWIG_1)(MathPlane *p)
 {
     double n[3];
@@ -500,3 +501,24 @@ static int solve(Obj *f, Interval *d, PointSetND *roots)
 EXPORT int FN(SolveFunctionX__SWIG_2)(Obj *f, Interval *d, PointSetND *roots) { return solve(f, d, roots); }
 EXPORT int FN(SolveFunctionX__SWIG_1)(Obj *f, Interval *d, PointSetND *roots, int general) { return solve(f, d, roots); }
 EXPORT int FN(SolveFunctionX__SWIG_0)(Obj *f, Interval *d, PointSetND *roots, int general, void *config) { return solve(f, d, roots); }
+
+/* Grids of points: rows of columns */
+static void grid_destroy(Obj *o) { free(((MathGrid *)o)->p); }
+
+EXPORT void *FN(new_CATMathGridOfPoints__SWIG_2)(int rows, int cols, MathV3 **points)
+{
+    if (rows < 1 || cols < 1) {
+        stub_raise_argument("a grid has at least one row and one column", "iNbRows");
+        return NULL;
+    }
+    MathGrid *g = obj_new(sizeof(MathGrid), "CATMathGridOfPoints");
+    g->h.destroy = grid_destroy;
+    g->rows = rows, g->cols = cols;
+    g->p = calloc(3 * rows * cols, sizeof(double));
+    for (int i = 0; i < rows * cols; i++)
+        memcpy(g->p + 3 * i, points[i]->v, 3 * sizeof(double));
+    return g;
+}
+UPCAST(CATMathGridOfPoints)
+UPCAST(CATMathGrid)
+UPCAST(CATMathExtendableSet)

@@ -459,13 +459,27 @@ UPCAST(CATICGMTopExtrude)
 
 /* Reading a body */
 
+static void box_add(MathBox *b, const double *x)
+{
+    for (int i = 0; i < 3; i++) {
+        b->lo[i] = b->empty ? x[i] : fmin(b->lo[i], x[i]);
+        b->hi[i] = b->empty ? x[i] : fmax(b->hi[i], x[i]);
+    }
+    b->empty = 0;
+}
+
+static void geometry_box(Obj *g, MathBox *box);
+
+/* A body's box holds its nodes; a curve's, its points; a NURBS surface's, its control points. */
 EXPORT void *FN(CATGeometry_GetBoundingBox__SWIG_1)(Obj *g)
 {
     MathBox *box = math_box();
-    if (obj_is(g, "CATBody") && ((Body *)g)->nnodes) {
-        body_box((Body *)g, box->lo, box->hi);
-        box->empty = 0;
-    }
+    if (obj_is(g, "CATBody")) {
+        Body *b = (Body *)g;
+        for (int i = 0; i < b->nnodes; i++)
+            box_add(box, node(b, i));
+    } else
+        geometry_box(g, box);
     return box;
 }
 
@@ -2023,3 +2037,279 @@ EXPORT void FN(CGMContainerStreamImpl_Stream)(StreamImpl *s, void *file_name)
 DELETE(CGMContainerStreamImpl)
 EXPORT void *FN(new_CGMContainerUnstream)(void) { return obj_new(sizeof(Obj), "CGMContainerUnstream"); }
 DELETE(CGMContainerUnstream)
+
+/* The geometry factory: points, lines, circles, planes and NURBS surfaces, kept by the factory. */
+typedef struct { Obj h; double o[3], d[3], length; } Line;             /* from o along the unit d */
+typedef struct { Obj h; double r, start, end; MathPlane axis; } Circle; /* angles on the axis plane */
+typedef struct { Obj h; MathPlane axis; } GeoPlane;
+
+static void *geometry(Factory *f, size_t size, const char *kind)
+{
+    Obj *o = obj_new(size, kind);
+    factory_own(f, o);
+    return o;
+}
+
+EXPORT void *FN(CATGeoFactory_CreateCartesianPoint__SWIG_0)(Factory *f, double x, double y, double z)
+{
+    MathV3 *p = geometry(f, sizeof(MathV3), "CATCartesianPoint");
+    p->v[0] = x, p->v[1] = y, p->v[2] = z;
+    return p;
+}
+EXPORT void *FN(CATGeoFactory_CreateCartesianPoint__SWIG_1)(Factory *f, MathV3 *m)
+{
+    return FN(CATGeoFactory_CreateCartesianPoint__SWIG_0)(f, m->v[0], m->v[1], m->v[2]);
+}
+EXPORT void FN(CATPoint_GetCoord)(MathV3 *p, double *x, double *y, double *z) { *x = p->v[0], *y = p->v[1], *z = p->v[2]; }
+EXPORT double FN(CATPoint_GetX)(MathV3 *p) { return p->v[0]; }
+EXPORT double FN(CATPoint_GetY)(MathV3 *p) { return p->v[1]; }
+EXPORT double FN(CATPoint_GetZ)(MathV3 *p) { return p->v[2]; }
+UPCAST(CATCartesianPoint)
+UPCAST(CATPoint)
+
+EXPORT void *FN(CATGeoFactory_CreateLine__SWIG_1)(Factory *f, MathV3 *a, MathV3 *b)
+{
+    double d[3];
+    sub(b->v, a->v, d);
+    double l = sqrt(dot(d, d));
+    if (l <= f->resolution) {
+        stub_raise_caterror("the two points of a line are the same", "GeoFactoryNullLine_ERR");
+        return NULL;
+    }
+    Line *line = geometry(f, sizeof(Line), "CATLine");
+    memcpy(line->o, a->v, sizeof line->o);
+    for (int i = 0; i < 3; i++)
+        line->d[i] = d[i] / l;
+    line->length = l;
+    return line;
+}
+EXPORT void *FN(CATLine_GetOrigin__SWIG_1)(Line *l) { return math_v3("CATMathPoint", l->o[0], l->o[1], l->o[2]); }
+EXPORT void *FN(CATLine_GetDirection__SWIG_1)(Line *l) { return math_v3("CATMathDirection", l->d[0], l->d[1], l->d[2]); }
+UPCAST(CATLine)
+UPCAST(CATCurve)
+
+EXPORT void *FN(CATGeoFactory_CreateCircle__SWIG_1)(Factory *f, double r, MathPlane *axis, double start, double end)
+{
+    if (r <= f->resolution) {
+        stub_raise_caterror("the radius of a circle is above the resolution", "GeoFactoryNullRadius_ERR");
+        return NULL;
+    }
+    Circle *c = geometry(f, sizeof(Circle), "CATCircle");
+    c->r = r, c->start = start, c->end = end;
+    c->axis = *axis;
+    c->axis.h.kind = "CATMathPlane";
+    c->axis.h.destroy = NULL;
+    return c;
+}
+EXPORT void *FN(CATGeoFactory_CreateCircle__SWIG_0)(Factory *f, double r, MathPlane *axis)
+{
+    return FN(CATGeoFactory_CreateCircle__SWIG_1)(f, r, axis, 0, 2 * M_PI);
+}
+EXPORT double FN(CATCircle_GetRadius)(Circle *c) { return c->r; }
+UPCAST(CATCircle)
+UPCAST(CATConic)
+
+EXPORT void *FN(CATGeoFactory_CreatePlane__SWIG_0)(Factory *f, MathPlane *axis)
+{
+    GeoPlane *p = geometry(f, sizeof(GeoPlane), "CATPlane");
+    p->axis = *axis;
+    return p;
+}
+EXPORT void *FN(CATPlane_GetAxis__SWIG_2)(GeoPlane *p)
+{
+    MathPlane *m = obj_new(sizeof(MathPlane), "CATMathPlane");
+    memcpy(m->o, p->axis.o, sizeof m->o);
+    memcpy(m->u, p->axis.u, sizeof m->u);
+    memcpy(m->v, p->axis.v, sizeof m->v);
+    return m;
+}
+UPCAST(CATPlane)
+UPCAST(CATSurface)
+
+/* Knot vectors: degree, arcs and the knots from start by step; open ends repeat degree + 1 times. */
+typedef struct { Obj h; int degree, periodic, arcs; double start, step; } KnotVector;
+
+static void *knots_new(int degree, int periodic, int arcs, double start, double step)
+{
+    if (degree < 1 || arcs < 1 || step <= 0) {
+        stub_raise_argument("a knot vector has a degree and arcs of at least one and a positive step", "iDegree");
+        return NULL;
+    }
+    if (periodic) {
+        stub_raise_caterror("this stand-in's knot vectors are not periodic", "GeoKnotVectorPeriodic_ERR");
+        return NULL;
+    }
+    KnotVector *k = obj_new(sizeof(KnotVector), "CATKnotVector");
+    k->degree = degree, k->arcs = arcs, k->start = start, k->step = step;
+    return k;
+}
+EXPORT void *FN(new_CATKnotVector__SWIG_5)(int d, int periodic, int arcs, double start, double step) { return knots_new(d, periodic, arcs, start, step); }
+EXPORT void *FN(new_CATKnotVector__SWIG_6)(int d, int periodic, int arcs, double start) { return knots_new(d, periodic, arcs, start, 1); }
+EXPORT void *FN(new_CATKnotVector__SWIG_7)(int d, int periodic, int arcs) { return knots_new(d, periodic, arcs, 0, 1); }
+EXPORT short FN(CATKnotVector_GetNumberOfControlPoints)(KnotVector *k) { return k->arcs + k->degree; }
+EXPORT short FN(CATKnotVector_GetDegree)(KnotVector *k) { return k->degree; }
+EXPORT short FN(CATKnotVector_GetNumberOfArcs)(KnotVector *k) { return k->arcs; }
+UPCAST(CATKnotVector)
+
+static double knot(const KnotVector *k, int i) /* the i-th knot of the full sequence */
+{
+    int j = i - k->degree;
+    j = j < 0 ? 0 : j > k->arcs ? k->arcs : j;
+    return k->start + j * k->step;
+}
+
+/* The values at t of the B-spline basis functions (Cox - de Boor), one per control point. */
+static void basis(const KnotVector *k, double t, double *n)
+{
+    int np = k->arcs + k->degree, span = k->degree;
+    double end = k->start + k->arcs * k->step;
+    t = t < k->start ? k->start : t > end ? end : t;
+    while (span < np - 1 && t >= knot(k, span + 1))
+        span++;
+    double b[64] = { 0 };
+    b[span] = 1;
+    for (int d = 1; d <= k->degree; d++)
+        for (int i = 0; i < np; i++) {
+            double a = knot(k, i + d) - knot(k, i), c = knot(k, i + d + 1) - knot(k, i + 1);
+            b[i] = (a > 0 ? (t - knot(k, i)) / a * b[i] : 0) + (c > 0 ? (knot(k, i + d + 1) - t) / c * b[i + 1] : 0);
+        }
+    memcpy(n, b, np * sizeof(double));
+}
+
+typedef struct {
+    Obj h;
+    KnotVector u, v;
+    int rational, nu, nv;
+    double *p, *w; /* control points and weights, u major */
+} Nurbs;
+
+static void nurbs_destroy(Obj *o) { free(((Nurbs *)o)->p); free(((Nurbs *)o)->w); }
+
+EXPORT void *FN(CATGeoFactory_CreateNurbsSurface__SWIG_1)(Factory *f, KnotVector *ku, KnotVector *kv, int rational, MathGrid *g, double *w)
+{
+    if (!ku || !kv || !g || g->rows != ku->arcs + ku->degree || g->cols != kv->arcs + kv->degree || ku->degree > 30 || kv->degree > 30
+        || g->rows > 60 || g->cols > 60) {
+        stub_raise_argument("the grid holds a control point for each of the knot vectors' (up to 60 each)", "iVertices");
+        return NULL;
+    }
+    Nurbs *n = geometry(f, sizeof(Nurbs), "CATNurbsSurface");
+    n->h.destroy = nurbs_destroy;
+    n->u = *ku, n->v = *kv;
+    n->u.h.destroy = n->v.h.destroy = NULL;
+    n->rational = rational && w;
+    n->nu = g->rows, n->nv = g->cols;
+    n->p = malloc(3 * n->nu * n->nv * sizeof(double));
+    memcpy(n->p, g->p, 3 * n->nu * n->nv * sizeof(double));
+    n->w = malloc(n->nu * n->nv * sizeof(double));
+    for (int i = 0; i < n->nu * n->nv; i++)
+        n->w[i] = n->rational ? w[i] : 1;
+    return n;
+}
+EXPORT void *FN(CATGeoFactory_CreateNurbsSurface__SWIG_0)(Factory *f, KnotVector *ku, KnotVector *kv, int rational, MathGrid *g, double *w, int option)
+{
+    return FN(CATGeoFactory_CreateNurbsSurface__SWIG_1)(f, ku, kv, rational, g, w);
+}
+
+static int nurbs_index(Nurbs *n, int i, int j) /* control points count from 1 */
+{
+    if (i < 1 || i > n->nu || j < 1 || j > n->nv) {
+        stub_raise_argument("no control point of that number (they count from 1)", "iUNum");
+        return -1;
+    }
+    return (i - 1) * n->nv + j - 1;
+}
+EXPORT void *FN(CATNurbsSurface_GetOneControlPoint__SWIG_1)(Nurbs *n, int i, int j)
+{
+    int k = nurbs_index(n, i, j);
+    return k < 0 ? NULL : math_v3("CATMathPoint", n->p[3 * k], n->p[3 * k + 1], n->p[3 * k + 2]);
+}
+EXPORT double FN(CATNurbsSurface_GetOneWeight)(Nurbs *n, int i, int j)
+{
+    int k = nurbs_index(n, i, j);
+    return k < 0 ? 0 : n->w[k];
+}
+EXPORT int FN(CATNurbsSurface_IsRational)(Nurbs *n) { return n->rational; }
+UPCAST(CATNurbsSurface)
+
+/* Surface parameters: u and v as given to CreateParam. */
+typedef struct { Obj h; double u, v; } SurParam;
+
+EXPORT void *FN(CATSurface_CreateParam__SWIG_2)(Obj *s, double u, double v)
+{
+    SurParam *p = obj_new(sizeof(SurParam), "CATSurParam");
+    p->u = u, p->v = v;
+    return p;
+}
+EXPORT double FN(CATSurParam_GetParamU)(SurParam *p) { return p->u; }
+EXPORT double FN(CATSurParam_GetParamV)(SurParam *p) { return p->v; }
+DELETE(CATSurParam)
+
+/* A plane at (u, v) is origin + u first direction + v second; a NURBS surface is the weighted sum of
+   its control points by the basis functions of u and v. */
+EXPORT void *FN(CATSurface_EvalPoint__SWIG_1)(Obj *s, SurParam *p)
+{
+    double x[3] = { 0, 0, 0 };
+    if (obj_is(s, "CATPlane")) {
+        MathPlane *a = &((GeoPlane *)s)->axis;
+        for (int i = 0; i < 3; i++)
+            x[i] = a->o[i] + p->u * a->u[i] + p->v * a->v[i];
+    } else if (obj_is(s, "CATNurbsSurface")) {
+        Nurbs *n = (Nurbs *)s;
+        double bu[64], bv[64], sw = 0;
+        basis(&n->u, p->u, bu);
+        basis(&n->v, p->v, bv);
+        for (int i = 0; i < n->nu; i++)
+            for (int j = 0; j < n->nv; j++) {
+                int k = i * n->nv + j;
+                double c = bu[i] * bv[j] * n->w[k];
+                sw += c;
+                for (int a = 0; a < 3; a++)
+                    x[a] += c * n->p[3 * k + a];
+            }
+        for (int a = 0; a < 3; a++)
+            x[a] /= sw;
+    } else {
+        stub_raise_caterror("this stand-in evaluates planes and NURBS surfaces", "GeoEvalNotAvailable_ERR");
+        return NULL;
+    }
+    return math_v3("CATMathPoint", x[0], x[1], x[2]);
+}
+
+static void geometry_box(Obj *g, MathBox *box)
+{
+    if (obj_is(g, "CATCartesianPoint"))
+        box_add(box, ((MathV3 *)g)->v);
+    else if (obj_is(g, "CATLine")) {
+        Line *l = (Line *)g;
+        double e[3];
+        for (int i = 0; i < 3; i++)
+            e[i] = l->o[i] + l->length * l->d[i];
+        box_add(box, l->o);
+        box_add(box, e);
+    } else if (obj_is(g, "CATCircle")) {
+        /* the extremes along each axis, where they fall in the arc, and the arc's ends */
+        Circle *c = (Circle *)g;
+        MathPlane *a = &c->axis;
+        double t[8] = { c->start, c->end };
+        int n = 2;
+        for (int i = 0; i < 3; i++) {
+            double t0 = atan2(a->v[i], a->u[i]);
+            for (int k = -4; k <= 4; k++) {
+                double x = t0 + k * M_PI;
+                if (x > c->start && x < c->end && n < 8)
+                    t[n++] = x;
+            }
+        }
+        for (int k = 0; k < n; k++) {
+            double x[3];
+            for (int i = 0; i < 3; i++)
+                x[i] = a->o[i] + c->r * (cos(t[k]) * a->u[i] + sin(t[k]) * a->v[i]);
+            box_add(box, x);
+        }
+    } else if (obj_is(g, "CATNurbsSurface")) {
+        Nurbs *n = (Nurbs *)g;
+        for (int i = 0; i < n->nu * n->nv; i++)
+            box_add(box, n->p + 3 * i);
+    } else
+        stub_raise_caterror("this stand-in has no box for that geometry", "GeoBoxNotAvailable_ERR");
+}

@@ -109,6 +109,7 @@ typedef struct { Obj h; double lo[3], hi[3]; int empty; } MathBox;
 typedef struct { Obj h; double m[9], t[3]; } MathTransfo; /* x' = m x + t, m by rows */
 typedef struct { Obj h; double o[3], d[3]; } MathLine;       /* an origin and a vector */
 typedef struct { Obj h; double o[3], u[3], v[3]; } MathPlane; /* an origin, two orthonormal directions */
+typedef struct { Obj h; int rows, cols; double *p; } MathGrid; /* x, y, z by rows of columns */
 
 MathV3 *math_v3(const char *kind, double x, double y, double z);
 MathBox *math_box(void);
