@@ -448,7 +448,7 @@ int stub_run(void *p)
         stub_raise_caterror("The operation was interrupted", "MathInterruptedOperator_ERR_110");
         status = 1;
     } else {
-        status = op->run ? op->run(op) : 0;
+        status = op->run(op);
         if (announce_progress)
             announce_progress(100, 100);
     }
