@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using BraviRo;
@@ -19,9 +21,40 @@ public class BraviRoTranslationTests : IDisposable
 	{
 		BriveLorCGMSystem.Shutdown();
 		Directory.Delete(dir, true);
+		GC.Collect(); // what the wrappers own is given back to the stand-in
+		GC.WaitForPendingFinalizers();
 	}
 
 	private static BriveLorWString W(string s) => new BriveLorWString(s);
+
+	// A STEP file of boxes, each a FACETED_BREP whose six faces are POLY_LOOPs of its corners
+	// (corner i at x = i & 1, y = i >> 1 & 1, z = i >> 2 & 1 of the box), listed outward.
+	private string Step(string file, string author, params (string name, double[] lo, double[] hi)[] boxes)
+	{
+		List<string> data = new List<string>();
+		int Add(string s) { data.Add($"#{data.Count + 1}={s};"); return data.Count; }
+		string Refs(IEnumerable<int> ids) => "(" + string.Join(",", ids.Select(i => "#" + i)) + ")";
+		int[][] quads = { new[] { 0, 2, 3, 1 }, new[] { 4, 5, 7, 6 }, new[] { 0, 1, 5, 4 }, new[] { 2, 6, 7, 3 }, new[] { 0, 4, 6, 2 }, new[] { 1, 3, 7, 5 } };
+		foreach (var (name, lo, hi) in boxes)
+		{
+			int[] p = Enumerable.Range(0, 8).Select(i => Add(FormattableString.Invariant(
+				$"CARTESIAN_POINT('',({((i & 1) == 0 ? lo : hi)[0]:0.0###},{((i & 2) == 0 ? lo : hi)[1]:0.0###},{((i & 4) == 0 ? lo : hi)[2]:0.0###}))"))).ToArray();
+			int[] faces = quads.Select(q => Add($"FACE('',(#{Add($"FACE_OUTER_BOUND('',#{Add($"POLY_LOOP('',{Refs(q.Select(k => p[k]))})")},.T.)")}))")).ToArray();
+			Add($"FACETED_BREP('{name}',#{Add($"CLOSED_SHELL('',{Refs(faces)})")})");
+		}
+		string path = Path.Combine(dir, file);
+		File.WriteAllText(path, $"ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION((''),'2;1');\nFILE_NAME('{file}','',('{author}'),(''),'','','');\n" +
+			$"FILE_SCHEMA(('AUTOMOTIVE_DESIGN'));\nENDSEC;\nDATA;\n{string.Join("\n", data)}\nENDSEC;\nEND-ISO-10303-21;\n");
+		return path;
+	}
+
+	private static double[] Box(CATGeometry g)
+	{
+		double[] e = new double[6];
+		using CATMathBox box = g.GetBoundingBox();
+		box.GetExtremities(ref e[0], ref e[1], ref e[2], ref e[3], ref e[4], ref e[5]);
+		return e;
+	}
 
 	[Fact]
 	public void LicenceStartRefusesEveryKey()
@@ -75,5 +108,73 @@ public class BraviRoTranslationTests : IDisposable
 		Assert.Equal((BriveLorExportVersionTypeStep)3, version.GetCurrentExportVersion());
 		Assert.Equal(import.GetFormatType(), readExport.GetFormatType());
 		Assert.NotEqual(import.GetOperationType(), readExport.GetOperationType());
+		}
+
+	[Fact]
+	public void DocumentImportGivesTheBodiesOfTheFile()
+	{
+		string path = Step("part.stp", "Ada", ("Block", new double[] { 0, 0, 0 }, new double[] { 10, 20, 30 }), ("Pin", new double[] { 5, 5, 30 }, new double[] { 6, 6, 40 }));
+		BriveLorPolicy policy = BriveLorPolicyFactory.BuildPolicyForCAD();
+		policy.AddOrUpdateImportOptions(new BriveLorImportOptionsStep());
+		using BriveLorDocument doc = new BriveLorDocument(W(path));
+		BriveLorDocumentInformation info = doc.GetInformation();
+		BriveLorWString value = W("");
+		Assert.True(info.GetFormatType(value));
+		Assert.Equal("Step", value.ToString());
+		Assert.True(info.GetAuthor(value));
+		Assert.Equal("Ada", value.ToString());
+
+		BriveLorDocumentDataImportResult result = new BriveLorDocumentDataImporter().ImportWithPolicy(policy, doc);
+		BriveLorEntityData data = result.GetEntityData();
+		BriveLorEntityIter entities = result.GetOccurrenceEntityIterator();
+		Assert.Equal(2, entities.GetCount());
+		List<(string, double[])> bodies = new List<(string, double[])>();
+		while (entities.Next())
+		{
+			BriveLorCGMEntity entity = BriveLorCGMEntity.CastFrom(entities.Current());
+			Assert.True(data.GetTopologicalEntityInspector(entity).GetName(value));
+			bodies.Add((value.ToString(), Box(Assert.IsType<CATBody>(entity.GetCGMObject()))));
+		}
+		Assert.Equal(new[] { ("Block", new double[] { 0, 10, 0, 20, 0, 30 }), ("Pin", new double[] { 5, 6, 5, 6, 30, 40 }) }, bodies);
+	}
+
+	[Fact]
+	public void OpeningAFileItCannotReadRaisesThePendingError()
+	{
+		Assert.Throws<BriveLorErrorException>(() => new BriveLorDocument(W(Path.Combine(dir, "missing.stp"))));
+		File.WriteAllText(Path.Combine(dir, "part.xyz"), "");
+		Assert.Throws<BriveLorErrorException>(() => new BriveLorDocument(W(Path.Combine(dir, "part.xyz"))));
+		BriveLorEntityIter none = new BriveLorDocumentDataImporter().ImportWithPolicy(null, new BriveLorDocument(W(Step("empty.step", "")))).GetOccurrenceEntityIterator();
+		Assert.False(none.Next());
+		Assert.Throws<ApplicationException>(() => none.Current());
+	}
+
+	[Fact]
+	public void VisualizationOfAPartGivesItsFacesOutward()
+	{
+		string path = Step("box.stp", "", ("Box", new double[] { 0, 0, 0 }, new double[] { 1, 2, 3 }));
+		using BriveLorDocument doc = new BriveLorDocument(W(path));
+		BriveLorPartDocument part = BriveLorPartDocument.GetBriveLorPartDocument(doc);
+		BriveLorVisuData visu = new BriveLorVisualizationImporter().ImportWithPolicy(BriveLorPolicyFactory.BuildPolicyForCAD(), part).GetVisualizationData();
+		BriveLorVisuNodeIter nodes = visu.GetSceneIterator();
+		Assert.True(nodes.Next());
+		BriveLorVisuFaceIter faces = nodes.Current().GetMesh().GetFaceIterator();
+		Assert.False(nodes.Next());
+		Assert.Equal(6, faces.GetCount());
+		HashSet<(float, float, float)> corners = new HashSet<(float, float, float)>();
+		while (faces.Next())
+		{
+			BriveLorVisuFace face = faces.Current();
+			Assert.Equal(4, face.GetVertices(out float[] v));
+			Assert.Equal(4, face.GetNormals(out float[] n));
+			for (int i = 0; i < 12; i += 3)
+			{
+				corners.Add((v[i], v[i + 1], v[i + 2]));
+				// each normal is the unit axis pointing from the box's centre to the face
+				Assert.Equal(1, n[i] * n[i] + n[i + 1] * n[i + 1] + n[i + 2] * n[i + 2], 5);
+				Assert.True(n[i] * (v[i] - 0.5f) + n[i + 1] * (v[i + 1] - 1) + n[i + 2] * (v[i + 2] - 1.5f) > 0);
+			}
+		}
+		Assert.Equal(8, corners.Count);
 	}
 }

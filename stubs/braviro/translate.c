@@ -19,6 +19,7 @@ static const char *const bases[][2] = {
     {"BriveLorPartDocument", "BriveLorDocument"},
     {"BriveLorImportOptionsStep", "BriveLorImportOptions"},
     {"BriveLorExportOptionsStep", "BriveLorExportOptions"},
+    {"BriveLorExportVersionStep", "BriveLorExportVersion"},
     {"BriveLorImportOptions", "BriveLorOptions"},
     {"BriveLorExportOptions", "BriveLorOptions"},
     {"BriveLorPolicyFileStreamXML", "BriveLorPolicyFileStream"},
@@ -53,8 +54,43 @@ static int is_a(const void *p, const char *kind)
 }
 
 /* The cast functions: the object itself when it is one, else NULL. BriveLorObjectFactory tries them
-   in turn. */
-#define CAST(cls) EXPORT void *FN(cls##_Get##cls)(void *p) { return is_a(p, #cls) ? p : NULL; }
+   in turn, these first to last. */
+#define CAST(cls) SHARED void *FN(cls##_Get##cls)(void *p) { return is_a(p, #cls) ? p : NULL; }
+CAST(BriveLorExportOptionsCatiaV5) CAST(BriveLorExportOptionsSTL) CAST(BriveLorExportOptionsXCGM)
+CAST(BriveLorExportOptionsIges) CAST(BriveLorExportOptionsAcis) CAST(BriveLorExportOptionsStep)
+CAST(BriveLorExportOptionsParasolid) CAST(BriveLorExportOptionsPDF)
+CAST(BriveLorImportOptionsCatiaV5) CAST(BriveLorImportOptionsCreo)
+CAST(BriveLorImportOptionsInventor) CAST(BriveLorImportOptionsNX)
+CAST(BriveLorImportOptionsNXDirect) CAST(BriveLorImportOptionsSolidEdge)
+CAST(BriveLorImportOptionsSolidEdgeDirect) CAST(BriveLorImportOptionsSolidWorks)
+CAST(BriveLorImportOptionsSolidWorksDirect) CAST(BriveLorMfgCounterBoreHole)
+CAST(BriveLorMfgCounterDrillHole) CAST(BriveLorMfgCounterSinkHole) CAST(BriveLorMfgSimpleHole)
+CAST(BriveLorMfgTaperHole) CAST(BriveLorVisuOutputMesh) CAST(BriveLorVisuOutputPMI)
+CAST(BriveLorVisuOutputPointSet) CAST(BriveLorVisuOutputWire)
+CAST(BriveLorMfgFeatureCounterBoreHole) CAST(BriveLorMfgFeatureCounterDrillHole)
+CAST(BriveLorMfgFeatureCounterSinkHole) CAST(BriveLorMfgFeatureSimpleHole)
+CAST(BriveLorMfgFeatureTaperHole) CAST(BriveLorMfgFeatureExternalThread)
+CAST(BriveLorMfgFeatureInternalThread) CAST(BriveLorCGMContainerImporter)
+CAST(BriveLorProductStructureExporter) CAST(BriveLorProductStructureImporter)
+CAST(BriveLorVisualizationImporter) CAST(BriveLorPartDocument) CAST(BriveLorCGMEntity)
+CAST(BriveLorInstanceEntity) CAST(BriveLorMfgFeatureEntity) CAST(BriveLorOriginalEntity)
+CAST(BriveLorVisuEntity) CAST(BriveLorPartImportResult) CAST(BriveLorExportVersionCatiaV5)
+CAST(BriveLorExportVersionXCGM) CAST(BriveLorExportVersionAcis)
+CAST(BriveLorExportVersionParasolid) CAST(BriveLorMiscMaterialPropertyDensityUnit)
+CAST(BriveLorMiscMaterialPropertyDimensionlessUnit) CAST(BriveLorMiscMaterialPropertyPressureUnit)
+CAST(BriveLorMiscMaterialPropertySpecificHeatUnit)
+CAST(BriveLorMiscMaterialPropertyThermalCondUnit)
+CAST(BriveLorMiscMaterialPropertyThermalExpansionUnit) CAST(BriveLorExportOptions)
+CAST(BriveLorGraphicalOptions) CAST(BriveLorImportOptions) CAST(BriveLorGeneralOptions)
+CAST(BriveLorModelerOptions) CAST(BriveLorVisuOutputBody) CAST(BriveLorVisuOutputEdge)
+CAST(BriveLorVisuOutputFace) CAST(BriveLorVisuOutputPoints) CAST(BriveLorVisuOutputText)
+CAST(BriveLorMfgFeatureThread) CAST(BriveLorMfgFeatureUnclassified) CAST(BriveLorWString)
+CAST(BriveLorVisuPMI) CAST(BriveLorVisuWire) CAST(BriveLorVisuView)
+CAST(BriveLorInputProductStructure) CAST(BriveLorInputPSInstance) CAST(BriveLorInputPSReference)
+CAST(BriveLorCGMContainerImportResult) CAST(BriveLorPSImportResult)
+CAST(BriveLorInputPSMissingFileIter) CAST(BriveLorConverter) CAST(BriveLorDocument)
+CAST(BriveLorEntity) CAST(BriveLorOptions) CAST(BriveLorExportVersion) CAST(BriveLorPolicy)
+CAST(BriveLorMiscMaterialPropertyUnit) CAST(BriveLorVisuOutputElement) CAST(BriveLorMfgFeature)
 
 /* A BriveLor object may be held by another (an instance by its structure, a policy by a batch), so
    deleting the caller's wrapper drops one reference. */
@@ -90,7 +126,6 @@ static int wstr_set(void *w, const char *s)
 UPCAST(BriveLorWString)
 EXPORT void *FN(new_BriveLorWString)(const char *s) { return wstr(s); }
 EXPORT char *FN(BriveLorWString_ToString)(void *w) { return stub_string(text(w)); }
-CAST(BriveLorWString)
 
 /* ---- J1 licence start: this stand-in has no key and accepts none ---- */
 
@@ -224,13 +259,12 @@ static int param_get(const void *p, const char *name, double *value)
     { double d; return param_get(o, #name, &d) ? (*v = (int)d, 1) : 0; }
 #define GET_D(cls, get, name) EXPORT int FN(cls##_##get)(void *o, double *v) { return param_get(o, #name, v); }
 #define OPTIONS(cls) \
-    UPCAST(cls) CAST(cls) \
+    UPCAST(cls) \
     EXPORT void *FN(new_##cls##__SWIG_0)(void) { return options(#cls); } \
     EXPORT void *FN(new_##cls##__SWIG_1)(void *o) { return options_copy(o); } \
     EXPORT int FN(cls##_GetFormatType)(void *o) { return format_of(o); }
 
 UPCAST(BriveLorOptions) UPCAST(BriveLorImportOptions) UPCAST(BriveLorExportOptions)
-CAST(BriveLorOptions) CAST(BriveLorImportOptions) CAST(BriveLorExportOptions)
 EXPORT int FN(BriveLorOptions_GetOperationType)(void *o) { return operation_of(o); }
 EXPORT int FN(BriveLorOptions_GetFormatType)(void *o) { return format_of(o); }
 EXPORT int FN(BriveLorImportOptions_GetOperationType)(void *o) { return operation_of(o); }
@@ -324,7 +358,7 @@ static int policy_get(void *p, void *o)
     return 1;
 }
 
-UPCAST(BriveLorPolicy) CAST(BriveLorPolicy)
+UPCAST(BriveLorPolicy)
 EXPORT void *FN(new_BriveLorPolicy__SWIG_0)(void) { return policy(""); }
 EXPORT void *FN(new_BriveLorPolicy__SWIG_1)(void *from)
 {
@@ -475,4 +509,445 @@ EXPORT int FN(BriveLorPolicy_Deserialize)(void *pp, void *s)
     if (!found)
         stub_raise_brivelor("not a policy file");
     return found;
+}
+
+/* ---- STEP files: a model of a file's instances, shared (counted) by all that is read from it ---- */
+
+typedef struct { int id; const char *type, *args; } Inst;
+
+typedef struct {
+    Obj h;
+    char *path, *text;       /* the file, cut in place into the instances' types and arguments */
+    const char *file_name, *file_schema; /* the header's arguments */
+    Inst *inst;              /* sorted by id */
+    int n;
+    Container *container;    /* the bodies of the import, made when first imported */
+    Body **bodies;
+    int *solids, nbodies;    /* the instance of each body */
+} Model;
+
+Container *FN(CreateCGMContainer__SWIG_1)(void); /* modeller.c */
+
+static void model_destroy(Obj *o)
+{
+    Model *m = (Model *)o;
+    free(m->path);
+    free(m->text);
+    free(m->inst);
+    free(m->bodies);
+    free(m->solids);
+    obj_release(m->container);
+}
+
+static int by_id(const void *a, const void *b) { return ((const Inst *)a)->id - ((const Inst *)b)->id; }
+
+static int find(const Model *m, int id)
+{
+    Inst key = {id, NULL, NULL};
+    const Inst *i = bsearch(&key, m->inst, m->n, sizeof key, by_id);
+    return i ? (int)(i - m->inst) : -1;
+}
+
+/* Blanks the comments, then cuts each statement "#id=TYPE(args);" at its ';' and its last ')'. */
+static void model_parse(Model *m)
+{
+    char *s = m->text, *end;
+    int cap = 0, quoted = 0;
+    for (char *c = s; *c; c++)
+        if (*c == '\'')
+            quoted = !quoted;
+        else if (!quoted && c[0] == '/' && c[1] == '*') {
+            char *stop = strstr(c + 2, "*/");
+            stop = stop ? stop + 2 : c + strlen(c);
+            memset(c, ' ', stop - c);
+            c = stop - 1;
+        }
+    for (; *s; s = end + 1) {
+        char *open, *close;
+        for (end = s, quoted = 0; *end && (quoted || *end != ';'); end++)
+            if (*end == '\'')
+                quoted = !quoted;
+        if (!*end)
+            break;
+        *end = 0;
+        while (isspace((unsigned char)*s))
+            s++;
+        if (!(open = strchr(s, '(')) || !(close = strrchr(open, ')')))
+            continue;
+        *open = *close = 0;
+        if (!strncmp(s, "FILE_NAME", 9))
+            m->file_name = open + 1;
+        else if (!strncmp(s, "FILE_SCHEMA", 11))
+            m->file_schema = open + 1;
+        else if (*s == '#') {
+            char *eq = strchr(s, '='), *t;
+            if (!eq)
+                continue;
+            if (m->n == cap)
+                m->inst = realloc(m->inst, (cap = cap ? 2 * cap : 64) * sizeof(Inst));
+            for (t = eq + 1; isspace((unsigned char)*t); t++)
+                ;
+            for (char *e = open - 1; e > t && isspace((unsigned char)*e); e--)
+                *e = 0;
+            m->inst[m->n++] = (Inst){atoi(s + 1), t, open + 1};
+        }
+    }
+    qsort(m->inst, m->n, sizeof(Inst), by_id);
+}
+
+/* Argument i (from 0) at the top level of an argument list: its start, and its length in *len. */
+static const char *arg(const char *args, int i, int *len)
+{
+    int depth = 0, quoted = 0;
+    const char *start = args, *c;
+    if (!args)
+        return NULL;
+    for (c = args;; c++) {
+        if (*c == '\'')
+            quoted = !quoted;
+        else if (quoted && *c)
+            continue;
+        else if (*c == '(')
+            depth++;
+        else if (*c == ')')
+            depth--;
+        else if ((*c == ',' && depth == 0) || !*c) {
+            if (i-- == 0) {
+                while (isspace((unsigned char)*start))
+                    start++;
+                *len = (int)(c - start);
+                return start;
+            }
+            if (!*c)
+                return NULL;
+            start = c + 1;
+        }
+    }
+}
+
+/* The text of a string argument (the first string of a list), or "". */
+static char *arg_string(const char *args, int i, char *buf, size_t size)
+{
+    int len, n = 0;
+    const char *a = arg(args, i, &len);
+    while (a && len > 0 && *a == '(')
+        a++, len--;
+    if (a && *a == '\'')
+        for (a++; *a && n + 1 < (int)size; a++) {
+            if (*a == '\'' && a[1] != '\'')
+                break;
+            buf[n++] = *a;
+            a += *a == '\'';
+        }
+    buf[n] = 0;
+    return buf;
+}
+
+/* The instances that an argument refers to ("#n" or a list of them), at most max. */
+static int arg_refs(const Model *m, const char *args, int i, int *out, int max)
+{
+    int len, k = 0;
+    const char *a = arg(args, i, &len);
+    for (const char *c = a; a && c < a + len && k < max; c++)
+        if (*c == '#' && (out[k] = find(m, atoi(c + 1))) >= 0)
+            k++;
+    return k;
+}
+
+/* Collects in file order the instances of a type that an instance reaches through its references,
+   without going past them. */
+static void reach_from(const Model *m, int from, const char *type, char *seen, int *out, int *k, int max)
+{
+    for (const char *c = m->inst[from].args; *c && *k < max; c++) {
+        int j;
+        if (*c != '#' || (j = find(m, atoi(c + 1))) < 0 || seen[j])
+            continue;
+        seen[j] = 1;
+        if (!strcmp(m->inst[j].type, type))
+            out[(*k)++] = j;
+        else
+            reach_from(m, j, type, seen, out, k, max);
+    }
+}
+
+static int reach(const Model *m, int from, const char *type, int *out, int max)
+{
+    char *seen = calloc(m->n, 1);
+    int k = 0;
+    reach_from(m, from, type, seen, out, &k, max);
+    free(seen);
+    return k;
+}
+
+/* The instances of a type, at most max. */
+static int all(const Model *m, const char *type, int *out, int max)
+{
+    int k = 0;
+    for (int i = 0; i < m->n && k < max; i++)
+        if (!strcmp(m->inst[i].type, type))
+            out[k++] = i;
+    return k;
+}
+
+/* The points of a FACE, from the POLY_LOOP of its first bound (reversed when the bound is .F.). */
+#define MAXLOOP 256
+static int face_points(const Model *m, int face, double (*pts)[3])
+{
+    int bound, loop, refs[MAXLOOP], n, len;
+    const char *sense;
+    if (arg_refs(m, m->inst[face].args, 1, &bound, 1) < 1 || reach(m, face, "POLY_LOOP", &loop, 1) < 1)
+        return 0;
+    n = arg_refs(m, m->inst[loop].args, 1, refs, MAXLOOP);
+    sense = arg(m->inst[bound].args, 2, &len);
+    for (int i = 0; i < n; i++) {
+        int p = sense && !strncmp(sense, ".F.", 3) ? refs[n - 1 - i] : refs[i];
+        const char *xyz = arg(m->inst[p].args, 1, &len);
+        if (!xyz || sscanf(xyz, " ( %lf , %lf , %lf", &pts[i][0], &pts[i][1], &pts[i][2]) != 3)
+            return 0;
+    }
+    return n;
+}
+
+static const char *const solid_types[] = {"FACETED_BREP", "SHELL_BASED_SURFACE_MODEL"};
+
+static Model *model_read(const char *path)
+{
+    FILE *f = fopen(path, "rb");
+    Model *m;
+    long size;
+    int cap = 0;
+    if (!f)
+        return NULL;
+    m = obj_new(sizeof(Model), "BriveLorModel");
+    m->h.destroy = model_destroy;
+    m->path = strdup(path);
+    fseek(f, 0, SEEK_END);
+    size = ftell(f);
+    rewind(f);
+    m->text = malloc(size + 1);
+    m->text[fread(m->text, 1, size, f)] = 0;
+    fclose(f);
+    model_parse(m);
+    for (int i = 0; i < m->n; i++)
+        for (int t = 0; t < 2; t++)
+            if (!strcmp(m->inst[i].type, solid_types[t])) {
+                if (m->nbodies == cap)
+                    m->solids = realloc(m->solids, (cap = cap ? 2 * cap : 8) * sizeof(int));
+                m->solids[m->nbodies++] = i;
+            }
+    return m;
+}
+
+/* Makes the bodies of the file in a container of their own: a FACE is a fan of triangles. */
+static void model_import(Model *m)
+{
+    double pts[MAXLOOP][3];
+    char name[256];
+    int *faces;
+    if (m->container)
+        return;
+    faces = malloc(m->n * sizeof(int));
+    m->container = FN(CreateCGMContainer__SWIG_1)();
+    m->bodies = calloc(m->nbodies + 1, sizeof(Body *));
+    for (int b = 0; b < m->nbodies; b++) {
+        const Inst *solid = &m->inst[m->solids[b]];
+        Body *body = m->bodies[b] = body_new(m->container->factory, strcmp(solid->type, "FACETED_BREP") ? 2 : 3);
+        int nfaces = reach(m, m->solids[b], "FACE", faces, m->n);
+        body->name = strdup(arg_string(solid->args, 0, name, sizeof name));
+        for (int fi = 0; fi < nfaces; fi++) {
+            int n = face_points(m, faces[fi], pts), first = body->nnodes;
+            for (int i = 0; i < n; i++)
+                body_node(body, pts[i][0], pts[i][1], pts[i][2]);
+            for (int i = 2; i < n; i++)
+                body_tri(body, first, first + i - 1, first + i, fi);
+        }
+    }
+    free(faces);
+}
+
+/* What is handed out from a model (a document, an import result, an iterator over some of its
+   bodies or instances, one of those): each holds the model. */
+typedef struct { Obj h; Model *m; int item, *items, n, pos; } Handle;
+
+static void handle_destroy(Obj *o)
+{
+    free(((Handle *)o)->items);
+    obj_release(((Handle *)o)->m);
+}
+
+static void *handle(Model *m, const char *kind, int item)
+{
+    Handle *h = obj_new(sizeof(Handle), kind);
+    h->h.destroy = handle_destroy;
+    h->m = hold(m);
+    h->item = item;
+    return h;
+}
+
+/* An iterator over items (copied); Next moves to the next one, Current hands it out. */
+static void *iter(Model *m, const char *kind, const int *items, int n)
+{
+    Handle *h = handle(m, kind, -1);
+    h->items = malloc((n + 1) * sizeof(int));
+    memcpy(h->items, items, n * sizeof(int));
+    h->n = n;
+    h->pos = -1;
+    return h;
+}
+
+static void *iter_bodies(Model *m, const char *kind)
+{
+    int *items = malloc((m->nbodies + 1) * sizeof(int));
+    void *h;
+    for (int i = 0; i < m->nbodies; i++)
+        items[i] = i;
+    h = iter(m, kind, items, m->nbodies);
+    free(items);
+    return h;
+}
+
+static void *iter_reached(Model *m, const char *kind, int from, const char *type)
+{
+    int *items = malloc(m->n * sizeof(int));
+    void *h = iter(m, kind, items, from < 0 ? all(m, type, items, m->n) : reach(m, from, type, items, m->n));
+    free(items);
+    return h;
+}
+
+static int next(Handle *h) { return h->pos < h->n && ++h->pos < h->n; }
+
+static void *current(Handle *h, const char *kind)
+{
+    if (h->pos < 0 || h->pos >= h->n)
+        return stub_raise("the iterator is not on an item"), NULL;
+    return handle(h->m, kind, h->items[h->pos]);
+}
+
+#define ITER(cls, elem) UPCAST(cls) \
+    EXPORT int FN(cls##_Next)(Handle *h) { return next(h); } \
+    EXPORT void *FN(cls##_Current)(Handle *h) { return current(h, #elem); }
+#define COUNT(cls) EXPORT int FN(cls##_GetCount)(Handle *h) { return h->n; }
+
+/* ---- J3 documents and their import ---- */
+
+static int has(const Model *m, const char *type)
+{
+    int i;
+    return all(m, type, &i, 1);
+}
+
+static void *document(const char *path)
+{
+    int format = format_of_path(path);
+    Model *m;
+    void *doc;
+    if (!format)
+        return stub_raise_brivelor("the file's extension names no known format"), NULL;
+    if (format != format_named("Step"))
+        return stub_raise_brivelor("no reader for the file's format"), NULL;
+    if (!(m = model_read(path)))
+        return stub_raise_brivelor("cannot open the file"), NULL;
+    doc = handle(m, has(m, "NEXT_ASSEMBLY_USAGE_OCCURRENCE") ? "BriveLorDocument" : "BriveLorPartDocument", -1);
+    obj_release(m);
+    return doc;
+}
+
+UPCAST(BriveLorDocument) UPCAST(BriveLorPartDocument) UPCAST(BriveLorDocumentInformation)
+EXPORT void *FN(new_BriveLorDocument__SWIG_1)(void *path) { return document(text(path)); }
+EXPORT void *FN(BriveLorDocument_GetInformation)(Handle *d) { return handle(d->m, "BriveLorDocumentInformation", -1); }
+EXPORT int FN(BriveLorDocumentInformation_GetFormatType)(Handle *i, void *out)
+{
+    return wstr_set(out, formats[format_of_path(i->m->path) - 1][0]);
+}
+EXPORT int FN(BriveLorDocumentInformation_GetAuthor)(Handle *i, void *out)
+{
+    char buf[256];
+    return *arg_string(i->m->file_name, 2, buf, sizeof buf) && wstr_set(out, buf);
+}
+
+static void *converter(const char *kind) { return obj_new(sizeof(Obj), kind); }
+
+UPCAST(BriveLorConverter) UPCAST(BriveLorDocumentDataImporter) UPCAST(BriveLorDocumentDataImportResult)
+UPCAST(BriveLorPartImportResult)
+EXPORT void *FN(new_BriveLorDocumentDataImporter)(void) { return converter("BriveLorDocumentDataImporter"); }
+EXPORT void *FN(BriveLorDocumentDataImporter_ImportWithPolicy__SWIG_0)(void *imp, void *policy, Handle *doc)
+{
+    if (!doc)
+        return stub_raise_argument("no document", "iInputDocument"), NULL;
+    model_import(doc->m);
+    return handle(doc->m, "BriveLorDocumentDataImportResult", -1);
+}
+
+/* The entities of a part are its bodies, topological entities of the CGM modeller. */
+enum { ENTITY_TOPOLOGICAL = 1 };
+
+UPCAST(BriveLorEntity) UPCAST(BriveLorTopologicalEntity) UPCAST(BriveLorCGMEntity) UPCAST(BriveLorEntityData)
+UPCAST(BriveLorTopologicalEntityInspector)
+ITER(BriveLorEntityIter, BriveLorCGMEntity) COUNT(BriveLorEntityIter)
+EXPORT void *FN(BriveLorDocumentDataImportResult_GetOccurrenceEntityIterator)(Handle *r)
+{
+    return iter_bodies(r->m, "BriveLorEntityIter");
+}
+EXPORT int FN(BriveLorEntity_GetEntityType)(Handle *e) { return ENTITY_TOPOLOGICAL; }
+EXPORT void *FN(BriveLorCGMEntity_CastFrom)(void *e) { return is_a(e, "BriveLorCGMEntity") ? e : NULL; }
+EXPORT void *FN(BriveLorCGMEntity_GetCGMObject)(Handle *e) { return e->m->bodies[e->item]; }
+EXPORT void *FN(BriveLorDocumentDataImportResult_GetEntityData)(Handle *r) { return handle(r->m, "BriveLorEntityData", -1); }
+EXPORT void *FN(BriveLorEntityData_GetTopologicalEntityInspector)(Handle *data, Handle *e)
+{
+    if (!is_a(e, "BriveLorCGMEntity") || e->m != data->m)
+        return stub_raise_argument("not an entity of this import", "iToplolgicalEntity"), NULL;
+    return handle(e->m, "BriveLorTopologicalEntityInspector", e->item);
+}
+EXPORT int FN(BriveLorTopologicalEntityInspector_GetName)(Handle *i, void *out)
+{
+    return *i->m->bodies[i->item]->name && wstr_set(out, i->m->bodies[i->item]->name);
+}
+
+/* ---- J5 visualization: a node and its mesh a body, a face a FACE with its polygon ---- */
+
+UPCAST(BriveLorVisualizationImporter) UPCAST(BriveLorVisuImportResult) UPCAST(BriveLorVisualizationData)
+UPCAST(BriveLorVisuData) UPCAST(BriveLorVisuNode) UPCAST(BriveLorVisuMesh) UPCAST(BriveLorVisuFace)
+ITER(BriveLorVisuNodeIter, BriveLorVisuNode)
+ITER(BriveLorVisuFaceIter, BriveLorVisuFace) COUNT(BriveLorVisuFaceIter)
+EXPORT void *FN(new_BriveLorVisualizationImporter)(void) { return converter("BriveLorVisualizationImporter"); }
+EXPORT void *FN(BriveLorVisualizationImporter_ImportWithPolicy)(void *imp, void *policy, Handle *doc)
+{
+    if (!is_a(doc, "BriveLorPartDocument"))
+        return stub_raise_argument("not a part document", "iDoc"), NULL;
+    return handle(doc->m, "BriveLorVisuImportResult", -1);
+}
+EXPORT void *FN(BriveLorVisuImportResult_GetVisualizationData)(Handle *r) { return handle(r->m, "BriveLorVisuData", -1); }
+EXPORT void *FN(BriveLorVisuData_GetSceneIterator)(Handle *v) { return iter_bodies(v->m, "BriveLorVisuNodeIter"); }
+EXPORT void *FN(BriveLorVisuNode_GetMesh)(Handle *n) { return handle(n->m, "BriveLorVisuMesh", n->item); }
+EXPORT void *FN(BriveLorVisuMesh_GetFaceIterator)(Handle *mesh)
+{
+    return iter_reached(mesh->m, "BriveLorVisuFaceIter", mesh->m->solids[mesh->item], "FACE");
+}
+EXPORT int FN(BriveLorVisuFace_GetNumberOfVertices)(Handle *f)
+{
+    double pts[MAXLOOP][3];
+    return face_points(f->m, f->item, pts);
+}
+EXPORT int FN(BriveLorVisuFace_GetNumberOfNormals)(Handle *f) { return FN(BriveLorVisuFace_GetNumberOfVertices)(f); }
+EXPORT void FN(BriveLorVisuFace_GetVerticesCopy)(Handle *f, float *out)
+{
+    double pts[MAXLOOP][3];
+    int n = face_points(f->m, f->item, pts);
+    for (int i = 0; i < 3 * n; i++)
+        out[i] = (float)pts[i / 3][i % 3];
+}
+/* The polygon's normal (Newell's), at each vertex. */
+EXPORT void FN(BriveLorVisuFace_GetNormalsCopy)(Handle *f, float *out)
+{
+    double pts[MAXLOOP][3], nv[3] = {0, 0, 0}, len;
+    int n = face_points(f->m, f->item, pts);
+    for (int i = 0; i < n; i++) {
+        const double *a = pts[i], *b = pts[(i + 1) % n];
+        nv[0] += (a[1] - b[1]) * (a[2] + b[2]);
+        nv[1] += (a[2] - b[2]) * (a[0] + b[0]);
+        nv[2] += (a[0] - b[0]) * (a[1] + b[1]);
+    }
+    len = sqrt(nv[0] * nv[0] + nv[1] * nv[1] + nv[2] * nv[2]);
+    for (int i = 0; i < 3 * n; i++)
+        out[i] = len > 0 ? (float)(nv[i % 3] / len) : 0;
 }
