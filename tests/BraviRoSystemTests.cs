@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using BraviRo;
 using Xunit;
@@ -7,7 +8,8 @@ using Xunit;
 [CollectionDefinition("BraviRo system", DisableParallelization = true)]
 public class BraviRoSystemCollection { }
 
-// BraviRo.NET's system layer on the native stand-in: strings, units, time, environment, libraries (J23).
+// BraviRo.NET's system layer on the native stand-in: callbacks, errors, playback and the deprecated
+// gate around an operator run (J22); strings, units, time, environment, libraries (J23).
 [Collection("BraviRo system")]
 public class BraviRoSystemTests
 {
@@ -15,8 +17,84 @@ public class BraviRoSystemTests
 	const BriveLorLengthUnitType Millimeter = 0, Inch = (BriveLorLengthUnitType)5, Foot = (BriveLorLengthUnitType)6;
 
 	[Fact]
+	public void CallbacksErrorsPlaybackAndTheDeprecatedGateAroundAnOperatorRun()
+	{
+		Assert.NotEqual(BriveLorCGMSystem.UNLOCK_NO_MSG, BriveLorCGMSystem.Initialize("ABCD-1234"));
+
+		List<(int, int)> progress = new List<(int, int)>();
+		int begun = 0, ended = 0;
+		bool interrupt = false;
+		pfSPAAnnounceProgressFunction onProgress = (value, range) => progress.Add((value, range));
+		pfSPAIsInterruptRequestedFunction onInterrupt = () => interrupt;
+		pfSPAOperationBeginNotifyFunction onBegin = () => begun++;
+		pfSPAOperationEndNotifyFunction onEnd = () => ended++;
+		Globals.SPASetProgressCallBackFunction(onProgress);
+		Globals.SPASetInterruptCallBackFunction(onInterrupt);
+		Globals.SPASetOperationBeginCallBackFunction(onBegin);
+		Globals.SPASetOperationEndCallBackFunction(onEnd);
+		CATUnicodeString root = new CATUnicodeString(Path.Combine(Path.GetTempPath(), "braviro-" + Guid.NewGuid().ToString("N")));
+		CATUnicodeString file = new CATUnicodeString();
+		SPAPlayBackLogger.NormalizeExtension(root, file);
+		try
+		{
+			using CGMContainer container = Globals.CreateCGMContainer();
+			using CATSoftwareConfiguration config = new CATSoftwareConfiguration();
+			using CATTopData topData = new CATTopData(config);
+			using (SPAPlayBackLogger logger = new SPAPlayBackLogger(root))
+			{
+				using CATICGMSolidCuboid cuboid = Globals.CATCGMCreateSolidCuboid(container.GetFactory(), topData,
+					new CATMathPoint(0, 0, 0), new CATMathPoint(2, 0, 0), new CATMathPoint(0, 3, 0), new CATMathPoint(0, 0, 4));
+				cuboid.Run(); // not logged: logging is off
+				SPAPlayBackLogger.Enabled = true;
+				cuboid.Run();
+				Assert.Equal(new[] { (0, 100), (100, 100), (0, 100), (100, 100) }, progress);
+
+				interrupt = true;
+				CATErrorException error = Assert.Throws<CATErrorException>(() => cuboid.Run());
+				Assert.True(Globals.SPAIsInterruptError(error));
+				Assert.Equal((3, 3, 5), (begun, ended, progress.Count));
+			}
+
+			using (SPAPlayBackLog log = new SPAPlayBackLog(file))
+			using (CATListValCATUnicodeString names = new CATListValCATUnicodeString())
+			using (CGMPlayBackEntry first = new CGMPlayBackEntry())
+			{
+				log.GetRelevantLogEntryNames(names);
+				Assert.Equal(2, names.Size());
+				string name = null;
+				names[2].ConvertToString(ref name);
+				Assert.Equal("CATICGMSolidCuboid", name);
+				Assert.True(log.GetFirstCGMModelingLogEntry(first));
+				Assert.Equal(SPAPlayBackEventType.CGMModelingPlayBackEvent, first.GetEventType());
+			}
+
+#pragma warning disable CS0618 // the deprecated call is the point
+			Assert.Throws<Exception>(() => container.Release());
+			Globals.CGMAllowDeprecatedFunctionality();
+			container.Release();
+#pragma warning restore CS0618
+		}
+		finally
+		{
+			Globals.SPASetProgressCallBackFunction(null);
+			Globals.SPASetInterruptCallBackFunction(null);
+			Globals.SPASetOperationBeginCallBackFunction(null);
+			Globals.SPASetOperationEndCallBackFunction(null);
+			SPAPlayBackLogger.Enabled = false;
+			string path = null;
+			file.ConvertToString(ref path);
+			File.Delete(path);
+		}
+		GC.KeepAlive(onProgress);
+		GC.KeepAlive(onInterrupt);
+		GC.KeepAlive(onBegin);
+		GC.KeepAlive(onEnd);
+	}
+
+	[Fact]
 	public void StringsUnitsTimeEnvironmentAndLibraries()
 	{
+		Assert.NotEqual(BriveLorCGMSystem.UNLOCK_NO_MSG, BriveLorCGMSystem.Initialize("ABCD-1234"));
 		string text = "Grüße, 東京 𝄞";
 		using (CATUnicodeString unicode = new CATUnicodeString(text))
 		using (BriveLorWString wide = Globals.ToBriveLorWString(unicode))
@@ -58,6 +136,7 @@ public class BraviRoSystemTests
 	[Fact]
 	public void UnknownUnitsAndMissingLibrariesAreReported()
 	{
+		Assert.NotEqual(BriveLorCGMSystem.UNLOCK_NO_MSG, BriveLorCGMSystem.Initialize("ABCD-1234"));
 		BriveLorErrorException unit = Assert.Throws<BriveLorErrorException>(() => BriveLorLengthUnitUtils.GetScalingFactor((BriveLorLengthUnitType)99, Millimeter));
 		Assert.Contains("99", unit.Message);
 		Assert.Throws<BriveLorErrorException>(() => BriveLorTimeUnitUtils.TimeUnitToString((BriveLorTimeUnitType)(-1)));

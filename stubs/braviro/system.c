@@ -1,8 +1,8 @@
 /* Stand-in (see stub.h): the system layer. Strings (a CATUnicodeString holds UTF-16, a
-   BriveLorWString wide characters, a CATString bytes; each converts through code points), units,
-   CATTime, environment values, library loading (dlopen/dlsym), the progress, interrupt and
-   operation-begin/end hooks that an operator run calls, playback logging and the deprecated-
-   functionality switch.
+   BriveLorWString UTF-8 as translate.c makes it, a CATString bytes; they convert through code
+   points), units, CATTime, environment values, library loading (dlopen/dlsym), the progress,
+   interrupt and operation-begin/end hooks that an operator run calls, playback logging and the
+   deprecated-functionality switch.
 
    Units are ints (the BriveLor*UnitType enums name none): each kind numbers its units from 0 in the
    order of its table below, the stand-in's own choice. A length's scaling factor from one unit to
@@ -15,14 +15,12 @@
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
-#include <wchar.h>
 #include "stub.h"
 
 /* Strings */
 
 typedef struct { Obj o; int n; unsigned short *u; } UString; /* CATUnicodeString: UTF-16 units */
-typedef struct { Obj o; int n; wchar_t *w; } WString;        /* BriveLorWString: code points */
-typedef struct { Obj o; char *s; } CString;                  /* CATString: bytes */
+typedef struct { Obj o; char *s; } Text;   /* CATString: bytes; BriveLorWString (translate.c's): UTF-8 */
 
 static unsigned *utf8_cps(const char *s, int *n)
 {
@@ -75,20 +73,16 @@ static unsigned *cps_of(const void *p, int *n)
                 c = 0x10000 + ((c - 0xD800) << 10) + (s->u[++i] - 0xDC00);
             cp[k++] = c;
         }
-    } else if (obj_is(p, "BriveLorWString")) {
-        const WString *s = p;
-        cp = malloc((s->n + 1) * sizeof *cp);
-        for (; k < s->n; k++)
-            cp[k] = s->w[k];
-    } else
+    } else if (obj_is(p, "BriveLorWString"))
+        return utf8_cps(((const Text *)p)->s, n);
+    else
         cp = malloc(sizeof *cp);
     *n = k;
     return cp;
 }
 
 static void ustring_destroy(Obj *o) { free(((UString *)o)->u); }
-static void wstring_destroy(Obj *o) { free(((WString *)o)->w); }
-static void cstring_destroy(Obj *o) { free(((CString *)o)->s); }
+static void text_destroy(Obj *o) { free(((Text *)o)->s); }
 
 static void ustring_set(UString *s, const unsigned *cp, int n)
 {
@@ -112,12 +106,9 @@ static void *ustring_new(const unsigned *cp, int n)
 
 static void *wstring_new(const unsigned *cp, int n)
 {
-    WString *s = obj_new(sizeof *s, "BriveLorWString");
-    s->o.destroy = wstring_destroy;
-    s->w = malloc((n + 1) * sizeof *s->w);
-    for (s->n = 0; s->n < n; s->n++)
-        s->w[s->n] = cp[s->n];
-    s->w[n] = 0;
+    Text *s = obj_new(sizeof *s, "BriveLorWString");
+    s->o.destroy = text_destroy;
+    s->s = cps_utf8(cp, n);
     return s;
 }
 
@@ -126,8 +117,8 @@ char *stub_text(const void *p)
     int n;
     unsigned *cp;
     char *s;
-    if (obj_is(p, "CATString"))
-        return strdup(((const CString *)p)->s);
+    if (obj_is(p, "CATString") || obj_is(p, "BriveLorWString"))
+        return strdup(((const Text *)p)->s);
     cp = cps_of(p, &n);
     s = cps_utf8(cp, n);
     free(cp);
@@ -157,8 +148,8 @@ void *stub_wstring(const char *utf8) { return from_utf8(utf8, wstring_new); }
 
 void *stub_catstring(const char *s)
 {
-    CString *c = obj_new(sizeof *c, "CATString");
-    c->o.destroy = cstring_destroy;
+    Text *c = obj_new(sizeof *c, "CATString");
+    c->o.destroy = text_destroy;
     c->s = strdup(s ? s : "");
     return c;
 }
@@ -174,11 +165,6 @@ EXPORT void FN(CATUnicodeString_ConvertToString)(void *p, char **io)
     free(*io);
     *io = stub_text(p);
 }
-
-EXPORT void *FN(new_BriveLorWString)(const char *s) { return stub_wstring(s); }
-UPCAST(BriveLorWString)
-DELETE(BriveLorObject)
-EXPORT char *FN(BriveLorWString_ToString)(void *p) { return stub_text(p); }
 
 EXPORT void *FN(ToBriveLorWString)(void *p) { return convert(p, wstring_new); }
 EXPORT void *FN(ToCATUnicodeString)(void *p) { return convert(p, ustring_new); }
@@ -341,8 +327,8 @@ EXPORT int FN(CATGetEnvValue)(const char *name, void *out)
     const char *value = getenv(name);
     if (!value)
         return -1;
-    free(((CString *)out)->s);
-    ((CString *)out)->s = strdup(value);
+    free(((Text *)out)->s);
+    ((Text *)out)->s = strdup(value);
     return 0;
 }
 
