@@ -41,6 +41,18 @@ char *stub_string(const char *s);
 #define UPCAST(cls) SHARED void *FN(cls##_SWIGUpcast)(void *p) { return p; }
 #define DELETE(cls) SHARED void FN(delete_##cls)(void *p) { obj_free(p); }
 
+/* system (issue 12) */
+/* Strings: the UTF-8 text of a CATUnicodeString, BriveLorWString or CATString (the caller frees it),
+   and new ones from UTF-8. */
+char *stub_text(const void *s);
+void *stub_unicode_string(const char *utf8);
+void *stub_wstring(const char *utf8);
+void *stub_catstring(const char *s);
+/* An operator's Run: calls the operation-begin hook, logs the run for playback, announces progress,
+   asks the interrupt hook (an interrupted run raises CATError MathInterruptedOperator_ERR_110 and
+   returns 1 without running), runs o->run, announces its end; the end hook last. */
+int stub_run(void *op);
+
 /* modeller (issue 10): the session and the shapes that the modeller's operators make and read.
    A container owns its factory; the factory owns what it creates (geometry, bodies) and frees it
    with the container. A body is a triangle mesh: a solid's triangles face outward, a skin's are
@@ -133,16 +145,5 @@ int ptrlist_find(const PtrList *l, const void *p); /* its index, or -1 */
 Container *container_new(int scale);
 void *container_part(Container *c); /* the container's CGMPart, made when first asked for */
 
-/* system (issue 12) */
-/* Strings: the UTF-8 text of a CATUnicodeString, BriveLorWString or CATString (the caller frees it),
-   and new ones from UTF-8. */
-char *stub_text(const void *s);
-void *stub_unicode_string(const char *utf8);
-void *stub_wstring(const char *utf8);
-void *stub_catstring(const char *s);
-/* An operator's Run: calls the operation-begin hook, logs the run for playback, announces progress,
-   asks the interrupt hook (an interrupted run raises CATError MathInterruptedOperator_ERR_110 and
-   returns 1 without running), runs o->run (0 when NULL), announces its end; the end hook last. */
-int stub_run(void *op);
 
 #endif
