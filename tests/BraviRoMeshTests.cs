@@ -6,6 +6,9 @@ using Xunit;
 // Mesh processing, meshing and point clouds (jobs J18-J20) through BraviRo.NET on its native stand-in.
 public class BraviRoMeshTests
 {
+	// Each test begins behind the licence start, which refuses every key.
+	public BraviRoMeshTests() => Assert.NotEqual(BriveLorCGMSystem.UNLOCK_NO_MSG, BriveLorCGMSystem.Initialize("ABCD-1234"));
+
 	// A 2 x 3 x 4 box without its top face (z = 4): 8 nodes, 10 triangles, outward-facing.
 	private static MeshBuffer OpenBox()
 	{
