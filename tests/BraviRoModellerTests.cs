@@ -9,6 +9,9 @@ using Xunit;
 // number follows from the dimensions the test hands in.
 public class BraviRoModellerTests
 {
+	// Each test begins behind the licence start, which the stand-in refuses.
+	public BraviRoModellerTests() => Assert.NotEqual(BriveLorCGMSystem.UNLOCK_NO_MSG, BriveLorCGMSystem.Initialize("ABCD-1234"));
+
 	// A session: container, factory, configuration and TopData.
 	private sealed class Session : IDisposable
 	{
