@@ -29,19 +29,24 @@ public class BraviRoTranslationTests : IDisposable
 
 	// A STEP file of boxes, each a FACETED_BREP whose six faces are POLY_LOOPs of its corners
 	// (corner i at x = i & 1, y = i >> 1 & 1, z = i >> 2 & 1 of the box), listed outward.
-	private string Step(string file, string author, params (string name, double[] lo, double[] hi)[] boxes)
+	private string Step(string file, string author, params (string name, double[] lo, double[] hi)[] boxes) => Step(file, author, "", boxes);
+
+	// extra: more instances, numbered from #1001; {0}, {1}... stand for the boxes' FACETED_BREPs
+	private string Step(string file, string author, string extra, params (string name, double[] lo, double[] hi)[] boxes)
 	{
 		List<string> data = new List<string>();
 		int Add(string s) { data.Add($"#{data.Count + 1}={s};"); return data.Count; }
 		string Refs(IEnumerable<int> ids) => "(" + string.Join(",", ids.Select(i => "#" + i)) + ")";
 		int[][] quads = { new[] { 0, 2, 3, 1 }, new[] { 4, 5, 7, 6 }, new[] { 0, 1, 5, 4 }, new[] { 2, 6, 7, 3 }, new[] { 0, 4, 6, 2 }, new[] { 1, 3, 7, 5 } };
+		List<object> breps = new List<object>();
 		foreach (var (name, lo, hi) in boxes)
 		{
 			int[] p = Enumerable.Range(0, 8).Select(i => Add(FormattableString.Invariant(
 				$"CARTESIAN_POINT('',({((i & 1) == 0 ? lo : hi)[0]:0.0###},{((i & 2) == 0 ? lo : hi)[1]:0.0###},{((i & 4) == 0 ? lo : hi)[2]:0.0###}))"))).ToArray();
 			int[] faces = quads.Select(q => Add($"FACE('',(#{Add($"FACE_OUTER_BOUND('',#{Add($"POLY_LOOP('',{Refs(q.Select(k => p[k]))})")},.T.)")}))")).ToArray();
-			Add($"FACETED_BREP('{name}',#{Add($"CLOSED_SHELL('',{Refs(faces)})")})");
+			breps.Add(Add($"FACETED_BREP('{name}',#{Add($"CLOSED_SHELL('',{Refs(faces)})")})"));
 		}
+		data.Add(string.Format(extra, breps.ToArray()));
 		string path = Path.Combine(dir, file);
 		File.WriteAllText(path, $"ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION((''),'2;1');\nFILE_NAME('{file}','',('{author}'),(''),'','','');\n" +
 			$"FILE_SCHEMA(('AUTOMOTIVE_DESIGN'));\nENDSEC;\nDATA;\n{string.Join("\n", data)}\nENDSEC;\nEND-ISO-10303-21;\n");
@@ -176,5 +181,129 @@ public class BraviRoTranslationTests : IDisposable
 			}
 		}
 		Assert.Equal(8, corners.Count);
+	}
+
+	[Fact]
+	public void ProductStructureBuiltAndExported()
+	{
+		string path = Path.Combine(dir, "bike.stp");
+		BriveLorPolicy policy = BriveLorPolicyFactory.BuildPolicyForCAD();
+		using BriveLorInputProductStructure input = new BriveLorInputProductStructure();
+		Assert.Equal(0, input.GetRootInstancesCount()); // nothing in the wrapper loads one
+		BriveLorPSDataImportResult imported = new BriveLorProductStructureDataImporter().ImportWithPolicy(policy, input);
+		Assert.Equal(0, imported.GetPMIData().GetAnnotationTotalCount());
+		BriveLorOutputProductStructureBuilder builder = new BriveLorOutputProductStructureBuilder(input, new BriveLorPSImportResult());
+		Assert.Throws<ApplicationException>(() => builder.Finalize(policy, 0));
+		builder.Initialize();
+		BriveLorOutputProductStructure output = builder.Finalize(policy, 0);
+		output.SetProductName(W("Bike"));
+		BriveLorOutputPSReference wheel = new BriveLorOutputPSReference(output, 1), hub = new BriveLorOutputPSReference(output, 2);
+		wheel.SetName(W("Wheel"));
+		hub.SetName(W("Hub's"));
+		foreach (string name in new[] { "front", "rear" })
+		{
+			BriveLorOutputPSInstance instance = new BriveLorOutputPSInstance(wheel);
+			instance.SetName(W(name));
+			output.AddToRoot(instance);
+		}
+		BriveLorOutputPSInstance inWheel = new BriveLorOutputPSInstance(hub);
+		inWheel.SetName(W("hub"));
+		wheel.AddInstance(inWheel);
+		new BriveLorProductStructureExporter().ExportWithPolicy(policy, output, W(path));
+
+		string[] lines = File.ReadAllLines(path);
+		string Pd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION_FORMATION('','',{lines.Single(p => p.Contains($"=PRODUCT('{product}'")).Split('=')[0]})")).Split('=')[0];
+		string Pdd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION('design','',{Pd(product)},$)")).Split('=')[0];
+		Assert.Equal(new[] { $"'front','',{Pdd("Bike")},{Pdd("Wheel")}", $"'rear','',{Pdd("Bike")},{Pdd("Wheel")}", $"'hub','',{Pdd("Wheel")},{Pdd("Hub''s")}" },
+			lines.Where(l => l.Contains("NEXT_ASSEMBLY_USAGE_OCCURRENCE")).Select(l => string.Join(",", l.Split(',').Skip(1).Take(4))).OrderBy(l => l[1] == 'h'));
+		using BriveLorDocument assembly = new BriveLorDocument(W(path));
+		Assert.Null(BriveLorPartDocument.GetBriveLorPartDocument(assembly));
+	}
+
+	[Fact]
+	public void ContainerExportedToStepAndReadBack()
+	{
+		string path = Path.Combine(dir, "cuboid.step");
+		using CGMContainer container = Globals.CreateCGMContainer();
+		using CATSoftwareConfiguration config = new CATSoftwareConfiguration();
+		using CATTopData topData = new CATTopData(config);
+		using (CATICGMSolidCuboid cuboid = Globals.CATCGMCreateSolidCuboid(container.GetFactory(), topData, new CATMathPoint(1, 2, 3),
+			new CATMathPoint(11, 2, 3), new CATMathPoint(1, 22, 3), new CATMathPoint(1, 2, 33)))
+			cuboid.Run();
+		BriveLorPolicy policy = BriveLorPolicyFactory.BuildPolicyForCAD();
+		BriveLorExportOptionsStep options = new BriveLorExportOptionsStep();
+		options.SetExportVersion(new BriveLorExportVersionStep((BriveLorExportVersionTypeStep)1));
+		policy.AddOrUpdateExportOptions(options);
+		using BriveLorCGMContainerExporter exporter = new BriveLorCGMContainerExporter();
+		exporter.ExportWithPolicy(policy, container, W(path));
+		Assert.Contains("FILE_SCHEMA(('CONFIG_CONTROL_DESIGN'));", File.ReadAllLines(path));
+
+		using BriveLorDocument doc = new BriveLorDocument(W(path));
+		BriveLorEntityIter entities = new BriveLorDocumentDataImporter().ImportWithPolicy(policy, doc).GetOccurrenceEntityIterator();
+		Assert.True(entities.Next());
+		CATBody body = Assert.IsType<CATBody>(BriveLorCGMEntity.CastFrom(entities.Current()).GetCGMObject());
+		Assert.False(entities.Next());
+		Assert.Equal(new double[] { 1, 11, 2, 22, 3, 33 }, Box(body));
+		Assert.Throws<BriveLorErrorException>(() => exporter.Export(container, W(Path.Combine(dir, "cuboid.igs"))));
+	}
+
+	[Fact]
+	public void PartDataReadThroughTheirIterators()
+	{
+		string path = Step("data.stp", "", "#1001=PRESENTATION_LAYER_ASSIGNMENT('Solids','',(#{0},#{2}));\n" +
+			"#1002=DRAUGHTING_MODEL('Front',(#1003,#1004),$);\n#1003=ANNOTATION_CURVE_OCCURRENCE('',(),#1005);\n" +
+			"#1004=TESSELLATED_ANNOTATION_OCCURRENCE('',(),#1006);\n#1007=DRAUGHTING_MODEL('Top',(),$);\n" +
+			"#1008=ANNOTATION_PLANE('',(),#1009,());\n#1010=ROUND_HOLE('H8','',$,.T.);",
+			("A", new double[] { 0, 0, 0 }, new double[] { 1, 1, 1 }), ("B", new double[] { 2, 0, 0 }, new double[] { 3, 1, 1 }), ("C", new double[] { 4, 0, 0 }, new double[] { 5, 1, 1 }));
+		using BriveLorDocument doc = new BriveLorDocument(W(path));
+		BriveLorDocumentDataImportResult imported = new BriveLorDocumentDataImporter().ImportWithPolicy(BriveLorPolicyFactory.BuildPolicyForCAM(), doc);
+		BriveLorPartImportResult part = BriveLorPartImportResult.GetBriveLorPartImportResult(imported);
+
+		BriveLorPMIData pmi = part.GetPMIData();
+		Assert.Equal(2, pmi.GetAnnotationTotalCount());
+		List<string> sets = new List<string>();
+		for (BriveLorPMIAnnotationSetIter it = pmi.GetSetIterator(); it.Next();)
+			sets.Add(it.Current().GetName().ToString());
+		Assert.Equal(new[] { "Front", "Top" }, sets);
+
+		BriveLorMiscLayerIter layers = part.GetMiscData().GetLayerIterator();
+		BriveLorWString name = W("");
+		Assert.True(layers.Next());
+		BriveLorMiscLayer layer = layers.Current();
+		Assert.True(layer.GetName(name));
+		Assert.Equal("Solids", name.ToString());
+		Assert.False(layers.Next());
+		BriveLorEntityIter onLayer = layer.GetLayerEntityIterator();
+		BriveLorMappingData mapping = part.GetMappingData();
+		List<string> originals = new List<string>();
+		while (onLayer.Next())
+		{
+			BriveLorOriginalEntity original = new BriveLorOriginalEntity();
+			Assert.True(mapping.FindOriginalEntity(onLayer.Current(), original));
+			originals.Add(original.GetDescription() + original.GetPID());
+		}
+		Assert.Equal(new[] { "FACETED_BREP#28", "FACETED_BREP#84" }, originals);
+
+		BriveLorMfgFeatureSimpleHoleIter holes = part.GetManufacturingData().GetFeatureSimpleHoleIterator();
+		Assert.Equal(1, holes.GetCount());
+		Assert.True(holes.Next() && holes.Current().GetFeatureName(name));
+		Assert.Equal("H8", name.ToString());
+	}
+
+	[Fact]
+	public void BatchConversionRunsToCompletion()
+	{
+		using BriveLorInputProductStructure input = new BriveLorInputProductStructure();
+		using BriveLorMultiProcessBatchDefinition batch = new BriveLorMultiProcessBatchDefinition(input, BriveLorPolicyFactory.BuildPolicyForCAD());
+		batch.AddType(0);
+		batch.SetNumberOfProcessors(4);
+		BriveLorMultiProcessSpoolerEx spooler = BriveLorMultiProcessSpoolerEx.CreateBriveLorMultiProcessSpoolerEx(batch);
+		using BriveLorMultiProcessBatchDefinition.Token_t token = new BriveLorMultiProcessBatchDefinition.Token_t();
+		Assert.Throws<ApplicationException>(() => spooler.WaitForNextAvailableReference(token));
+		Assert.True(spooler.InitiateConversion());
+		int converted = 0;
+		while (spooler.WaitForNextAvailableReference(token, 1000) == BriveLorMultiProcessSpoolerEx.WaitResult_t.ReferenceReady)
+			converted++;
+		Assert.Equal(input.GetUniqueReferencesCount(), converted);
 	}
 }

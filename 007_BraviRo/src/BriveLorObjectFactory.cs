@@ -9,6 +9,17 @@ namespace BraviRo {
         /// </summary>
         public static BriveLorObject Make (BriveLorObject obj)
         {
+            // A Get call below that passes its result through Make again (Document, Entity,
+            // PartImportResult, ...) gets its own wrapper back instead of starting over.
+            if ( making ) return obj;
+            making = true;
+            try { return MakeFirst(obj); } finally { making = false; }
+        }
+
+        [System.ThreadStatic] static bool making;
+
+        static BriveLorObject MakeFirst (BriveLorObject obj)
+        {
             // Null input is passed straight back, so callers need no null check of their own.
             if ( null == obj ) return null;
 

@@ -8,6 +8,7 @@
    PRESENTATION_LAYER_ASSIGNMENT, an annotation set a DRAUGHTING_MODEL, a hole a ROUND_HOLE. */
 #include <ctype.h>
 #include <math.h>
+#include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -951,3 +952,441 @@ EXPORT void FN(BriveLorVisuFace_GetNormalsCopy)(Handle *f, float *out)
     for (int i = 0; i < 3 * n; i++)
         out[i] = len > 0 ? (float)(nv[i % 3] / len) : 0;
 }
+
+/* ---- J7 the part's data: PMI (DRAUGHTING_MODEL sets, ...ANNOTATION...OCCURRENCEs), layers
+   (PRESENTATION_LAYER_ASSIGNMENT), holes (ROUND_HOLE), and each entity's original instance ---- */
+
+static int annotations(const Model *m)
+{
+    int k = 0;
+    for (int i = 0; m && i < m->n; i++) {
+        const char *t = m->inst[i].type;
+        size_t len = strlen(t);
+        k += strstr(t, "ANNOTATION") && len >= 10 && !strcmp(t + len - 10, "OCCURRENCE");
+    }
+    return k;
+}
+
+static void *instance_name(Handle *h)
+{
+    char buf[256];
+    return wstr(arg_string(h->m->inst[h->item].args, 0, buf, sizeof buf));
+}
+
+static int instance_name_set(Handle *h, void *out)
+{
+    char buf[256];
+    return *arg_string(h->m->inst[h->item].args, 0, buf, sizeof buf) && wstr_set(out, buf);
+}
+
+UPCAST(BriveLorPMIData) UPCAST(BriveLorPMIAnnotationSet) UPCAST(BriveLorMiscData) UPCAST(BriveLorMiscLayer)
+UPCAST(BriveLorMfgData) UPCAST(BriveLorMfgObject) UPCAST(BriveLorMfgFeature) UPCAST(BriveLorMfgFeatureHole)
+UPCAST(BriveLorMfgFeatureSimpleHole) UPCAST(BriveLorMappingData) UPCAST(BriveLorOriginalEntity)
+ITER(BriveLorPMIAnnotationSetIter, BriveLorPMIAnnotationSet)
+ITER(BriveLorMiscLayerIter, BriveLorMiscLayer)
+ITER(BriveLorMfgFeatureSimpleHoleIter, BriveLorMfgFeatureSimpleHole) COUNT(BriveLorMfgFeatureSimpleHoleIter)
+EXPORT void *FN(BriveLorPartImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetMiscData)(Handle *r) { return handle(r->m, "BriveLorMiscData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetManufacturingData)(Handle *r) { return handle(r->m, "BriveLorMfgData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetMappingData)(Handle *r) { return handle(r->m, "BriveLorMappingData", -1); }
+EXPORT int FN(BriveLorPMIData_GetAnnotationTotalCount)(Handle *p) { return annotations(p->m); }
+EXPORT void *FN(BriveLorPMIData_GetSetIterator)(Handle *p)
+{
+    return p->m ? iter_reached(p->m, "BriveLorPMIAnnotationSetIter", -1, "DRAUGHTING_MODEL")
+                : iter(NULL, "BriveLorPMIAnnotationSetIter", NULL, 0);
+}
+EXPORT void *FN(BriveLorPMIAnnotationSet_GetName)(Handle *s) { return instance_name(s); }
+EXPORT void *FN(BriveLorMiscData_GetLayerIterator)(Handle *d)
+{
+    return iter_reached(d->m, "BriveLorMiscLayerIter", -1, "PRESENTATION_LAYER_ASSIGNMENT");
+}
+EXPORT int FN(BriveLorMiscLayer_GetName)(Handle *l, void *out) { return instance_name_set(l, out); }
+/* The bodies the layer assigns. */
+EXPORT void *FN(BriveLorMiscLayer_GetLayerEntityIterator)(Handle *l)
+{
+    int *items = malloc((l->m->n + 1) * sizeof(int)), n = arg_refs(l->m, l->m->inst[l->item].args, 2, items, l->m->n), k = 0;
+    void *h;
+    for (int b = 0; b < l->m->nbodies; b++)
+        for (int i = 0; i < n; i++)
+            if (items[i] == l->m->solids[b]) {
+                items[k++] = b;
+                break;
+            }
+    h = iter(l->m, "BriveLorEntityIter", items, k);
+    free(items);
+    return h;
+}
+EXPORT void *FN(BriveLorMfgData_GetFeatureSimpleHoleIterator)(Handle *d)
+{
+    return iter_reached(d->m, "BriveLorMfgFeatureSimpleHoleIter", -1, "ROUND_HOLE");
+}
+EXPORT int FN(BriveLorMfgFeature_GetFeatureName)(Handle *f, void *out) { return instance_name_set(f, out); }
+EXPORT void *FN(new_BriveLorOriginalEntity__SWIG_0)(void) { return handle(NULL, "BriveLorOriginalEntity", -1); }
+/* The instance of the file that an entity was read from. */
+EXPORT int FN(BriveLorMappingData_FindOriginalEntity)(Handle *map, Handle *e, Handle *orig)
+{
+    if (!is_a(e, "BriveLorCGMEntity") || e->m != map->m || !is_a(orig, "BriveLorOriginalEntity"))
+        return 0;
+    obj_release(orig->m);
+    orig->m = hold(e->m);
+    orig->item = e->m->solids[e->item];
+    return 1;
+}
+EXPORT char *FN(BriveLorOriginalEntity_GetDescription)(Handle *o) { return stub_string(o->m ? o->m->inst[o->item].type : ""); }
+EXPORT void *FN(BriveLorOriginalEntity_GetPID)(Handle *o)
+{
+    char pid[16] = "";
+    if (o->m)
+        snprintf(pid, sizeof pid, "#%d", o->m->inst[o->item].id);
+    return wstr(pid);
+}
+
+/* ---- J4 and J6: files written ---- */
+
+/* The schema of the STEP file to write: from the version in the policy's STEP export options. */
+static const char *const schemas[] = {"AUTOMOTIVE_DESIGN", "CONFIG_CONTROL_DESIGN",
+                                      "AP242_MANAGED_MODEL_BASED_3D_ENGINEERING_MIM_LF"};
+
+typedef struct { FILE *f; int id; } Writer;
+
+/* A string argument, its quotes doubled. */
+static const char *quote(const char *s, char *buf, size_t size)
+{
+    size_t n = 0;
+    for (s = s ? s : ""; *s && n + 2 < size; s++) {
+        if (*s == '\'')
+            buf[n++] = '\'';
+        buf[n++] = *s;
+    }
+    buf[n] = 0;
+    return buf;
+}
+
+/* Writes the next instance, the list of ids between head and tail when there is one; its number. */
+static int put(Writer *w, const int *ids, int n, const char *tail, const char *head, ...)
+{
+    va_list ap;
+    fprintf(w->f, "#%d=", ++w->id);
+    va_start(ap, head);
+    vfprintf(w->f, head, ap);
+    va_end(ap);
+    for (int i = 0; ids && i < n; i++)
+        fprintf(w->f, "%s#%d", i ? "," : "(", ids[i]);
+    fprintf(w->f, "%s%s;\n", ids && !n ? "(" : ids ? ")" : "", tail ? tail : "");
+    return w->id;
+}
+#define PUT(w, ...) put(w, NULL, 0, NULL, __VA_ARGS__)
+
+static int step_begin(Writer *w, const void *policy, const char *path)
+{
+    double version = 0;
+    const Options *o;
+    const char *name = strrchr(path, '/');
+    char buf[256];
+    if (format_of_path(path) != format_named("Step"))
+        return stub_raise_brivelor("no writer for the file's format"), 0;
+    if ((o = policy_export(policy, format_named("Step"))))
+        param_get(o, "ExportVersion", &version);
+    if (version < 0 || version >= (int)(sizeof schemas / sizeof schemas[0]))
+        return stub_raise_brivelor("no such STEP export version"), 0;
+    if (!(w->f = fopen(path, "w")))
+        return stub_raise_brivelor("cannot write the file"), 0;
+    w->id = 0;
+    fprintf(w->f, "ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION((''),'2;1');\n");
+    fprintf(w->f, "FILE_NAME('%s','',(''),(''),'','','');\n", quote(name ? name + 1 : path, buf, sizeof buf));
+    fprintf(w->f, "FILE_SCHEMA(('%s'));\nENDSEC;\nDATA;\n", schemas[(int)version]);
+    return 1;
+}
+
+static void *step_end(Writer *w)
+{
+    fputs("ENDSEC;\nEND-ISO-10303-21;\n", w->f);
+    if (fclose(w->f))
+        return stub_raise_brivelor("cannot write the file"), NULL;
+    return obj_new(sizeof(Obj), "BriveLorResult");
+}
+
+/* J6: a solid body as a FACETED_BREP, a skin as a SHELL_BASED_SURFACE_MODEL; a triangle a FACE. */
+static void write_body(Writer *w, const Body *b)
+{
+    int *pts = malloc((b->nnodes + 1) * sizeof(int)), *faces = malloc((b->ntris + 1) * sizeof(int)), shell;
+    char buf[256];
+    for (int i = 0; i < b->nnodes; i++)
+        pts[i] = PUT(w, "CARTESIAN_POINT('',(%.16E,%.16E,%.16E))", b->nodes[3 * i], b->nodes[3 * i + 1], b->nodes[3 * i + 2]);
+    for (int t = 0; t < b->ntris; t++) {
+        const int *v = b->tris + 3 * t;
+        int loop = PUT(w, "POLY_LOOP('',(#%d,#%d,#%d))", pts[v[0]], pts[v[1]], pts[v[2]]);
+        faces[t] = PUT(w, "FACE('',(#%d))", PUT(w, "FACE_OUTER_BOUND('',#%d,.T.)", loop));
+    }
+    shell = put(w, faces, b->ntris, ")", b->dim == 3 ? "CLOSED_SHELL(''," : "OPEN_SHELL('',");
+    if (b->dim == 3)
+        PUT(w, "FACETED_BREP('%s',#%d)", quote(b->name, buf, sizeof buf), shell);
+    else
+        PUT(w, "SHELL_BASED_SURFACE_MODEL('%s',(#%d))", quote(b->name, buf, sizeof buf), shell);
+    free(pts);
+    free(faces);
+}
+
+static void *export_container(const void *policy, const Container *c, const char *path)
+{
+    Writer w;
+    if (!c)
+        return stub_raise_argument("no container", "iContainer"), NULL;
+    if (!step_begin(&w, policy, path))
+        return NULL;
+    for (int i = 0; i < c->factory->nowned; i++) {
+        const Body *b = (const Body *)c->factory->owned[i];
+        if (obj_is(b, "CATBody") && b->dim >= 2 && b->ntris)
+            write_body(&w, b);
+    }
+    return step_end(&w);
+}
+
+UPCAST(BriveLorPartExporter) UPCAST(BriveLorCGMContainerExporter) UPCAST(BriveLorResult)
+DELETE(BriveLorCGMContainerExporter)
+EXPORT void *FN(new_BriveLorCGMContainerExporter)(void) { return converter("BriveLorCGMContainerExporter"); }
+EXPORT void *FN(BriveLorCGMContainerExporter_Export)(void *exp, Container *c, void *path)
+{
+    return export_container(NULL, c, text(path));
+}
+EXPORT void *FN(BriveLorCGMContainerExporter_ExportWithPolicy)(void *exp, void *policy, Container *c, void *path)
+{
+    return export_container(policy, c, text(path));
+}
+
+/* J4: the output structure, its references and instances. An instance holds its reference, a
+   reference and the structure the instances under them. */
+typedef struct Out Out;
+struct Out {
+    Obj h;
+    Out *ref;
+    char *name;
+    Out **kids;
+    int n;
+    int built;        /* a builder: Initialize has made its structure (in ref) */
+};
+
+static void out_destroy(Obj *o)
+{
+    Out *x = (Out *)o;
+    obj_release(x->ref);
+    free(x->name);
+    for (int i = 0; i < x->n; i++)
+        obj_release(x->kids[i]);
+    free(x->kids);
+}
+
+static Out *out(const char *kind, Out *ref)
+{
+    Out *x = obj_new(sizeof(Out), kind);
+    x->h.destroy = out_destroy;
+    x->ref = hold(ref);
+    x->name = strdup("");
+    return x;
+}
+
+static void out_name(Out *x, void *name)
+{
+    free(x->name);
+    x->name = strdup(text(name));
+}
+
+static void out_add(Out *x, Out *kid)
+{
+    if (!is_a(kid, "BriveLorOutputPSInstance")) {
+        stub_raise_argument("not an instance", "iInstance");
+        return;
+    }
+    x->kids = realloc(x->kids, (x->n + 1) * sizeof(Out *));
+    x->kids[x->n++] = hold(kid);
+}
+
+/* The input structure: nothing in the wrapper loads one, so it holds what its empty constructor
+   gives. */
+typedef struct { Obj h; char *name; int nroots, nrefs; } InPS;
+
+static void inps_destroy(Obj *o) { free(((InPS *)o)->name); }
+
+static void *inps(const InPS *from)
+{
+    InPS *p = obj_new(sizeof(InPS), "BriveLorInputProductStructure");
+    p->h.destroy = inps_destroy;
+    p->name = strdup(from ? from->name : "");
+    p->nroots = from ? from->nroots : 0;
+    p->nrefs = from ? from->nrefs : 0;
+    return p;
+}
+
+UPCAST(BriveLorInputProductStructure) UPCAST(BriveLorProductStructureDataImporter) UPCAST(BriveLorPSDataImportResult)
+UPCAST(BriveLorPSImportResult) UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
+UPCAST(BriveLorOutputPSReference) UPCAST(BriveLorOutputPSInstance) UPCAST(BriveLorProductStructureExporter)
+EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_0)(void) { return inps(NULL); }
+EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_1)(InPS *from) { return inps(from); }
+EXPORT int FN(BriveLorInputProductStructure_GetRootInstancesCount)(InPS *p) { return p->nroots; }
+EXPORT int FN(BriveLorInputProductStructure_GetUniqueReferencesCount)(InPS *p) { return p->nrefs; }
+EXPORT void *FN(new_BriveLorProductStructureDataImporter)(void) { return converter("BriveLorProductStructureDataImporter"); }
+/* The PS import reads the documents of the structure's references: it has none. */
+EXPORT void *FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(void *imp, void *policy, InPS *p)
+{
+    if (!p)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    return handle(NULL, "BriveLorPSDataImportResult", -1);
+}
+EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
+EXPORT void *FN(new_BriveLorPSImportResult__SWIG_0)(void) { return obj_new(sizeof(Obj), "BriveLorPSImportResult"); }
+
+EXPORT void *FN(new_BriveLorOutputProductStructureBuilder)(InPS *p, void *result)
+{
+    Out *b;
+    if (!p)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    b = out("BriveLorOutputProductStructureBuilder", NULL);
+    free(b->name);
+    b->name = strdup(p->name);
+    return b;
+}
+/* The output mirrors the input: its product name, and its root instances (none). */
+EXPORT void FN(BriveLorOutputProductStructureBuilder_Initialize)(Out *b)
+{
+    obj_release(b->ref);
+    b->ref = out("BriveLorOutputProductStructure", NULL);
+    free(b->ref->name);
+    b->ref->name = strdup(b->name);
+    b->built = 1;
+}
+EXPORT void *FN(BriveLorOutputProductStructureBuilder_Finalize)(Out *b, void *policy, int rep)
+{
+    if (!b->built)
+        return stub_raise("the builder was not initialized"), NULL;
+    return hold(b->ref);
+}
+EXPORT void *FN(new_BriveLorOutputProductStructure__SWIG_0)(void) { return out("BriveLorOutputProductStructure", NULL); }
+EXPORT void FN(BriveLorOutputProductStructure_SetProductName)(Out *p, void *name) { out_name(p, name); }
+EXPORT void FN(BriveLorOutputProductStructure_AddToRoot)(Out *p, Out *i) { out_add(p, i); }
+EXPORT void *FN(new_BriveLorOutputPSReference__SWIG_0)(Out *p, unsigned id) { return out("BriveLorOutputPSReference", NULL); }
+EXPORT void FN(BriveLorOutputPSReference_SetName)(Out *r, void *name) { out_name(r, name); }
+EXPORT void FN(BriveLorOutputPSReference_AddInstance)(Out *r, Out *i) { out_add(r, i); }
+EXPORT void *FN(new_BriveLorOutputPSInstance__SWIG_0)(Out *r)
+{
+    if (!is_a(r, "BriveLorOutputPSReference"))
+        return stub_raise_argument("no reference", "iPSReference"), NULL;
+    return out("BriveLorOutputPSInstance", r);
+}
+EXPORT void FN(BriveLorOutputPSInstance_SetName)(Out *i, void *name) { out_name(i, name); }
+
+/* A product and its definition; the definition's number. */
+static int write_product(Writer *w, const char *name)
+{
+    char buf[256];
+    int p = PUT(w, "PRODUCT('%s','%s','',())", quote(name, buf, sizeof buf), buf);
+    return PUT(w, "PRODUCT_DEFINITION('design','',#%d,$)", PUT(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
+}
+
+/* The instances under a product, each reference written once. */
+static void write_instances(Writer *w, const Out *parent, int parent_pd, const Out **done, int *pds, int *ndone)
+{
+    char buf[256];
+    for (int i = 0; i < parent->n; i++) {
+        const Out *ref = parent->kids[i]->ref;
+        int k = 0;
+        while (k < *ndone && done[k] != ref)
+            k++;
+        if (k == *ndone) {
+            done[(*ndone)++] = ref;
+            pds[k] = write_product(w, ref->name);
+            write_instances(w, ref, pds[k], done, pds, ndone);
+        }
+        PUT(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1, quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, pds[k]);
+    }
+}
+
+static int count_instances(const Out *x)
+{
+    int n = x->n;
+    for (int i = 0; i < x->n; i++)
+        n += count_instances(x->kids[i]->ref);
+    return n;
+}
+
+EXPORT void *FN(new_BriveLorProductStructureExporter)(void) { return converter("BriveLorProductStructureExporter"); }
+EXPORT void *FN(BriveLorProductStructureExporter_ExportWithPolicy)(void *exp, void *policy, Out *p, void *path)
+{
+    Writer w;
+    int n, ndone = 0, *pds;
+    const Out **done;
+    if (!is_a(p, "BriveLorOutputProductStructure"))
+        return stub_raise_argument("no output structure", "iOutputPS"), NULL;
+    if (!step_begin(&w, policy, text(path)))
+        return NULL;
+    n = count_instances(p) + 1;
+    done = malloc(n * sizeof *done);
+    pds = malloc(n * sizeof *pds);
+    write_instances(&w, p, write_product(&w, p->name), done, pds, &ndone);
+    free(done);
+    free(pds);
+    return step_end(&w);
+}
+
+/* ---- J8 the multi-process batch: the references of the input structure, converted in turn ---- */
+
+typedef struct { Obj h; InPS *input; Policy *policy; int reps, procs; Obj *spooler; } Batch;
+typedef struct { Obj h; Batch *batch; int started, next; } Spooler;
+typedef struct { Obj h; unsigned ref; } Token;
+enum { NO_MORE_DATA, TIMED_OUT, REFERENCE_READY };
+
+static void batch_destroy(Obj *o)
+{
+    obj_release(((Batch *)o)->input);
+    obj_release(((Batch *)o)->policy);
+    obj_release(((Batch *)o)->spooler);
+}
+
+UPCAST(BriveLorMultiProcessBatchDefinition) UPCAST(BriveLorMultiProcessSpoolerEx)
+DELETE(BriveLorMultiProcessBatchDefinition_Token_t)
+EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition)(InPS *input, Policy *policy)
+{
+    Batch *b;
+    if (!input)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    b = obj_new(sizeof(Batch), "BriveLorMultiProcessBatchDefinition");
+    b->h.destroy = batch_destroy;
+    b->input = inps(input);
+    b->policy = policy ? FN(new_BriveLorPolicy__SWIG_1)(policy) : NULL;
+    b->procs = 1;
+    return b;
+}
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_AddType)(Batch *b, int rep) { b->reps++; }
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_SetNumberOfProcessors)(Batch *b, int n) { b->procs = n; }
+/* The batch's own spooler, which the batch frees. */
+EXPORT void *FN(BriveLorMultiProcessSpoolerEx_CreateBriveLorMultiProcessSpoolerEx)(Batch *b)
+{
+    Spooler *s;
+    if (!b)
+        return stub_raise_argument("no batch definition", "iInputDef"), NULL;
+    if (!b->spooler) {
+        s = obj_new(sizeof(Spooler), "BriveLorMultiProcessSpoolerEx");
+        s->batch = b;
+        b->spooler = &s->h;
+    }
+    return b->spooler;
+}
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_InitiateConversion)(Spooler *s)
+{
+    s->started = 1;
+    s->next = 0;
+    return 1;
+}
+static int wait_next(Spooler *s, Token *t)
+{
+    if (!s->started)
+        return stub_raise("the conversion was not initiated"), NO_MORE_DATA;
+    if (!t)
+        return stub_raise_argument("no token", "oRefToken"), NO_MORE_DATA;
+    if (s->next >= s->batch->input->nrefs)
+        return NO_MORE_DATA;
+    t->ref = ++s->next;
+    return REFERENCE_READY;
+}
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_0)(Spooler *s, Token *t, int ms) { return wait_next(s, t); }
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_1)(Spooler *s, Token *t) { return wait_next(s, t); }
+EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition_Token_t)(void) { return obj_new(sizeof(Token), "Token_t"); }
