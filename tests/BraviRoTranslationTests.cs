@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using BraviRo;
@@ -86,7 +85,7 @@ public class BraviRoTranslationTests : IDisposable
 		Assert.True(policy.AddOrUpdateImportOptions(import));
 		BriveLorExportOptionsStep export = new BriveLorExportOptionsStep();
 		export.SetFileTolerance(0.025);
-		export.SetExportVersion(new BriveLorExportVersionStep((BriveLorExportVersionTypeStep)3));
+		export.SetExportVersion(new BriveLorExportVersionStep((BriveLorExportVersionTypeStep)2));
 		Assert.True(policy.AddOrUpdateExportOptions(export));
 		export.SetFileTolerance(0.5); // the policy holds a copy
 		BriveLorPolicyFileStreamXML stream = new BriveLorPolicyFileStreamXML();
@@ -110,7 +109,7 @@ public class BraviRoTranslationTests : IDisposable
 		Assert.True(read.GetCurrentFormatExportOptions(readExport));
 		Assert.True(readExport.GetCurrentFileTolerance(ref tolerance) && readExport.GetCurrentExportVersion(version));
 		Assert.Equal(0.025, tolerance);
-		Assert.Equal((BriveLorExportVersionTypeStep)3, version.GetCurrentExportVersion());
+		Assert.Equal((BriveLorExportVersionTypeStep)2, version.GetCurrentExportVersion());
 		Assert.Equal(import.GetFormatType(), readExport.GetFormatType());
 		Assert.NotEqual(import.GetOperationType(), readExport.GetOperationType());
 		}
@@ -212,7 +211,7 @@ public class BraviRoTranslationTests : IDisposable
 		new BriveLorProductStructureExporter().ExportWithPolicy(policy, output, W(path));
 
 		string[] lines = File.ReadAllLines(path);
-		string Pd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION_FORMATION('','',{lines.Single(p => p.Contains($"=PRODUCT('{product}'")).Split('=')[0]})")).Split('=')[0];
+		string Pd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION_FORMATION('','',{lines.Single(p => p.Contains($"'{product}','',())")).Split('=')[0]})")).Split('=')[0];
 		string Pdd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION('design','',{Pd(product)},$)")).Split('=')[0];
 		Assert.Equal(new[] { $"'front','',{Pdd("Bike")},{Pdd("Wheel")}", $"'rear','',{Pdd("Bike")},{Pdd("Wheel")}", $"'hub','',{Pdd("Wheel")},{Pdd("Hub''s")}" },
 			lines.Where(l => l.Contains("NEXT_ASSEMBLY_USAGE_OCCURRENCE")).Select(l => string.Join(",", l.Split(',').Skip(1).Take(4))).OrderBy(l => l[1] == 'h'));

@@ -163,7 +163,7 @@ DELETE(BriveLorCGMSystemInitGuard)
 /* Formats by the name their option classes end with and the file extensions that name them; a
    BriveLorFormatType is the place in this table, from 1. */
 static const char *const formats[][2] = {
-    {"Step", " stp step p21 "}, {"Iges", " igs iges "}, {"STL", " stl "}, {"CGM", " ncgm "},
+    {"Step", " stp step p21 "}, {"Iges", " igs iges "},
 };
 #define NFORMATS (int)(sizeof formats / sizeof formats[0])
 
@@ -194,15 +194,13 @@ static int format_of_path(const char *path)
 }
 
 /* Option sets: each class is an operation (BriveLorOperationType, from 1) and a format. */
-static const char *const operations[] = {"BriveLorImportOptions", "BriveLorExportOptions",
-                                         "BriveLorModelerOptions", "BriveLorGeneralOptions"};
+static const char *const operations[] = {"BriveLorImportOptions", "BriveLorExportOptions"};
 /* The option classes this stand-in makes, so that a set read from a file gets its class back. */
-static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep",
-                                           "BriveLorModelerOptionsCGM", "BriveLorGeneralOptions"};
+static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep"};
 
 static int operation_of(const void *o)
 {
-    for (int i = 0; i < 4; i++)
+    for (int i = 0; i < 2; i++)
         if (strncmp(((const Obj *)o)->kind, operations[i], strlen(operations[i])) == 0)
             return i + 1;
     return 0;
@@ -254,7 +252,6 @@ static int param_get(const void *p, const char *name, double *value)
 
 /* Setters and getters of one option value, as the option classes declare them. */
 #define SET_I(cls, name) EXPORT void FN(cls##_Set##name)(void *o, int v) { param_set(o, #name, v); }
-#define SET_BI(cls, name) EXPORT int FN(cls##_Set##name)(void *o, int v) { param_set(o, #name, v); return 1; }
 #define SET_D(cls, name) EXPORT void FN(cls##_Set##name)(void *o, double v) { param_set(o, #name, v); }
 #define GET_I(cls, get, name) EXPORT int FN(cls##_##get)(void *o, int *v) \
     { double d; return param_get(o, #name, &d) ? (*v = (int)d, 1) : 0; }
@@ -262,7 +259,6 @@ static int param_get(const void *p, const char *name, double *value)
 #define OPTIONS(cls) \
     UPCAST(cls) \
     EXPORT void *FN(new_##cls##__SWIG_0)(void) { return options(#cls); } \
-    EXPORT void *FN(new_##cls##__SWIG_1)(void *o) { return options_copy(o); } \
     EXPORT int FN(cls##_GetFormatType)(void *o) { return format_of(o); }
 
 UPCAST(BriveLorOptions) UPCAST(BriveLorImportOptions) UPCAST(BriveLorExportOptions)
@@ -274,12 +270,9 @@ EXPORT int FN(BriveLorExportOptions_GetOperationType)(void *o) { return operatio
 OPTIONS(BriveLorImportOptionsStep)
 SET_I(BriveLorImportOptionsStep, VisuPMIProcessingMode)
 GET_I(BriveLorImportOptionsStep, GetVisuPMIProcessingMode, VisuPMIProcessingMode)
-SET_I(BriveLorImportOptionsStep, ImportClassIVBodyMode)
 GET_I(BriveLorImportOptionsStep, GetCurrentImportClassIVBodyMode, ImportClassIVBodyMode)
 
 OPTIONS(BriveLorExportOptionsStep)
-SET_BI(BriveLorExportOptionsStep, ExportUnits)
-GET_I(BriveLorExportOptionsStep, GetCurrentExportUnits, ExportUnits)
 SET_D(BriveLorExportOptionsStep, FileTolerance)
 GET_D(BriveLorExportOptionsStep, GetCurrentFileTolerance, FileTolerance)
 
@@ -369,17 +362,11 @@ EXPORT void *FN(new_BriveLorPolicy__SWIG_1)(void *from)
     return p;
 }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAD)(void) { return policy("CAD"); }
-EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAE)(void) { return policy("CAE"); }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAM)(void) { return policy("CAM"); }
-EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCMM)(void) { return policy("CMM"); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateImportOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateExportOptions)(void *p, void *o) { return policy_add(p, o); }
-EXPORT int FN(BriveLorPolicy_AddOrUpdateModelerOptions)(void *p, void *o) { return policy_add(p, o); }
-EXPORT int FN(BriveLorPolicy_AddOrUpdateGeneralOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatImportOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatExportOptions)(void *p, void *o) { return policy_get(p, o); }
-EXPORT int FN(BriveLorPolicy_GetCurrentModelerOptions)(void *p, void *o) { return policy_get(p, o); }
-EXPORT int FN(BriveLorPolicy_GetCurrentGeneralOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_SetPolicyName)(void *p, void *name)
 {
     free(((Policy *)p)->name);
@@ -490,6 +477,7 @@ EXPORT int FN(BriveLorPolicy_Deserialize)(void *pp, void *s)
             free(p->name);
             p->name = strdup(value);
         } else if (strstr(line, "<Options ") && xml_attr(line, "kind", value, sizeof value)) {
+            obj_free(set);
             set = NULL;
             for (size_t i = 0; i < sizeof option_kinds / sizeof option_kinds[0]; i++)
                 if (strcmp(option_kinds[i], value) == 0)
@@ -505,8 +493,7 @@ EXPORT int FN(BriveLorPolicy_Deserialize)(void *pp, void *s)
         }
     }
     fclose(f);
-    if (set)
-        obj_free(set);
+    obj_free(set);
     if (!found)
         stub_raise_brivelor("not a policy file");
     return found;
@@ -519,7 +506,7 @@ typedef struct { int id; const char *type, *args; } Inst;
 typedef struct {
     Obj h;
     char *path, *text;       /* the file, cut in place into the instances' types and arguments */
-    const char *file_name, *file_schema; /* the header's arguments */
+    const char *file_name;   /* the header's FILE_NAME arguments */
     Inst *inst;              /* sorted by id */
     int n;
     Container *container;    /* the bodies of the import, made when first imported */
@@ -578,8 +565,6 @@ static void model_parse(Model *m)
         *open = *close = 0;
         if (!strncmp(s, "FILE_NAME", 9))
             m->file_name = open + 1;
-        else if (!strncmp(s, "FILE_SCHEMA", 11))
-            m->file_schema = open + 1;
         else if (*s == '#') {
             char *eq = strchr(s, '='), *t;
             if (!eq)
@@ -747,7 +732,7 @@ static void model_import(Model *m)
     int *faces;
     if (m->container)
         return;
-    faces = malloc(m->n * sizeof(int));
+    faces = malloc((m->n + 1) * sizeof(int));
     m->container = FN(CreateCGMContainer__SWIG_1)();
     m->bodies = calloc(m->nbodies + 1, sizeof(Body *));
     for (int b = 0; b < m->nbodies; b++) {
@@ -790,7 +775,8 @@ static void *iter(Model *m, const char *kind, const int *items, int n)
 {
     Handle *h = handle(m, kind, -1);
     h->items = malloc((n + 1) * sizeof(int));
-    memcpy(h->items, items, n * sizeof(int));
+    if (n)
+        memcpy(h->items, items, n * sizeof(int));
     h->n = n;
     h->pos = -1;
     return h;
@@ -807,9 +793,10 @@ static void *iter_bodies(Model *m, const char *kind)
     return h;
 }
 
+/* An iterator over the instances of a type that an instance reaches, or over all of them (from < 0). */
 static void *iter_reached(Model *m, const char *kind, int from, const char *type)
 {
-    int *items = malloc(m->n * sizeof(int));
+    int *items = malloc((m->n + 1) * sizeof(int));
     void *h = iter(m, kind, items, from < 0 ? all(m, type, items, m->n) : reach(m, from, type, items, m->n));
     free(items);
     return h;
@@ -1062,20 +1049,17 @@ static const char *quote(const char *s, char *buf, size_t size)
     return buf;
 }
 
-/* Writes the next instance, the list of ids between head and tail when there is one; its number. */
-static int put(Writer *w, const int *ids, int n, const char *tail, const char *head, ...)
+/* Writes the next instance; its number. */
+static int put(Writer *w, const char *format, ...)
 {
     va_list ap;
     fprintf(w->f, "#%d=", ++w->id);
-    va_start(ap, head);
-    vfprintf(w->f, head, ap);
+    va_start(ap, format);
+    vfprintf(w->f, format, ap);
     va_end(ap);
-    for (int i = 0; ids && i < n; i++)
-        fprintf(w->f, "%s#%d", i ? "," : "(", ids[i]);
-    fprintf(w->f, "%s%s;\n", ids && !n ? "(" : ids ? ")" : "", tail ? tail : "");
+    fputs(";\n", w->f);
     return w->id;
 }
-#define PUT(w, ...) put(w, NULL, 0, NULL, __VA_ARGS__)
 
 static int step_begin(Writer *w, const void *policy, const char *path)
 {
@@ -1112,17 +1096,21 @@ static void write_body(Writer *w, const Body *b)
     int *pts = malloc((b->nnodes + 1) * sizeof(int)), *faces = malloc((b->ntris + 1) * sizeof(int)), shell;
     char buf[256];
     for (int i = 0; i < b->nnodes; i++)
-        pts[i] = PUT(w, "CARTESIAN_POINT('',(%.16E,%.16E,%.16E))", b->nodes[3 * i], b->nodes[3 * i + 1], b->nodes[3 * i + 2]);
+        pts[i] = put(w, "CARTESIAN_POINT('',(%.16E,%.16E,%.16E))", b->nodes[3 * i], b->nodes[3 * i + 1], b->nodes[3 * i + 2]);
     for (int t = 0; t < b->ntris; t++) {
         const int *v = b->tris + 3 * t;
-        int loop = PUT(w, "POLY_LOOP('',(#%d,#%d,#%d))", pts[v[0]], pts[v[1]], pts[v[2]]);
-        faces[t] = PUT(w, "FACE('',(#%d))", PUT(w, "FACE_OUTER_BOUND('',#%d,.T.)", loop));
+        int loop = put(w, "POLY_LOOP('',(#%d,#%d,#%d))", pts[v[0]], pts[v[1]], pts[v[2]]);
+        faces[t] = put(w, "FACE('',(#%d))", put(w, "FACE_OUTER_BOUND('',#%d,.T.)", loop));
     }
-    shell = put(w, faces, b->ntris, ")", b->dim == 3 ? "CLOSED_SHELL(''," : "OPEN_SHELL('',");
+    shell = ++w->id;
+    fprintf(w->f, "#%d=%s('',(", shell, b->dim == 3 ? "CLOSED_SHELL" : "OPEN_SHELL");
+    for (int t = 0; t < b->ntris; t++)
+        fprintf(w->f, "%s#%d", t ? "," : "", faces[t]);
+    fputs("));\n", w->f);
     if (b->dim == 3)
-        PUT(w, "FACETED_BREP('%s',#%d)", quote(b->name, buf, sizeof buf), shell);
+        put(w, "FACETED_BREP('%s',#%d)", quote(b->name, buf, sizeof buf), shell);
     else
-        PUT(w, "SHELL_BASED_SURFACE_MODEL('%s',(#%d))", quote(b->name, buf, sizeof buf), shell);
+        put(w, "SHELL_BASED_SURFACE_MODEL('%s',(#%d))", quote(b->name, buf, sizeof buf), shell);
     free(pts);
     free(faces);
 }
@@ -1161,6 +1149,7 @@ struct Out {
     Obj h;
     Out *ref;
     char *name;
+    unsigned id;      /* a reference's */
     Out **kids;
     int n;
     int built;        /* a builder: Initialize has made its structure (in ref) */
@@ -1221,7 +1210,6 @@ UPCAST(BriveLorInputProductStructure) UPCAST(BriveLorProductStructureDataImporte
 UPCAST(BriveLorPSImportResult) UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
 UPCAST(BriveLorOutputPSReference) UPCAST(BriveLorOutputPSInstance) UPCAST(BriveLorProductStructureExporter)
 EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_0)(void) { return inps(NULL); }
-EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_1)(InPS *from) { return inps(from); }
 EXPORT int FN(BriveLorInputProductStructure_GetRootInstancesCount)(InPS *p) { return p->nroots; }
 EXPORT int FN(BriveLorInputProductStructure_GetUniqueReferencesCount)(InPS *p) { return p->nrefs; }
 EXPORT void *FN(new_BriveLorProductStructureDataImporter)(void) { return converter("BriveLorProductStructureDataImporter"); }
@@ -1260,10 +1248,14 @@ EXPORT void *FN(BriveLorOutputProductStructureBuilder_Finalize)(Out *b, void *po
         return stub_raise("the builder was not initialized"), NULL;
     return hold(b->ref);
 }
-EXPORT void *FN(new_BriveLorOutputProductStructure__SWIG_0)(void) { return out("BriveLorOutputProductStructure", NULL); }
 EXPORT void FN(BriveLorOutputProductStructure_SetProductName)(Out *p, void *name) { out_name(p, name); }
 EXPORT void FN(BriveLorOutputProductStructure_AddToRoot)(Out *p, Out *i) { out_add(p, i); }
-EXPORT void *FN(new_BriveLorOutputPSReference__SWIG_0)(Out *p, unsigned id) { return out("BriveLorOutputPSReference", NULL); }
+EXPORT void *FN(new_BriveLorOutputPSReference__SWIG_0)(Out *p, unsigned id)
+{
+    Out *r = out("BriveLorOutputPSReference", NULL);
+    r->id = id;
+    return r;
+}
 EXPORT void FN(BriveLorOutputPSReference_SetName)(Out *r, void *name) { out_name(r, name); }
 EXPORT void FN(BriveLorOutputPSReference_AddInstance)(Out *r, Out *i) { out_add(r, i); }
 EXPORT void *FN(new_BriveLorOutputPSInstance__SWIG_0)(Out *r)
@@ -1274,56 +1266,53 @@ EXPORT void *FN(new_BriveLorOutputPSInstance__SWIG_0)(Out *r)
 }
 EXPORT void FN(BriveLorOutputPSInstance_SetName)(Out *i, void *name) { out_name(i, name); }
 
-/* A product and its definition; the definition's number. */
-static int write_product(Writer *w, const char *name)
+/* A product (its id the reference's, or its name for the structure) and its definition; the
+   definition's number. */
+static int write_product(Writer *w, const Out *x)
 {
-    char buf[256];
-    int p = PUT(w, "PRODUCT('%s','%s','',())", quote(name, buf, sizeof buf), buf);
-    return PUT(w, "PRODUCT_DEFINITION('design','',#%d,$)", PUT(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
+    char id[16], buf[256];
+    int p;
+    snprintf(id, sizeof id, "%u", x->id);
+    quote(x->name, buf, sizeof buf);
+    p = put(w, "PRODUCT('%s','%s','',())", is_a(x, "BriveLorOutputPSReference") ? id : buf, buf);
+    return put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
 }
 
 /* The instances under a product, each reference written once. */
-static void write_instances(Writer *w, const Out *parent, int parent_pd, const Out **done, int *pds, int *ndone)
+typedef struct { const Out **refs; int *pds, n; } Written;
+
+static void write_instances(Writer *w, const Out *parent, int parent_pd, Written *done)
 {
     char buf[256];
     for (int i = 0; i < parent->n; i++) {
         const Out *ref = parent->kids[i]->ref;
         int k = 0;
-        while (k < *ndone && done[k] != ref)
+        while (k < done->n && done->refs[k] != ref)
             k++;
-        if (k == *ndone) {
-            done[(*ndone)++] = ref;
-            pds[k] = write_product(w, ref->name);
-            write_instances(w, ref, pds[k], done, pds, ndone);
+        if (k == done->n) {
+            done->refs = realloc(done->refs, (k + 1) * sizeof *done->refs);
+            done->pds = realloc(done->pds, (k + 1) * sizeof *done->pds);
+            done->refs[done->n++] = ref;
+            done->pds[k] = write_product(w, ref);
+            write_instances(w, ref, done->pds[k], done);
         }
-        PUT(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1, quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, pds[k]);
+        put(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1,
+            quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, done->pds[k]);
     }
-}
-
-static int count_instances(const Out *x)
-{
-    int n = x->n;
-    for (int i = 0; i < x->n; i++)
-        n += count_instances(x->kids[i]->ref);
-    return n;
 }
 
 EXPORT void *FN(new_BriveLorProductStructureExporter)(void) { return converter("BriveLorProductStructureExporter"); }
 EXPORT void *FN(BriveLorProductStructureExporter_ExportWithPolicy)(void *exp, void *policy, Out *p, void *path)
 {
     Writer w;
-    int n, ndone = 0, *pds;
-    const Out **done;
+    Written done = {NULL, NULL, 0};
     if (!is_a(p, "BriveLorOutputProductStructure"))
         return stub_raise_argument("no output structure", "iOutputPS"), NULL;
     if (!step_begin(&w, policy, text(path)))
         return NULL;
-    n = count_instances(p) + 1;
-    done = malloc(n * sizeof *done);
-    pds = malloc(n * sizeof *pds);
-    write_instances(&w, p, write_product(&w, p->name), done, pds, &ndone);
-    free(done);
-    free(pds);
+    write_instances(&w, p, write_product(&w, p), &done);
+    free(done.refs);
+    free(done.pds);
     return step_end(&w);
 }
 
