@@ -8,6 +8,7 @@
    PRESENTATION_LAYER_ASSIGNMENT, an annotation set a DRAUGHTING_MODEL, a hole a ROUND_HOLE. */
 #include <ctype.h>
 #include <math.h>
+#include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -162,7 +163,7 @@ DELETE(BriveLorCGMSystemInitGuard)
 /* Formats by the name their option classes end with and the file extensions that name them; a
    BriveLorFormatType is the place in this table, from 1. */
 static const char *const formats[][2] = {
-    {"Step", " stp step p21 "}, {"Iges", " igs iges "}, {"STL", " stl "}, {"CGM", " ncgm "},
+    {"Step", " stp step p21 "}, {"Iges", " igs iges "},
 };
 #define NFORMATS (int)(sizeof formats / sizeof formats[0])
 
@@ -193,15 +194,13 @@ static int format_of_path(const char *path)
 }
 
 /* Option sets: each class is an operation (BriveLorOperationType, from 1) and a format. */
-static const char *const operations[] = {"BriveLorImportOptions", "BriveLorExportOptions",
-                                         "BriveLorModelerOptions", "BriveLorGeneralOptions"};
+static const char *const operations[] = {"BriveLorImportOptions", "BriveLorExportOptions"};
 /* The option classes this stand-in makes, so that a set read from a file gets its class back. */
-static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep",
-                                           "BriveLorModelerOptionsCGM", "BriveLorGeneralOptions"};
+static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep"};
 
 static int operation_of(const void *o)
 {
-    for (int i = 0; i < 4; i++)
+    for (int i = 0; i < 2; i++)
         if (strncmp(((const Obj *)o)->kind, operations[i], strlen(operations[i])) == 0)
             return i + 1;
     return 0;
@@ -253,7 +252,6 @@ static int param_get(const void *p, const char *name, double *value)
 
 /* Setters and getters of one option value, as the option classes declare them. */
 #define SET_I(cls, name) EXPORT void FN(cls##_Set##name)(void *o, int v) { param_set(o, #name, v); }
-#define SET_BI(cls, name) EXPORT int FN(cls##_Set##name)(void *o, int v) { param_set(o, #name, v); return 1; }
 #define SET_D(cls, name) EXPORT void FN(cls##_Set##name)(void *o, double v) { param_set(o, #name, v); }
 #define GET_I(cls, get, name) EXPORT int FN(cls##_##get)(void *o, int *v) \
     { double d; return param_get(o, #name, &d) ? (*v = (int)d, 1) : 0; }
@@ -261,7 +259,6 @@ static int param_get(const void *p, const char *name, double *value)
 #define OPTIONS(cls) \
     UPCAST(cls) \
     EXPORT void *FN(new_##cls##__SWIG_0)(void) { return options(#cls); } \
-    EXPORT void *FN(new_##cls##__SWIG_1)(void *o) { return options_copy(o); } \
     EXPORT int FN(cls##_GetFormatType)(void *o) { return format_of(o); }
 
 UPCAST(BriveLorOptions) UPCAST(BriveLorImportOptions) UPCAST(BriveLorExportOptions)
@@ -273,12 +270,9 @@ EXPORT int FN(BriveLorExportOptions_GetOperationType)(void *o) { return operatio
 OPTIONS(BriveLorImportOptionsStep)
 SET_I(BriveLorImportOptionsStep, VisuPMIProcessingMode)
 GET_I(BriveLorImportOptionsStep, GetVisuPMIProcessingMode, VisuPMIProcessingMode)
-SET_I(BriveLorImportOptionsStep, ImportClassIVBodyMode)
 GET_I(BriveLorImportOptionsStep, GetCurrentImportClassIVBodyMode, ImportClassIVBodyMode)
 
 OPTIONS(BriveLorExportOptionsStep)
-SET_BI(BriveLorExportOptionsStep, ExportUnits)
-GET_I(BriveLorExportOptionsStep, GetCurrentExportUnits, ExportUnits)
 SET_D(BriveLorExportOptionsStep, FileTolerance)
 GET_D(BriveLorExportOptionsStep, GetCurrentFileTolerance, FileTolerance)
 
@@ -368,17 +362,11 @@ EXPORT void *FN(new_BriveLorPolicy__SWIG_1)(void *from)
     return p;
 }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAD)(void) { return policy("CAD"); }
-EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAE)(void) { return policy("CAE"); }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAM)(void) { return policy("CAM"); }
-EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCMM)(void) { return policy("CMM"); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateImportOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateExportOptions)(void *p, void *o) { return policy_add(p, o); }
-EXPORT int FN(BriveLorPolicy_AddOrUpdateModelerOptions)(void *p, void *o) { return policy_add(p, o); }
-EXPORT int FN(BriveLorPolicy_AddOrUpdateGeneralOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatImportOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatExportOptions)(void *p, void *o) { return policy_get(p, o); }
-EXPORT int FN(BriveLorPolicy_GetCurrentModelerOptions)(void *p, void *o) { return policy_get(p, o); }
-EXPORT int FN(BriveLorPolicy_GetCurrentGeneralOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_SetPolicyName)(void *p, void *name)
 {
     free(((Policy *)p)->name);
@@ -489,6 +477,7 @@ EXPORT int FN(BriveLorPolicy_Deserialize)(void *pp, void *s)
             free(p->name);
             p->name = strdup(value);
         } else if (strstr(line, "<Options ") && xml_attr(line, "kind", value, sizeof value)) {
+            obj_free(set);
             set = NULL;
             for (size_t i = 0; i < sizeof option_kinds / sizeof option_kinds[0]; i++)
                 if (strcmp(option_kinds[i], value) == 0)
@@ -504,8 +493,7 @@ EXPORT int FN(BriveLorPolicy_Deserialize)(void *pp, void *s)
         }
     }
     fclose(f);
-    if (set)
-        obj_free(set);
+    obj_free(set);
     if (!found)
         stub_raise_brivelor("not a policy file");
     return found;
@@ -518,7 +506,7 @@ typedef struct { int id; const char *type, *args; } Inst;
 typedef struct {
     Obj h;
     char *path, *text;       /* the file, cut in place into the instances' types and arguments */
-    const char *file_name, *file_schema; /* the header's arguments */
+    const char *file_name;   /* the header's FILE_NAME arguments */
     Inst *inst;              /* sorted by id */
     int n;
     Container *container;    /* the bodies of the import, made when first imported */
@@ -577,8 +565,6 @@ static void model_parse(Model *m)
         *open = *close = 0;
         if (!strncmp(s, "FILE_NAME", 9))
             m->file_name = open + 1;
-        else if (!strncmp(s, "FILE_SCHEMA", 11))
-            m->file_schema = open + 1;
         else if (*s == '#') {
             char *eq = strchr(s, '='), *t;
             if (!eq)
@@ -746,7 +732,7 @@ static void model_import(Model *m)
     int *faces;
     if (m->container)
         return;
-    faces = malloc(m->n * sizeof(int));
+    faces = malloc((m->n + 1) * sizeof(int));
     m->container = FN(CreateCGMContainer__SWIG_1)();
     m->bodies = calloc(m->nbodies + 1, sizeof(Body *));
     for (int b = 0; b < m->nbodies; b++) {
@@ -789,7 +775,8 @@ static void *iter(Model *m, const char *kind, const int *items, int n)
 {
     Handle *h = handle(m, kind, -1);
     h->items = malloc((n + 1) * sizeof(int));
-    memcpy(h->items, items, n * sizeof(int));
+    if (n)
+        memcpy(h->items, items, n * sizeof(int));
     h->n = n;
     h->pos = -1;
     return h;
@@ -806,9 +793,10 @@ static void *iter_bodies(Model *m, const char *kind)
     return h;
 }
 
+/* An iterator over the instances of a type that an instance reaches, or over all of them (from < 0). */
 static void *iter_reached(Model *m, const char *kind, int from, const char *type)
 {
-    int *items = malloc(m->n * sizeof(int));
+    int *items = malloc((m->n + 1) * sizeof(int));
     void *h = iter(m, kind, items, from < 0 ? all(m, type, items, m->n) : reach(m, from, type, items, m->n));
     free(items);
     return h;
@@ -951,3 +939,443 @@ EXPORT void FN(BriveLorVisuFace_GetNormalsCopy)(Handle *f, float *out)
     for (int i = 0; i < 3 * n; i++)
         out[i] = len > 0 ? (float)(nv[i % 3] / len) : 0;
 }
+
+/* ---- J7 the part's data: PMI (DRAUGHTING_MODEL sets, ...ANNOTATION...OCCURRENCEs), layers
+   (PRESENTATION_LAYER_ASSIGNMENT), holes (ROUND_HOLE), and each entity's original instance ---- */
+
+static int annotations(const Model *m)
+{
+    int k = 0;
+    for (int i = 0; m && i < m->n; i++) {
+        const char *t = m->inst[i].type;
+        size_t len = strlen(t);
+        k += strstr(t, "ANNOTATION") && len >= 10 && !strcmp(t + len - 10, "OCCURRENCE");
+    }
+    return k;
+}
+
+static void *instance_name(Handle *h)
+{
+    char buf[256];
+    return wstr(arg_string(h->m->inst[h->item].args, 0, buf, sizeof buf));
+}
+
+static int instance_name_set(Handle *h, void *out)
+{
+    char buf[256];
+    return *arg_string(h->m->inst[h->item].args, 0, buf, sizeof buf) && wstr_set(out, buf);
+}
+
+UPCAST(BriveLorPMIData) UPCAST(BriveLorPMIAnnotationSet) UPCAST(BriveLorMiscData) UPCAST(BriveLorMiscLayer)
+UPCAST(BriveLorMfgData) UPCAST(BriveLorMfgObject) UPCAST(BriveLorMfgFeature) UPCAST(BriveLorMfgFeatureHole)
+UPCAST(BriveLorMfgFeatureSimpleHole) UPCAST(BriveLorMappingData) UPCAST(BriveLorOriginalEntity)
+ITER(BriveLorPMIAnnotationSetIter, BriveLorPMIAnnotationSet)
+ITER(BriveLorMiscLayerIter, BriveLorMiscLayer)
+ITER(BriveLorMfgFeatureSimpleHoleIter, BriveLorMfgFeatureSimpleHole) COUNT(BriveLorMfgFeatureSimpleHoleIter)
+EXPORT void *FN(BriveLorPartImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetMiscData)(Handle *r) { return handle(r->m, "BriveLorMiscData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetManufacturingData)(Handle *r) { return handle(r->m, "BriveLorMfgData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetMappingData)(Handle *r) { return handle(r->m, "BriveLorMappingData", -1); }
+EXPORT int FN(BriveLorPMIData_GetAnnotationTotalCount)(Handle *p) { return annotations(p->m); }
+EXPORT void *FN(BriveLorPMIData_GetSetIterator)(Handle *p)
+{
+    return p->m ? iter_reached(p->m, "BriveLorPMIAnnotationSetIter", -1, "DRAUGHTING_MODEL")
+                : iter(NULL, "BriveLorPMIAnnotationSetIter", NULL, 0);
+}
+EXPORT void *FN(BriveLorPMIAnnotationSet_GetName)(Handle *s) { return instance_name(s); }
+EXPORT void *FN(BriveLorMiscData_GetLayerIterator)(Handle *d)
+{
+    return iter_reached(d->m, "BriveLorMiscLayerIter", -1, "PRESENTATION_LAYER_ASSIGNMENT");
+}
+EXPORT int FN(BriveLorMiscLayer_GetName)(Handle *l, void *out) { return instance_name_set(l, out); }
+/* The bodies the layer assigns. */
+EXPORT void *FN(BriveLorMiscLayer_GetLayerEntityIterator)(Handle *l)
+{
+    int *items = malloc((l->m->n + 1) * sizeof(int)), n = arg_refs(l->m, l->m->inst[l->item].args, 2, items, l->m->n), k = 0;
+    void *h;
+    for (int b = 0; b < l->m->nbodies; b++)
+        for (int i = 0; i < n; i++)
+            if (items[i] == l->m->solids[b]) {
+                items[k++] = b;
+                break;
+            }
+    h = iter(l->m, "BriveLorEntityIter", items, k);
+    free(items);
+    return h;
+}
+EXPORT void *FN(BriveLorMfgData_GetFeatureSimpleHoleIterator)(Handle *d)
+{
+    return iter_reached(d->m, "BriveLorMfgFeatureSimpleHoleIter", -1, "ROUND_HOLE");
+}
+EXPORT int FN(BriveLorMfgFeature_GetFeatureName)(Handle *f, void *out) { return instance_name_set(f, out); }
+EXPORT void *FN(new_BriveLorOriginalEntity__SWIG_0)(void) { return handle(NULL, "BriveLorOriginalEntity", -1); }
+/* The instance of the file that an entity was read from. */
+EXPORT int FN(BriveLorMappingData_FindOriginalEntity)(Handle *map, Handle *e, Handle *orig)
+{
+    if (!is_a(e, "BriveLorCGMEntity") || e->m != map->m || !is_a(orig, "BriveLorOriginalEntity"))
+        return 0;
+    obj_release(orig->m);
+    orig->m = hold(e->m);
+    orig->item = e->m->solids[e->item];
+    return 1;
+}
+EXPORT char *FN(BriveLorOriginalEntity_GetDescription)(Handle *o) { return stub_string(o->m ? o->m->inst[o->item].type : ""); }
+EXPORT void *FN(BriveLorOriginalEntity_GetPID)(Handle *o)
+{
+    char pid[16] = "";
+    if (o->m)
+        snprintf(pid, sizeof pid, "#%d", o->m->inst[o->item].id);
+    return wstr(pid);
+}
+
+/* ---- J4 and J6: files written ---- */
+
+/* The schema of the STEP file to write: from the version in the policy's STEP export options. */
+static const char *const schemas[] = {"AUTOMOTIVE_DESIGN", "CONFIG_CONTROL_DESIGN",
+                                      "AP242_MANAGED_MODEL_BASED_3D_ENGINEERING_MIM_LF"};
+
+typedef struct { FILE *f; int id; } Writer;
+
+/* A string argument, its quotes doubled. */
+static const char *quote(const char *s, char *buf, size_t size)
+{
+    size_t n = 0;
+    for (s = s ? s : ""; *s && n + 2 < size; s++) {
+        if (*s == '\'')
+            buf[n++] = '\'';
+        buf[n++] = *s;
+    }
+    buf[n] = 0;
+    return buf;
+}
+
+/* Writes the next instance; its number. */
+static int put(Writer *w, const char *format, ...)
+{
+    va_list ap;
+    fprintf(w->f, "#%d=", ++w->id);
+    va_start(ap, format);
+    vfprintf(w->f, format, ap);
+    va_end(ap);
+    fputs(";\n", w->f);
+    return w->id;
+}
+
+static int step_begin(Writer *w, const void *policy, const char *path)
+{
+    double version = 0;
+    const Options *o;
+    const char *name = strrchr(path, '/');
+    char buf[256];
+    if (format_of_path(path) != format_named("Step"))
+        return stub_raise_brivelor("no writer for the file's format"), 0;
+    if ((o = policy_export(policy, format_named("Step"))))
+        param_get(o, "ExportVersion", &version);
+    if (version < 0 || version >= (int)(sizeof schemas / sizeof schemas[0]))
+        return stub_raise_brivelor("no such STEP export version"), 0;
+    if (!(w->f = fopen(path, "w")))
+        return stub_raise_brivelor("cannot write the file"), 0;
+    w->id = 0;
+    fprintf(w->f, "ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION((''),'2;1');\n");
+    fprintf(w->f, "FILE_NAME('%s','',(''),(''),'','','');\n", quote(name ? name + 1 : path, buf, sizeof buf));
+    fprintf(w->f, "FILE_SCHEMA(('%s'));\nENDSEC;\nDATA;\n", schemas[(int)version]);
+    return 1;
+}
+
+static void *step_end(Writer *w)
+{
+    fputs("ENDSEC;\nEND-ISO-10303-21;\n", w->f);
+    if (fclose(w->f))
+        return stub_raise_brivelor("cannot write the file"), NULL;
+    return obj_new(sizeof(Obj), "BriveLorResult");
+}
+
+/* J6: a solid body as a FACETED_BREP, a skin as a SHELL_BASED_SURFACE_MODEL; a triangle a FACE. */
+static void write_body(Writer *w, const Body *b)
+{
+    int *pts = malloc((b->nnodes + 1) * sizeof(int)), *faces = malloc((b->ntris + 1) * sizeof(int)), shell;
+    char buf[256];
+    for (int i = 0; i < b->nnodes; i++)
+        pts[i] = put(w, "CARTESIAN_POINT('',(%.16E,%.16E,%.16E))", b->nodes[3 * i], b->nodes[3 * i + 1], b->nodes[3 * i + 2]);
+    for (int t = 0; t < b->ntris; t++) {
+        const int *v = b->tris + 3 * t;
+        int loop = put(w, "POLY_LOOP('',(#%d,#%d,#%d))", pts[v[0]], pts[v[1]], pts[v[2]]);
+        faces[t] = put(w, "FACE('',(#%d))", put(w, "FACE_OUTER_BOUND('',#%d,.T.)", loop));
+    }
+    shell = ++w->id;
+    fprintf(w->f, "#%d=%s('',(", shell, b->dim == 3 ? "CLOSED_SHELL" : "OPEN_SHELL");
+    for (int t = 0; t < b->ntris; t++)
+        fprintf(w->f, "%s#%d", t ? "," : "", faces[t]);
+    fputs("));\n", w->f);
+    if (b->dim == 3)
+        put(w, "FACETED_BREP('%s',#%d)", quote(b->name, buf, sizeof buf), shell);
+    else
+        put(w, "SHELL_BASED_SURFACE_MODEL('%s',(#%d))", quote(b->name, buf, sizeof buf), shell);
+    free(pts);
+    free(faces);
+}
+
+static void *export_container(const void *policy, const Container *c, const char *path)
+{
+    Writer w;
+    if (!c)
+        return stub_raise_argument("no container", "iContainer"), NULL;
+    if (!step_begin(&w, policy, path))
+        return NULL;
+    for (int i = 0; i < c->factory->nowned; i++) {
+        const Body *b = (const Body *)c->factory->owned[i];
+        if (obj_is(b, "CATBody") && b->dim >= 2 && b->ntris)
+            write_body(&w, b);
+    }
+    return step_end(&w);
+}
+
+UPCAST(BriveLorPartExporter) UPCAST(BriveLorCGMContainerExporter) UPCAST(BriveLorResult)
+DELETE(BriveLorCGMContainerExporter)
+EXPORT void *FN(new_BriveLorCGMContainerExporter)(void) { return converter("BriveLorCGMContainerExporter"); }
+EXPORT void *FN(BriveLorCGMContainerExporter_Export)(void *exp, Container *c, void *path)
+{
+    return export_container(NULL, c, text(path));
+}
+EXPORT void *FN(BriveLorCGMContainerExporter_ExportWithPolicy)(void *exp, void *policy, Container *c, void *path)
+{
+    return export_container(policy, c, text(path));
+}
+
+/* J4: the output structure, its references and instances. An instance holds its reference, a
+   reference and the structure the instances under them. */
+typedef struct Out Out;
+struct Out {
+    Obj h;
+    Out *ref;
+    char *name;
+    unsigned id;      /* a reference's */
+    Out **kids;
+    int n;
+    int built;        /* a builder: Initialize has made its structure (in ref) */
+};
+
+static void out_destroy(Obj *o)
+{
+    Out *x = (Out *)o;
+    obj_release(x->ref);
+    free(x->name);
+    for (int i = 0; i < x->n; i++)
+        obj_release(x->kids[i]);
+    free(x->kids);
+}
+
+static Out *out(const char *kind, Out *ref)
+{
+    Out *x = obj_new(sizeof(Out), kind);
+    x->h.destroy = out_destroy;
+    x->ref = hold(ref);
+    x->name = strdup("");
+    return x;
+}
+
+static void out_name(Out *x, void *name)
+{
+    free(x->name);
+    x->name = strdup(text(name));
+}
+
+static void out_add(Out *x, Out *kid)
+{
+    if (!is_a(kid, "BriveLorOutputPSInstance")) {
+        stub_raise_argument("not an instance", "iInstance");
+        return;
+    }
+    x->kids = realloc(x->kids, (x->n + 1) * sizeof(Out *));
+    x->kids[x->n++] = hold(kid);
+}
+
+/* The input structure: nothing in the wrapper loads one, so it holds what its empty constructor
+   gives. */
+typedef struct { Obj h; char *name; int nroots, nrefs; } InPS;
+
+static void inps_destroy(Obj *o) { free(((InPS *)o)->name); }
+
+static void *inps(const InPS *from)
+{
+    InPS *p = obj_new(sizeof(InPS), "BriveLorInputProductStructure");
+    p->h.destroy = inps_destroy;
+    p->name = strdup(from ? from->name : "");
+    p->nroots = from ? from->nroots : 0;
+    p->nrefs = from ? from->nrefs : 0;
+    return p;
+}
+
+UPCAST(BriveLorInputProductStructure) UPCAST(BriveLorProductStructureDataImporter) UPCAST(BriveLorPSDataImportResult)
+UPCAST(BriveLorPSImportResult) UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
+UPCAST(BriveLorOutputPSReference) UPCAST(BriveLorOutputPSInstance) UPCAST(BriveLorProductStructureExporter)
+EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_0)(void) { return inps(NULL); }
+EXPORT int FN(BriveLorInputProductStructure_GetRootInstancesCount)(InPS *p) { return p->nroots; }
+EXPORT int FN(BriveLorInputProductStructure_GetUniqueReferencesCount)(InPS *p) { return p->nrefs; }
+EXPORT void *FN(new_BriveLorProductStructureDataImporter)(void) { return converter("BriveLorProductStructureDataImporter"); }
+/* The PS import reads the documents of the structure's references: it has none. */
+EXPORT void *FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(void *imp, void *policy, InPS *p)
+{
+    if (!p)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    return handle(NULL, "BriveLorPSDataImportResult", -1);
+}
+EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
+EXPORT void *FN(new_BriveLorPSImportResult__SWIG_0)(void) { return obj_new(sizeof(Obj), "BriveLorPSImportResult"); }
+
+EXPORT void *FN(new_BriveLorOutputProductStructureBuilder)(InPS *p, void *result)
+{
+    Out *b;
+    if (!p)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    b = out("BriveLorOutputProductStructureBuilder", NULL);
+    free(b->name);
+    b->name = strdup(p->name);
+    return b;
+}
+/* The output mirrors the input: its product name, and its root instances (none). */
+EXPORT void FN(BriveLorOutputProductStructureBuilder_Initialize)(Out *b)
+{
+    obj_release(b->ref);
+    b->ref = out("BriveLorOutputProductStructure", NULL);
+    free(b->ref->name);
+    b->ref->name = strdup(b->name);
+    b->built = 1;
+}
+EXPORT void *FN(BriveLorOutputProductStructureBuilder_Finalize)(Out *b, void *policy, int rep)
+{
+    if (!b->built)
+        return stub_raise("the builder was not initialized"), NULL;
+    return hold(b->ref);
+}
+EXPORT void FN(BriveLorOutputProductStructure_SetProductName)(Out *p, void *name) { out_name(p, name); }
+EXPORT void FN(BriveLorOutputProductStructure_AddToRoot)(Out *p, Out *i) { out_add(p, i); }
+EXPORT void *FN(new_BriveLorOutputPSReference__SWIG_0)(Out *p, unsigned id)
+{
+    Out *r = out("BriveLorOutputPSReference", NULL);
+    r->id = id;
+    return r;
+}
+EXPORT void FN(BriveLorOutputPSReference_SetName)(Out *r, void *name) { out_name(r, name); }
+EXPORT void FN(BriveLorOutputPSReference_AddInstance)(Out *r, Out *i) { out_add(r, i); }
+EXPORT void *FN(new_BriveLorOutputPSInstance__SWIG_0)(Out *r)
+{
+    if (!is_a(r, "BriveLorOutputPSReference"))
+        return stub_raise_argument("no reference", "iPSReference"), NULL;
+    return out("BriveLorOutputPSInstance", r);
+}
+EXPORT void FN(BriveLorOutputPSInstance_SetName)(Out *i, void *name) { out_name(i, name); }
+
+/* A product (its id the reference's, or its name for the structure) and its definition; the
+   definition's number. */
+static int write_product(Writer *w, const Out *x)
+{
+    char id[16], buf[256];
+    int p;
+    snprintf(id, sizeof id, "%u", x->id);
+    quote(x->name, buf, sizeof buf);
+    p = put(w, "PRODUCT('%s','%s','',())", is_a(x, "BriveLorOutputPSReference") ? id : buf, buf);
+    return put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
+}
+
+/* The instances under a product, each reference written once. */
+typedef struct { const Out **refs; int *pds, n; } Written;
+
+static void write_instances(Writer *w, const Out *parent, int parent_pd, Written *done)
+{
+    char buf[256];
+    for (int i = 0; i < parent->n; i++) {
+        const Out *ref = parent->kids[i]->ref;
+        int k = 0;
+        while (k < done->n && done->refs[k] != ref)
+            k++;
+        if (k == done->n) {
+            done->refs = realloc(done->refs, (k + 1) * sizeof *done->refs);
+            done->pds = realloc(done->pds, (k + 1) * sizeof *done->pds);
+            done->refs[done->n++] = ref;
+            done->pds[k] = write_product(w, ref);
+            write_instances(w, ref, done->pds[k], done);
+        }
+        put(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1,
+            quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, done->pds[k]);
+    }
+}
+
+EXPORT void *FN(new_BriveLorProductStructureExporter)(void) { return converter("BriveLorProductStructureExporter"); }
+EXPORT void *FN(BriveLorProductStructureExporter_ExportWithPolicy)(void *exp, void *policy, Out *p, void *path)
+{
+    Writer w;
+    Written done = {NULL, NULL, 0};
+    if (!is_a(p, "BriveLorOutputProductStructure"))
+        return stub_raise_argument("no output structure", "iOutputPS"), NULL;
+    if (!step_begin(&w, policy, text(path)))
+        return NULL;
+    write_instances(&w, p, write_product(&w, p), &done);
+    free(done.refs);
+    free(done.pds);
+    return step_end(&w);
+}
+
+/* ---- J8 the multi-process batch: the references of the input structure, converted in turn ---- */
+
+typedef struct { Obj h; InPS *input; Policy *policy; int reps, procs; Obj *spooler; } Batch;
+typedef struct { Obj h; Batch *batch; int started, next; } Spooler;
+typedef struct { Obj h; unsigned ref; } Token;
+enum { NO_MORE_DATA, TIMED_OUT, REFERENCE_READY };
+
+static void batch_destroy(Obj *o)
+{
+    obj_release(((Batch *)o)->input);
+    obj_release(((Batch *)o)->policy);
+    obj_release(((Batch *)o)->spooler);
+}
+
+UPCAST(BriveLorMultiProcessBatchDefinition) UPCAST(BriveLorMultiProcessSpoolerEx)
+DELETE(BriveLorMultiProcessBatchDefinition_Token_t)
+EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition)(InPS *input, Policy *policy)
+{
+    Batch *b;
+    if (!input)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    b = obj_new(sizeof(Batch), "BriveLorMultiProcessBatchDefinition");
+    b->h.destroy = batch_destroy;
+    b->input = inps(input);
+    b->policy = policy ? FN(new_BriveLorPolicy__SWIG_1)(policy) : NULL;
+    b->procs = 1;
+    return b;
+}
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_AddType)(Batch *b, int rep) { b->reps++; }
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_SetNumberOfProcessors)(Batch *b, int n) { b->procs = n; }
+/* The batch's own spooler, which the batch frees. */
+EXPORT void *FN(BriveLorMultiProcessSpoolerEx_CreateBriveLorMultiProcessSpoolerEx)(Batch *b)
+{
+    Spooler *s;
+    if (!b)
+        return stub_raise_argument("no batch definition", "iInputDef"), NULL;
+    if (!b->spooler) {
+        s = obj_new(sizeof(Spooler), "BriveLorMultiProcessSpoolerEx");
+        s->batch = b;
+        b->spooler = &s->h;
+    }
+    return b->spooler;
+}
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_InitiateConversion)(Spooler *s)
+{
+    s->started = 1;
+    s->next = 0;
+    return 1;
+}
+static int wait_next(Spooler *s, Token *t)
+{
+    if (!s->started)
+        return stub_raise("the conversion was not initiated"), NO_MORE_DATA;
+    if (!t)
+        return stub_raise_argument("no token", "oRefToken"), NO_MORE_DATA;
+    if (s->next >= s->batch->input->nrefs)
+        return NO_MORE_DATA;
+    t->ref = ++s->next;
+    return REFERENCE_READY;
+}
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_0)(Spooler *s, Token *t, int ms) { return wait_next(s, t); }
+EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_1)(Spooler *s, Token *t) { return wait_next(s, t); }
+EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition_Token_t)(void) { return obj_new(sizeof(Token), "Token_t"); }
