@@ -1718,7 +1718,7 @@ EXPORT void *FN(new_CGMPropertyExaminer)(void *o)
 EXPORT void FN(CGMPropertyExaminer_SetElement)(Examiner *e, void *o) { e->body = o; }
 /* Fills the caller's CATUnicodeString: a new one made from the text (system.c) trades contents with
    it past their headers; being of one kind, both hold the same struct within their allocations. */
-__attribute__((weak)) void stub_set_text(void *s, const char *utf8)
+static void set_text(void *s, const char *utf8)
 {
     Obj *t = stub_unicode_string(utf8);
     if (!obj_is(s, t->kind)) {
@@ -1738,7 +1738,7 @@ EXPORT int FN(CGMPropertyExaminer_GetName)(Examiner *e, void *name)
     Body *b = examined(e);
     if (!b || !b->name)
         return 0;
-    stub_set_text(name, b->name);
+    set_text(name, b->name);
     return 1;
 }
 EXPORT int FN(CGMPropertyExaminer_IsHidden)(Examiner *e)
