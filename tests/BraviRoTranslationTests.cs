@@ -52,6 +52,47 @@ public class BraviRoTranslationTests : IDisposable
 		return path;
 	}
 
+	// An assembly file: a product definition a product (the first one the top), an instance of a child
+	// under its parent moved to (x, 0, 0) and turned a quarter about z, and the part files of products.
+	private string Assembly(string file, string extra, (string product, string file)[] parts, params (string parent, string child, string name, int x)[] instances)
+	{
+		List<string> data = new List<string> { extra };
+		int Add(string s) { data.Add($"#{data.Count}={s};"); return data.Count - 1; }
+		Dictionary<string, int> pds = new Dictionary<string, int>();
+		int Pd(string p) => pds.TryGetValue(p, out int pd) ? pd : pds[p] = Add($"PRODUCT_DEFINITION('design','',#{Add($"PRODUCT_DEFINITION_FORMATION('','',#{Add($"PRODUCT('{p}','{p}','',())")})")},$)");
+		foreach (var (parent, child, name, x) in instances)
+		{
+			int nauo = Add($"NEXT_ASSEMBLY_USAGE_OCCURRENCE('','{name}','',#{Pd(parent)},#{Pd(child)},$)");
+			int from = Add($"AXIS2_PLACEMENT_3D('',#{Add("CARTESIAN_POINT('',(0.,0.,0.))")},$,$)");
+			int to = Add($"AXIS2_PLACEMENT_3D('',#{Add($"CARTESIAN_POINT('',({x},0.,0.))")},$,#{Add("DIRECTION('',(0.,1.,0.))")})");
+			int rr = Add($"(REPRESENTATION_RELATIONSHIP('','',$,$)REPRESENTATION_RELATIONSHIP_WITH_TRANSFORMATION(#{Add($"ITEM_DEFINED_TRANSFORMATION('','',#{from},#{to})")})SHAPE_REPRESENTATION_RELATIONSHIP())");
+			Add($"CONTEXT_DEPENDENT_SHAPE_REPRESENTATION(#{rr},#{Add($"PRODUCT_DEFINITION_SHAPE('','',#{nauo})")})");
+		}
+		foreach (var (product, part) in parts)
+			Add($"APPLIED_DOCUMENT_REFERENCE(#{Add($"DOCUMENT_FILE('{part}','',$,#{Add("DOCUMENT_TYPE('')")},'',$)")},'',(#{Pd(product)}))");
+		return Step(file, "", string.Join("\n", data));
+	}
+
+	// The structure's product, then each instance (its path, reference, id, kind, part file and position) in depth.
+	private static List<string> Describe(BriveLorInputProductStructure ps)
+	{
+		List<string> lines = new List<string> { ps.GetProductName().ToString() };
+		void Walk(BriveLorInputPSInstance instance, string under)
+		{
+			BriveLorInputPSReference reference = instance.GetReference();
+			double[,] m = new double[3, 3];
+			double[] t = new double[3];
+			instance.GetInstancePositionMatrix(ref m, ref t);
+			string at = $"{under}/{instance.GetInstanceName()}";
+			lines.Add(FormattableString.Invariant($"{at} {reference.GetReferenceName()} #{reference.GetUniqueID()} part={reference.IsPart()} {Path.GetFileName(reference.GetStorageName().ToString())} x->({m[0, 0]:0.###},{m[1, 0]:0.###}) t=({t[0]:0.###},{t[1]:0.###},{t[2]:0.###})"));
+			for (int i = 0; i < reference.GetInstancesCount(); i++)
+				Walk(reference.GetInstance(i), at);
+		}
+		for (int i = 0; i < ps.GetRootInstancesCount(); i++)
+			Walk(ps.GetRootInstance(i), "");
+		return lines;
+	}
+
 	private static double[] Box(CATGeometry g)
 	{
 		double[] e = new double[6];
@@ -183,40 +224,42 @@ public class BraviRoTranslationTests : IDisposable
 	}
 
 	[Fact]
-	public void ProductStructureBuiltAndExported()
+	public void ProductStructureImportedWalkedBuiltAndExported()
 	{
-		string path = Path.Combine(dir, "bike.stp");
+		Step("rim.stp", "", ("Rim", new double[] { 0, 0, 0 }, new double[] { 1, 1, 1 }));
+		string path = Assembly("bike.stp", "#900=ANNOTATION_CURVE_OCCURRENCE('',(),$);", new[] { ("Rim", "rim.stp"), ("Bell", "bell.stp") },
+			("Bike", "Wheel", "front", 100), ("Bike", "Wheel", "rear", -100), ("Wheel", "Rim", "rim", 0), ("Bike", "Bell", "bell", 50));
 		BriveLorPolicy policy = BriveLorPolicyFactory.BuildPolicyForCAD();
 		using BriveLorInputProductStructure input = new BriveLorInputProductStructure();
-		Assert.Equal(0, input.GetRootInstancesCount()); // nothing in the wrapper loads one
-		BriveLorPSDataImportResult imported = new BriveLorProductStructureDataImporter().ImportWithPolicy(policy, input);
-		Assert.Equal(0, imported.GetPMIData().GetAnnotationTotalCount());
-		BriveLorOutputProductStructureBuilder builder = new BriveLorOutputProductStructureBuilder(input, new BriveLorPSImportResult());
+		BriveLorPSImportResult result = new BriveLorProductStructureImporter().Import(new BriveLorDocument(W(path)), input);
+		BriveLorInputPSMissingFileIter missing = result.GetMissingFileIterator();
+		Assert.True(missing.Next());
+		Assert.Equal(Path.Combine(dir, "bell.stp"), missing.Current().ToString());
+		Assert.False(missing.Next());
+		List<string> bike = new List<string> { "Bike", "/front Wheel #1 part=False  x->(0,1) t=(100,0,0)", "/front/rim Rim #2 part=True rim.stp x->(0,1) t=(0,0,0)",
+			"/rear Wheel #1 part=False  x->(0,1) t=(-100,0,0)", "/rear/rim Rim #2 part=True rim.stp x->(0,1) t=(0,0,0)", "/bell Bell #3 part=True bell.stp x->(0,1) t=(50,0,0)" };
+		Assert.Equal(bike, Describe(input));
+		Assert.Equal(3, input.GetUniqueReferencesCount());
+		BriveLorDocumentDataImporter importer = new BriveLorDocumentDataImporter();
+		Assert.Equal(1, importer.ImportWithPolicy(policy, input.GetUniqueReference(1).GetDocument()).GetOccurrenceEntityIterator().GetCount());
+		Assert.Throws<BriveLorErrorException>(() => input.GetUniqueReference(2).GetDocument());
+		Assert.Equal(1, new BriveLorProductStructureDataImporter().ImportWithPolicy(policy, input).GetPMIData().GetAnnotationTotalCount());
+
+		BriveLorOutputProductStructureBuilder builder = new BriveLorOutputProductStructureBuilder(input, result);
 		Assert.Throws<ApplicationException>(() => builder.Finalize(policy, 0));
 		builder.Initialize();
 		BriveLorOutputProductStructure output = builder.Finalize(policy, 0);
-		output.SetProductName(W("Bike"));
-		BriveLorOutputPSReference wheel = new BriveLorOutputPSReference(output, 1), hub = new BriveLorOutputPSReference(output, 2);
-		wheel.SetName(W("Wheel"));
-		hub.SetName(W("Hub's"));
-		foreach (string name in new[] { "front", "rear" })
-		{
-			BriveLorOutputPSInstance instance = new BriveLorOutputPSInstance(wheel);
-			instance.SetName(W(name));
-			output.AddToRoot(instance);
-		}
-		BriveLorOutputPSInstance inWheel = new BriveLorOutputPSInstance(hub);
-		inWheel.SetName(W("hub"));
-		wheel.AddInstance(inWheel);
-		new BriveLorProductStructureExporter().ExportWithPolicy(policy, output, W(path));
-
-		string[] lines = File.ReadAllLines(path);
-		string Pd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION_FORMATION('','',{lines.Single(p => p.Contains($"'{product}','',())")).Split('=')[0]})")).Split('=')[0];
-		string Pdd(string product) => lines.Single(l => l.Contains($"PRODUCT_DEFINITION('design','',{Pd(product)},$)")).Split('=')[0];
-		Assert.Equal(new[] { $"'front','',{Pdd("Bike")},{Pdd("Wheel")}", $"'rear','',{Pdd("Bike")},{Pdd("Wheel")}", $"'hub','',{Pdd("Wheel")},{Pdd("Hub''s")}" },
-			lines.Where(l => l.Contains("NEXT_ASSEMBLY_USAGE_OCCURRENCE")).Select(l => string.Join(",", l.Split(',').Skip(1).Take(4))).OrderBy(l => l[1] == 'h'));
-		using BriveLorDocument assembly = new BriveLorDocument(W(path));
-		Assert.Null(BriveLorPartDocument.GetBriveLorPartDocument(assembly));
+		BriveLorOutputPSReference basket = new BriveLorOutputPSReference(output, 4);
+		basket.SetName(W("Rider's basket"));
+		BriveLorOutputPSInstance onBike = new BriveLorOutputPSInstance(basket);
+		onBike.SetName(W("basket"));
+		onBike.SetInstancePositionMatrix(new double[,] { { 1, 0, 0 }, { 0, 1, 0 }, { 0, 0, 1 } }, new double[] { 0, 0, 80 });
+		output.AddToRoot(onBike);
+		string exported = Path.Combine(dir, "bike-out.stp");
+		new BriveLorProductStructureExporter().ExportWithPolicy(policy, output, W(exported));
+		using BriveLorInputProductStructure read = new BriveLorInputProductStructure();
+		Assert.Equal(1, new BriveLorProductStructureImporter().Import(new BriveLorDocument(W(exported)), read).GetMissingFileIterator().GetCount());
+		Assert.Equal(bike.Append("/basket Rider's basket #4 part=True  x->(1,0) t=(0,0,80)"), Describe(read));
 	}
 
 	[Fact]
@@ -290,19 +333,25 @@ public class BraviRoTranslationTests : IDisposable
 	}
 
 	[Fact]
-	public void BatchConversionRunsToCompletion()
+	public void BatchConversionRunsOverThePartsItCanRead()
 	{
+		Step("rim.stp", "", ("Rim", new double[] { 0, 0, 0 }, new double[] { 1, 1, 1 }));
+		string path = Assembly("bike.stp", "", new[] { ("Rim", "rim.stp"), ("Bell", "bell.stp") }, ("Bike", "Wheel", "front", 0), ("Wheel", "Rim", "rim", 0), ("Bike", "Bell", "bell", 0));
 		using BriveLorInputProductStructure input = new BriveLorInputProductStructure();
+		new BriveLorProductStructureImporter().Import(new BriveLorDocument(W(path)), input);
 		using BriveLorMultiProcessBatchDefinition batch = new BriveLorMultiProcessBatchDefinition(input, BriveLorPolicyFactory.BuildPolicyForCAD());
-		batch.AddType(0);
+		batch.AddType((BriveLorRep)1);
+		batch.AddType((BriveLorRep)2);
 		batch.SetNumberOfProcessors(4);
+		batch.AddPart(input.GetUniqueReference(1), BriveLorPolicyFactory.BuildPolicyForCAM());
 		BriveLorMultiProcessSpoolerEx spooler = BriveLorMultiProcessSpoolerEx.CreateBriveLorMultiProcessSpoolerEx(batch);
 		using BriveLorMultiProcessBatchDefinition.Token_t token = new BriveLorMultiProcessBatchDefinition.Token_t();
 		Assert.Throws<ApplicationException>(() => spooler.WaitForNextAvailableReference(token));
 		Assert.True(spooler.InitiateConversion());
-		int converted = 0;
+		List<string> ready = new List<string>();
 		while (spooler.WaitForNextAvailableReference(token, 1000) == BriveLorMultiProcessSpoolerEx.WaitResult_t.ReferenceReady)
-			converted++;
-		Assert.Equal(input.GetUniqueReferencesCount(), converted);
+			ready.Add($"{input.GetReferenceFromId((int)token.GetRefID()).GetReferenceName()} {(int)token.GetImportedRepresentation()} {token.GetPolicy().GetPolicyName()}");
+		// the bell's file is missing, the wheel is no part
+		Assert.Equal(new[] { "Rim 1 CAD", "Rim 2 CAD", "Rim 1 CAM", "Rim 2 CAM" }, ready);
 	}
 }

@@ -3,7 +3,8 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// This exposes only construction and casting. Import calls live on the data importer.
+/// Reads the product structure of an assembly document. The data of its parts and of the structure
+/// is imported by the data importers.
 /// </summary>
 public class BriveLorProductStructureImporter : BriveLorConverter {
   private HandleRef swigCPtr;
@@ -22,6 +23,16 @@ public class BriveLorProductStructureImporter : BriveLorConverter {
 
   public BriveLorProductStructureImporter() : this(BriveLorPInvoke.new_BriveLorProductStructureImporter(), true) {
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Fills oProductStructure, which the caller made, from the assembly document. The result lists
+  /// the files that the structure names and that could not be found.
+  /// </summary>
+  public BriveLorPSImportResult Import(BriveLorDocument iInputDocument, BriveLorInputProductStructure oProductStructure) {
+    BriveLorPSImportResult ret = new BriveLorPSImportResult(BriveLorPInvoke.BriveLorProductStructureImporter_Import(swigCPtr, BriveLorDocument.getCPtr(iInputDocument), BriveLorInputProductStructure.getCPtr(oProductStructure)), true);
+    if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

@@ -4,7 +4,8 @@
    data; product structures; the export of output structures and containers; the multi-process batch.
    The one file format it reads and writes is STEP (ISO 10303-21 text) in its plainest form: a solid
    is a FACETED_BREP whose CLOSED_SHELL holds FACEs bounded by POLY_LOOPs of CARTESIAN_POINTs; an
-   assembly is PRODUCT / PRODUCT_DEFINITION / NEXT_ASSEMBLY_USAGE_OCCURRENCE; a layer is a
+   assembly is PRODUCT / PRODUCT_DEFINITION / NEXT_ASSEMBLY_USAGE_OCCURRENCE, its instances placed by
+   ITEM_DEFINED_TRANSFORMATIONs and its parts in files of their own (DOCUMENT_FILE); a layer is a
    PRESENTATION_LAYER_ASSIGNMENT, an annotation set a DRAUGHTING_MODEL, a hole a ROUND_HOLE. */
 #include <ctype.h>
 #include <math.h>
@@ -32,6 +33,7 @@ static const char *const bases[][2] = {
     {"BriveLorMfgFeatureSimpleHole", "BriveLorMfgFeature"},
     {"BriveLorDocumentDataImporter", "BriveLorConverter"},
     {"BriveLorProductStructureDataImporter", "BriveLorConverter"},
+    {"BriveLorProductStructureImporter", "BriveLorConverter"},
     {"BriveLorProductStructureExporter", "BriveLorConverter"},
     {"BriveLorVisualizationImporter", "BriveLorConverter"},
     {"BriveLorCGMContainerExporter", "BriveLorPartExporter"},
@@ -1142,6 +1144,342 @@ EXPORT void *FN(BriveLorCGMContainerExporter_ExportWithPolicy)(void *exp, void *
     return export_container(policy, c, text(path));
 }
 
+/* J4: the input structure, read from an assembly file. Its product is the first PRODUCT_DEFINITION
+   that no NEXT_ASSEMBLY_USAGE_OCCURRENCE places; the instances placed under it are its roots, and
+   each definition placed under them is a reference, met once. A reference under which nothing is
+   placed is a part: its document is the file named by the DOCUMENT_FILE (its id) that an
+   APPLIED_DOCUMENT_REFERENCE assigns to its definition, from the assembly's folder. An instance's
+   position is the ITEM_DEFINED_TRANSFORMATION of the CONTEXT_DEPENDENT_SHAPE_REPRESENTATION whose
+   PRODUCT_DEFINITION_SHAPE is the occurrence: it takes its first AXIS2_PLACEMENT_3D onto its second. */
+typedef struct { char *name, *file; int *kids, nkids; } PSRef; /* kids: instances; file: a part's, or NULL */
+typedef struct { char *name; int ref; double m[9], t[3]; } PSInst; /* x' = m x + t, m by rows */
+typedef struct {
+    Obj h;
+    Model *m;         /* the assembly read, or NULL */
+    PSRef top;        /* the product: its instances are the roots */
+    PSRef *refs;
+    PSInst *insts;
+    int *pds;         /* the product definition of each reference */
+    int nrefs, ninsts;
+} InPS;
+
+static void psref_free(PSRef *r) { free(r->name); free(r->file); free(r->kids); }
+
+static void inps_clear(InPS *p)
+{
+    psref_free(&p->top);
+    for (int i = 0; i < p->nrefs; i++)
+        psref_free(&p->refs[i]);
+    for (int i = 0; i < p->ninsts; i++)
+        free(p->insts[i].name);
+    free(p->refs);
+    free(p->insts);
+    free(p->pds);
+    obj_release(p->m);
+    memset((char *)p + sizeof(Obj), 0, sizeof(InPS) - sizeof(Obj));
+}
+
+static void inps_destroy(Obj *o) { inps_clear((InPS *)o); }
+
+/* The three numbers of the CARTESIAN_POINT or DIRECTION that argument i refers to, if any. */
+static void coords(const Model *m, const char *args, int i, double v[3])
+{
+    double w[3];
+    int p, len;
+    const char *xyz;
+    if (arg_refs(m, args, i, &p, 1) == 1 && (xyz = arg(m->inst[p].args, 1, &len))
+        && sscanf(xyz, " ( %lf , %lf , %lf", &w[0], &w[1], &w[2]) == 3)
+        memcpy(v, w, sizeof w);
+}
+
+/* An AXIS2_PLACEMENT_3D: its axes x, y, z as the columns of r (by rows), its origin o. */
+static void placement(const Model *m, int a, double r[9], double o[3])
+{
+    double x[3] = {1, 0, 0}, y[3], z[3] = {0, 0, 1}, d, n;
+    o[0] = o[1] = o[2] = 0;
+    coords(m, m->inst[a].args, 1, o);
+    coords(m, m->inst[a].args, 2, z);
+    coords(m, m->inst[a].args, 3, x);
+    n = sqrt(z[0] * z[0] + z[1] * z[1] + z[2] * z[2]);
+    for (int i = 0; i < 3; i++)
+        z[i] /= n;
+    d = x[0] * z[0] + x[1] * z[1] + x[2] * z[2];
+    for (int i = 0; i < 3; i++)
+        x[i] -= d * z[i];
+    n = sqrt(x[0] * x[0] + x[1] * x[1] + x[2] * x[2]);
+    for (int i = 0; i < 3; i++)
+        x[i] /= n;
+    y[0] = z[1] * x[2] - z[2] * x[1];
+    y[1] = z[2] * x[0] - z[0] * x[2];
+    y[2] = z[0] * x[1] - z[1] * x[0];
+    for (int i = 0; i < 3; i++)
+        r[3 * i] = x[i], r[3 * i + 1] = y[i], r[3 * i + 2] = z[i];
+}
+
+/* The position of an occurrence (r = r2 r1^T, t = o2 - r o1); none is the identity. */
+static void position(const Model *m, int nauo, double r[9], double t[3])
+{
+    for (int i = 0; i < 9; i++)
+        r[i] = i % 4 == 0;
+    t[0] = t[1] = t[2] = 0;
+    for (int c = 0; c < m->n; c++) {
+        const char *args = m->inst[c].args;
+        int pds, of, rr, idt, a1, a2;
+        double r1[9], o1[3], r2[9], o2[3];
+        if (strcmp(m->inst[c].type, "CONTEXT_DEPENDENT_SHAPE_REPRESENTATION") || arg_refs(m, args, 1, &pds, 1) < 1
+            || arg_refs(m, m->inst[pds].args, 2, &of, 1) < 1 || of != nauo || arg_refs(m, args, 0, &rr, 1) < 1
+            || reach(m, rr, "ITEM_DEFINED_TRANSFORMATION", &idt, 1) < 1
+            || arg_refs(m, m->inst[idt].args, 2, &a1, 1) < 1 || arg_refs(m, m->inst[idt].args, 3, &a2, 1) < 1)
+            continue;
+        placement(m, a1, r1, o1);
+        placement(m, a2, r2, o2);
+        for (int i = 0; i < 9; i++)
+            r[i] = r2[i / 3 * 3] * r1[i % 3 * 3] + r2[i / 3 * 3 + 1] * r1[i % 3 * 3 + 1] + r2[i / 3 * 3 + 2] * r1[i % 3 * 3 + 2];
+        for (int i = 0; i < 3; i++)
+            t[i] = o2[i] - r[3 * i] * o1[0] - r[3 * i + 1] * o1[1] - r[3 * i + 2] * o1[2];
+        return;
+    }
+}
+
+static char *product_name(const Model *m, int pd)
+{
+    char name[256] = "";
+    int product;
+    if (reach(m, pd, "PRODUCT", &product, 1))
+        arg_string(m->inst[product].args, 1, name, sizeof name);
+    return strdup(name);
+}
+
+/* The file of the DOCUMENT_FILE assigned to a product definition, or NULL. */
+static char *part_file(const Model *m, int pd)
+{
+    char name[1024];
+    int items[64], df;
+    for (int a = 0; a < m->n; a++) {
+        int n;
+        if (strcmp(m->inst[a].type, "APPLIED_DOCUMENT_REFERENCE") || arg_refs(m, m->inst[a].args, 0, &df, 1) < 1
+            || strcmp(m->inst[df].type, "DOCUMENT_FILE") || !*arg_string(m->inst[df].args, 0, name, sizeof name))
+            continue;
+        n = arg_refs(m, m->inst[a].args, 2, items, 64);
+        for (int i = 0; i < n; i++)
+            if (items[i] == pd) {
+                const char *slash = strrchr(m->path, '/');
+                size_t dir = name[0] == '/' || !slash ? 0 : (size_t)(slash - m->path) + 1;
+                char *path = malloc(dir + strlen(name) + 1);
+                memcpy(path, m->path, dir);
+                strcpy(path + dir, name);
+                return path;
+            }
+    }
+    return NULL;
+}
+
+static int readable(const char *path)
+{
+    FILE *f = path ? fopen(path, "rb") : NULL;
+    return f && !fclose(f);
+}
+
+static int ps_ref(InPS *p, int pd);
+
+/* Adds the instances placed under a product definition to a reference (-1: the product). */
+static void ps_kids(InPS *p, int parent, int pd)
+{
+    const Model *m = p->m;
+    char name[256];
+    for (int i = 0; i < m->n; i++) {
+        int relating, related, ref, k;
+        PSRef *r;
+        if (strcmp(m->inst[i].type, "NEXT_ASSEMBLY_USAGE_OCCURRENCE") || arg_refs(m, m->inst[i].args, 3, &relating, 1) < 1
+            || relating != pd || arg_refs(m, m->inst[i].args, 4, &related, 1) < 1)
+            continue;
+        ref = ps_ref(p, related);
+        p->insts = realloc(p->insts, (p->ninsts + 1) * sizeof(PSInst));
+        k = p->ninsts++;
+        p->insts[k].name = strdup(arg_string(m->inst[i].args, 1, name, sizeof name));
+        p->insts[k].ref = ref;
+        position(m, i, p->insts[k].m, p->insts[k].t);
+        r = parent < 0 ? &p->top : &p->refs[parent];
+        r->kids = realloc(r->kids, (r->nkids + 1) * sizeof(int));
+        r->kids[r->nkids++] = k;
+    }
+}
+
+/* The reference of a product definition, made with the instances under it when first met. */
+static int ps_ref(InPS *p, int pd)
+{
+    int k = 0;
+    while (k < p->nrefs && p->pds[k] != pd)
+        k++;
+    if (k < p->nrefs)
+        return k;
+    p->refs = realloc(p->refs, (k + 1) * sizeof(PSRef));
+    p->pds = realloc(p->pds, (k + 1) * sizeof(int));
+    p->nrefs++;
+    p->pds[k] = pd;
+    memset(&p->refs[k], 0, sizeof(PSRef));
+    p->refs[k].name = product_name(p->m, pd);
+    ps_kids(p, k, pd);
+    if (!p->refs[k].nkids)
+        p->refs[k].file = part_file(p->m, pd);
+    return k;
+}
+
+static void inps_read(InPS *p, Model *m)
+{
+    inps_clear(p);
+    p->m = hold(m);
+    for (int pd = 0; pd < m->n; pd++) {
+        int placed = 0, related;
+        if (strcmp(m->inst[pd].type, "PRODUCT_DEFINITION"))
+            continue;
+        for (int i = 0; i < m->n && !placed; i++)
+            placed = !strcmp(m->inst[i].type, "NEXT_ASSEMBLY_USAGE_OCCURRENCE")
+                && arg_refs(m, m->inst[i].args, 4, &related, 1) && related == pd;
+        if (!placed) {
+            p->top.name = product_name(m, pd);
+            ps_kids(p, -1, pd);
+            return;
+        }
+    }
+}
+
+/* A list of file paths: the files an import could not find, and an iterator over them. */
+typedef struct { Obj h; char **s; int n, pos; } Files;
+
+static void files_destroy(Obj *o)
+{
+    for (int i = 0; i < ((Files *)o)->n; i++)
+        free(((Files *)o)->s[i]);
+    free(((Files *)o)->s);
+}
+
+static Files *files(const char *kind)
+{
+    Files *f = obj_new(sizeof(Files), kind);
+    f->h.destroy = files_destroy;
+    f->pos = -1;
+    return f;
+}
+
+static void files_add(Files *f, const char *s)
+{
+    f->s = realloc(f->s, (f->n + 1) * sizeof(char *));
+    f->s[f->n++] = strdup(s);
+}
+
+/* A reference or an instance of a structure: each holds the structure. */
+typedef struct { Obj h; InPS *ps; int item; } PSItem;
+
+static void psitem_destroy(Obj *o) { obj_release(((PSItem *)o)->ps); }
+
+static void *ps_item(InPS *p, const char *kind, int item, int count)
+{
+    PSItem *x;
+    if (item < 0 || item >= count)
+        return stub_raise_argument("no item at this index", "iIndex"), NULL;
+    x = obj_new(sizeof(PSItem), kind);
+    x->h.destroy = psitem_destroy;
+    x->ps = hold(p);
+    x->item = item;
+    return x;
+}
+
+static void *ps_kid(InPS *p, const PSRef *r, int i)
+{
+    return ps_item(p, "BriveLorInputPSInstance", i >= 0 && i < r->nkids ? r->kids[i] : -1, p->ninsts);
+}
+
+#define REF(x) (&(x)->ps->refs[(x)->item])
+#define INST(x) (&(x)->ps->insts[(x)->item])
+
+UPCAST(BriveLorProductStructureImporter) UPCAST(BriveLorInputPSReference) UPCAST(BriveLorInputPSInstance)
+UPCAST(BriveLorInputPSMissingFileIter)
+EXPORT void *FN(new_BriveLorProductStructureImporter)(void) { return converter("BriveLorProductStructureImporter"); }
+EXPORT void *FN(BriveLorProductStructureImporter_Import)(void *imp, Handle *doc, InPS *p)
+{
+    Files *missing;
+    if (!doc)
+        return stub_raise_argument("no document", "iInputDocument"), NULL;
+    if (!p)
+        return stub_raise_argument("no input structure", "oProductStructure"), NULL;
+    inps_read(p, doc->m);
+    missing = files("BriveLorPSImportResult");
+    for (int i = 0; i < p->nrefs; i++)
+        if (p->refs[i].file && !readable(p->refs[i].file))
+            files_add(missing, p->refs[i].file);
+    return missing;
+}
+EXPORT void *FN(new_BriveLorPSImportResult__SWIG_0)(void) { return files("BriveLorPSImportResult"); }
+EXPORT void *FN(BriveLorPSImportResult_GetMissingFileIterator)(Files *r)
+{
+    Files *it = files("BriveLorInputPSMissingFileIter");
+    for (int i = 0; i < r->n; i++)
+        files_add(it, r->s[i]);
+    return it;
+}
+EXPORT int FN(BriveLorInputPSMissingFileIter_GetCount)(Files *it) { return it->n; }
+EXPORT int FN(BriveLorInputPSMissingFileIter_Next)(Files *it) { return it->pos < it->n && ++it->pos < it->n; }
+EXPORT void *FN(BriveLorInputPSMissingFileIter_Current)(Files *it)
+{
+    if (it->pos < 0 || it->pos >= it->n)
+        return stub_raise("the iterator is not on an item"), NULL;
+    return wstr(it->s[it->pos]);
+}
+
+EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_0)(void)
+{
+    InPS *p = obj_new(sizeof(InPS), "BriveLorInputProductStructure");
+    p->h.destroy = inps_destroy;
+    return p;
+}
+EXPORT void *FN(BriveLorInputProductStructure_GetProductName)(InPS *p) { return wstr(p->top.name); }
+EXPORT int FN(BriveLorInputProductStructure_GetRootInstancesCount)(InPS *p) { return p->top.nkids; }
+EXPORT void *FN(BriveLorInputProductStructure_GetRootInstance)(InPS *p, int i) { return ps_kid(p, &p->top, i); }
+EXPORT int FN(BriveLorInputProductStructure_GetUniqueReferencesCount)(InPS *p) { return p->nrefs; }
+EXPORT void *FN(BriveLorInputProductStructure_GetUniqueReference)(InPS *p, int i)
+{
+    return ps_item(p, "BriveLorInputPSReference", i, p->nrefs);
+}
+EXPORT void *FN(BriveLorInputProductStructure_GetReferenceFromId)(InPS *p, int id)
+{
+    return ps_item(p, "BriveLorInputPSReference", id - 1, p->nrefs);
+}
+EXPORT void *FN(BriveLorInputPSInstance_GetReference)(PSItem *x)
+{
+    return ps_item(x->ps, "BriveLorInputPSReference", INST(x)->ref, x->ps->nrefs);
+}
+EXPORT void *FN(BriveLorInputPSInstance_GetInstanceName)(PSItem *x) { return wstr(INST(x)->name); }
+EXPORT void FN(BriveLorInputPSInstance_tmpf)(PSItem *x, double *m, double *t)
+{
+    memcpy(m, INST(x)->m, sizeof INST(x)->m);
+    memcpy(t, INST(x)->t, sizeof INST(x)->t);
+}
+EXPORT unsigned FN(BriveLorInputPSReference_GetUniqueID)(PSItem *x) { return x->item + 1; }
+EXPORT void *FN(BriveLorInputPSReference_GetReferenceName)(PSItem *x) { return wstr(REF(x)->name); }
+EXPORT void *FN(BriveLorInputPSReference_GetStorageName)(PSItem *x) { return wstr(REF(x)->file); }
+EXPORT int FN(BriveLorInputPSReference_GetInstancesCount)(PSItem *x) { return REF(x)->nkids; }
+EXPORT void *FN(BriveLorInputPSReference_GetInstance)(PSItem *x, int i) { return ps_kid(x->ps, REF(x), i); }
+EXPORT int FN(BriveLorInputPSReference_IsPart)(PSItem *x) { return !REF(x)->nkids; }
+EXPORT void *FN(BriveLorInputPSReference_GetDocument)(PSItem *x)
+{
+    if (!REF(x)->file)
+        return stub_raise_brivelor("the reference names no part file"), NULL;
+    return document(REF(x)->file);
+}
+
+/* The PS data import reads the data of the assembly file itself (its PMI). */
+UPCAST(BriveLorProductStructureDataImporter) UPCAST(BriveLorPSDataImportResult) UPCAST(BriveLorPSImportResult)
+UPCAST(BriveLorInputProductStructure)
+EXPORT void *FN(new_BriveLorProductStructureDataImporter)(void) { return converter("BriveLorProductStructureDataImporter"); }
+EXPORT void *FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(void *imp, void *policy, InPS *p)
+{
+    if (!p)
+        return stub_raise_argument("no input structure", "iInputPS"), NULL;
+    return handle(p->m, "BriveLorPSDataImportResult", -1);
+}
+EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
+
 /* J4: the output structure, its references and instances. An instance holds its reference, a
    reference and the structure the instances under them. */
 typedef struct Out Out;
@@ -1149,9 +1487,12 @@ struct Out {
     Obj h;
     Out *ref;
     char *name;
+    char *file;       /* a part reference's */
     unsigned id;      /* a reference's */
+    double m[9], t[3]; /* an instance's position */
     Out **kids;
     int n;
+    InPS *input;      /* a builder's */
     int built;        /* a builder: Initialize has made its structure (in ref) */
 };
 
@@ -1159,7 +1500,9 @@ static void out_destroy(Obj *o)
 {
     Out *x = (Out *)o;
     obj_release(x->ref);
+    obj_release(x->input);
     free(x->name);
+    free(x->file);
     for (int i = 0; i < x->n; i++)
         obj_release(x->kids[i]);
     free(x->kids);
@@ -1171,14 +1514,18 @@ static Out *out(const char *kind, Out *ref)
     x->h.destroy = out_destroy;
     x->ref = hold(ref);
     x->name = strdup("");
+    for (int i = 0; i < 9; i++)
+        x->m[i] = i % 4 == 0;
     return x;
 }
 
-static void out_name(Out *x, void *name)
+static void out_text(Out *x, const char *s)
 {
     free(x->name);
-    x->name = strdup(text(name));
+    x->name = strdup(s ? s : "");
 }
+
+static void out_name(Out *x, void *name) { out_text(x, text(name)); }
 
 static void out_add(Out *x, Out *kid)
 {
@@ -1190,56 +1537,50 @@ static void out_add(Out *x, Out *kid)
     x->kids[x->n++] = hold(kid);
 }
 
-/* The input structure: nothing in the wrapper loads one, so it holds what its empty constructor
-   gives. */
-typedef struct { Obj h; char *name; int nroots, nrefs; } InPS;
-
-static void inps_destroy(Obj *o) { free(((InPS *)o)->name); }
-
-static void *inps(const InPS *from)
+/* The output mirrors the input: the instances under a reference (or the product), with their names
+   and positions, and their references, made once, with their ids, names and part files. */
+static void mirror(const InPS *p, const PSRef *from, Out *to, Out **refs)
 {
-    InPS *p = obj_new(sizeof(InPS), "BriveLorInputProductStructure");
-    p->h.destroy = inps_destroy;
-    p->name = strdup(from ? from->name : "");
-    p->nroots = from ? from->nroots : 0;
-    p->nrefs = from ? from->nrefs : 0;
-    return p;
+    for (int i = 0; i < from->nkids; i++) {
+        const PSInst *in = &p->insts[from->kids[i]];
+        Out *r = refs[in->ref], *x;
+        if (!r) {
+            r = refs[in->ref] = out("BriveLorOutputPSReference", NULL);
+            r->id = in->ref + 1;
+            out_text(r, p->refs[in->ref].name);
+            r->file = p->refs[in->ref].file ? strdup(p->refs[in->ref].file) : NULL;
+            mirror(p, &p->refs[in->ref], r, refs);
+        }
+        x = out("BriveLorOutputPSInstance", r);
+        out_text(x, in->name);
+        memcpy(x->m, in->m, sizeof x->m);
+        memcpy(x->t, in->t, sizeof x->t);
+        out_add(to, x);
+        obj_release(x);
+    }
 }
 
-UPCAST(BriveLorInputProductStructure) UPCAST(BriveLorProductStructureDataImporter) UPCAST(BriveLorPSDataImportResult)
-UPCAST(BriveLorPSImportResult) UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
+UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
 UPCAST(BriveLorOutputPSReference) UPCAST(BriveLorOutputPSInstance) UPCAST(BriveLorProductStructureExporter)
-EXPORT void *FN(new_BriveLorInputProductStructure__SWIG_0)(void) { return inps(NULL); }
-EXPORT int FN(BriveLorInputProductStructure_GetRootInstancesCount)(InPS *p) { return p->nroots; }
-EXPORT int FN(BriveLorInputProductStructure_GetUniqueReferencesCount)(InPS *p) { return p->nrefs; }
-EXPORT void *FN(new_BriveLorProductStructureDataImporter)(void) { return converter("BriveLorProductStructureDataImporter"); }
-/* The PS import reads the documents of the structure's references: it has none. */
-EXPORT void *FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(void *imp, void *policy, InPS *p)
-{
-    if (!p)
-        return stub_raise_argument("no input structure", "iInputPS"), NULL;
-    return handle(NULL, "BriveLorPSDataImportResult", -1);
-}
-EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
-EXPORT void *FN(new_BriveLorPSImportResult__SWIG_0)(void) { return obj_new(sizeof(Obj), "BriveLorPSImportResult"); }
-
 EXPORT void *FN(new_BriveLorOutputProductStructureBuilder)(InPS *p, void *result)
 {
     Out *b;
     if (!p)
         return stub_raise_argument("no input structure", "iInputPS"), NULL;
     b = out("BriveLorOutputProductStructureBuilder", NULL);
-    free(b->name);
-    b->name = strdup(p->name);
+    b->input = hold(p);
     return b;
 }
-/* The output mirrors the input: its product name, and its root instances (none). */
 EXPORT void FN(BriveLorOutputProductStructureBuilder_Initialize)(Out *b)
 {
+    Out **refs = calloc(b->input->nrefs + 1, sizeof(Out *));
     obj_release(b->ref);
     b->ref = out("BriveLorOutputProductStructure", NULL);
-    free(b->ref->name);
-    b->ref->name = strdup(b->name);
+    out_text(b->ref, b->input->top.name);
+    mirror(b->input, &b->input->top, b->ref, refs);
+    for (int i = 0; i < b->input->nrefs; i++)
+        obj_release(refs[i]);
+    free(refs);
     b->built = 1;
 }
 EXPORT void *FN(BriveLorOutputProductStructureBuilder_Finalize)(Out *b, void *policy, int rep)
@@ -1265,17 +1606,40 @@ EXPORT void *FN(new_BriveLorOutputPSInstance__SWIG_0)(Out *r)
     return out("BriveLorOutputPSInstance", r);
 }
 EXPORT void FN(BriveLorOutputPSInstance_SetName)(Out *i, void *name) { out_name(i, name); }
+EXPORT void FN(BriveLorOutputPSInstance_tmpf)(Out *i, double *m, double *t)
+{
+    memcpy(i->m, m, sizeof i->m);
+    memcpy(i->t, t, sizeof i->t);
+}
 
-/* A product (its id the reference's, or its name for the structure) and its definition; the
-   definition's number. */
+/* A product (its id the reference's, or its name for the structure), its definition and a part's
+   file; the definition's number. */
 static int write_product(Writer *w, const Out *x)
 {
-    char id[16], buf[256];
-    int p;
+    char id[16], buf[256], file[1024];
+    int p, pd;
     snprintf(id, sizeof id, "%u", x->id);
     quote(x->name, buf, sizeof buf);
     p = put(w, "PRODUCT('%s','%s','',())", is_a(x, "BriveLorOutputPSReference") ? id : buf, buf);
-    return put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
+    pd = put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
+    if (x->file) {
+        int df = put(w, "DOCUMENT_FILE('%s','',$,#%d,'',$)", quote(x->file, file, sizeof file), put(w, "DOCUMENT_TYPE('')"));
+        put(w, "APPLIED_DOCUMENT_REFERENCE(#%d,'',(#%d))", df, pd);
+    }
+    return pd;
+}
+
+/* An instance's position: the transformation of a placement at the origin onto the instance's. */
+static void write_position(Writer *w, const Out *x, int nauo)
+{
+    const double *m = x->m, *t = x->t;
+    int from = put(w, "AXIS2_PLACEMENT_3D('',#%d,$,$)", put(w, "CARTESIAN_POINT('',(0.,0.,0.))"));
+    int o = put(w, "CARTESIAN_POINT('',(%.16E,%.16E,%.16E))", t[0], t[1], t[2]);
+    int z = put(w, "DIRECTION('',(%.16E,%.16E,%.16E))", m[2], m[5], m[8]);
+    int to = put(w, "AXIS2_PLACEMENT_3D('',#%d,#%d,#%d)", o, z, put(w, "DIRECTION('',(%.16E,%.16E,%.16E))", m[0], m[3], m[6]));
+    int rr = put(w, "(REPRESENTATION_RELATIONSHIP('','',$,$)REPRESENTATION_RELATIONSHIP_WITH_TRANSFORMATION(#%d)"
+                    "SHAPE_REPRESENTATION_RELATIONSHIP())", put(w, "ITEM_DEFINED_TRANSFORMATION('','',#%d,#%d)", from, to));
+    put(w, "CONTEXT_DEPENDENT_SHAPE_REPRESENTATION(#%d,#%d)", rr, put(w, "PRODUCT_DEFINITION_SHAPE('','',#%d)", nauo));
 }
 
 /* The instances under a product, each reference written once. */
@@ -1296,8 +1660,8 @@ static void write_instances(Writer *w, const Out *parent, int parent_pd, Written
             done->pds[k] = write_product(w, ref);
             write_instances(w, ref, done->pds[k], done);
         }
-        put(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1,
-            quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, done->pds[k]);
+        write_position(w, parent->kids[i], put(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1,
+                                               quote(parent->kids[i]->name, buf, sizeof buf), parent_pd, done->pds[k]));
     }
 }
 
@@ -1316,19 +1680,37 @@ EXPORT void *FN(BriveLorProductStructureExporter_ExportWithPolicy)(void *exp, vo
     return step_end(&w);
 }
 
-/* ---- J8 the multi-process batch: the references of the input structure, converted in turn ---- */
+/* ---- J8 the multi-process batch: the parts of the input structure with the batch's policy, then
+   the parts added with theirs, each imported as each representation type added, in turn; a part
+   whose file cannot be read is passed over ---- */
 
-typedef struct { Obj h; InPS *input; Policy *policy; int reps, procs; Obj *spooler; } Batch;
-typedef struct { Obj h; Batch *batch; int started, next; } Spooler;
-typedef struct { Obj h; unsigned ref; } Token;
+#define NREPS 8
+typedef struct { int ref; Policy *policy; } BatchPart;
+typedef struct {
+    Obj h;
+    InPS *input;
+    Policy *policy;
+    int reps[NREPS], nreps, procs, nparts;
+    BatchPart *parts;   /* the parts added */
+    Obj *spooler;
+} Batch;
+typedef struct { Obj h; Batch *batch; BatchPart *todo; int n, started, next; } Spooler;
+typedef struct { Obj h; unsigned ref; int rep; Policy *policy; } Token;
 enum { NO_MORE_DATA, TIMED_OUT, REFERENCE_READY };
 
 static void batch_destroy(Obj *o)
 {
-    obj_release(((Batch *)o)->input);
-    obj_release(((Batch *)o)->policy);
-    obj_release(((Batch *)o)->spooler);
+    Batch *b = (Batch *)o;
+    obj_release(b->input);
+    obj_release(b->policy);
+    for (int i = 0; i < b->nparts; i++)
+        obj_release(b->parts[i].policy);
+    free(b->parts);
+    obj_release(b->spooler);
 }
+
+static void spooler_destroy(Obj *o) { free(((Spooler *)o)->todo); }
+static void token_destroy(Obj *o) { obj_release(((Token *)o)->policy); }
 
 UPCAST(BriveLorMultiProcessBatchDefinition) UPCAST(BriveLorMultiProcessSpoolerEx)
 DELETE(BriveLorMultiProcessBatchDefinition_Token_t)
@@ -1339,13 +1721,28 @@ EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition)(InPS *input, Policy *po
         return stub_raise_argument("no input structure", "iInputPS"), NULL;
     b = obj_new(sizeof(Batch), "BriveLorMultiProcessBatchDefinition");
     b->h.destroy = batch_destroy;
-    b->input = inps(input);
+    b->input = hold(input);
     b->policy = policy ? FN(new_BriveLorPolicy__SWIG_1)(policy) : NULL;
     b->procs = 1;
     return b;
 }
-EXPORT void FN(BriveLorMultiProcessBatchDefinition_AddType)(Batch *b, int rep) { b->reps++; }
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_AddType)(Batch *b, int rep)
+{
+    if (b->nreps == NREPS)
+        stub_raise("too many representation types");
+    else
+        b->reps[b->nreps++] = rep;
+}
 EXPORT void FN(BriveLorMultiProcessBatchDefinition_SetNumberOfProcessors)(Batch *b, int n) { b->procs = n; }
+EXPORT void FN(BriveLorMultiProcessBatchDefinition_AddPart)(Batch *b, PSItem *ref, Policy *policy)
+{
+    if (!is_a(ref, "BriveLorInputPSReference") || ref->ps != b->input) {
+        stub_raise_argument("not a reference of the batch's input structure", "iRef");
+        return;
+    }
+    b->parts = realloc(b->parts, (b->nparts + 1) * sizeof(BatchPart));
+    b->parts[b->nparts++] = (BatchPart){ref->item, policy ? FN(new_BriveLorPolicy__SWIG_1)(policy) : NULL};
+}
 /* The batch's own spooler, which the batch frees. */
 EXPORT void *FN(BriveLorMultiProcessSpoolerEx_CreateBriveLorMultiProcessSpoolerEx)(Batch *b)
 {
@@ -1354,6 +1751,7 @@ EXPORT void *FN(BriveLorMultiProcessSpoolerEx_CreateBriveLorMultiProcessSpoolerE
         return stub_raise_argument("no batch definition", "iInputDef"), NULL;
     if (!b->spooler) {
         s = obj_new(sizeof(Spooler), "BriveLorMultiProcessSpoolerEx");
+        s->h.destroy = spooler_destroy;
         s->batch = b;
         b->spooler = &s->h;
     }
@@ -1361,21 +1759,50 @@ EXPORT void *FN(BriveLorMultiProcessSpoolerEx_CreateBriveLorMultiProcessSpoolerE
 }
 EXPORT int FN(BriveLorMultiProcessSpoolerEx_InitiateConversion)(Spooler *s)
 {
+    Batch *b = s->batch;
+    free(s->todo);
+    s->todo = malloc((b->input->nrefs + b->nparts + 1) * sizeof(BatchPart));
+    s->n = 0;
+    for (int i = 0; i < b->input->nrefs; i++)
+        if (!b->input->refs[i].nkids)
+            s->todo[s->n++] = (BatchPart){i, b->policy};
+    for (int i = 0; i < b->nparts; i++)
+        s->todo[s->n++] = b->parts[i];
     s->started = 1;
     s->next = 0;
     return 1;
 }
 static int wait_next(Spooler *s, Token *t)
 {
+    Batch *b = s->batch;
     if (!s->started)
         return stub_raise("the conversion was not initiated"), NO_MORE_DATA;
     if (!t)
         return stub_raise_argument("no token", "oRefToken"), NO_MORE_DATA;
-    if (s->next >= s->batch->input->nrefs)
-        return NO_MORE_DATA;
-    t->ref = ++s->next;
-    return REFERENCE_READY;
+    while (s->next < s->n * b->nreps) {
+        const BatchPart *part = &s->todo[s->next / b->nreps];
+        int rep = b->reps[s->next++ % b->nreps];
+        if (part->ref >= b->input->nrefs || !readable(b->input->refs[part->ref].file))
+            continue;
+        obj_release(t->policy);
+        t->policy = hold(part->policy);
+        t->ref = part->ref + 1;
+        t->rep = rep;
+        return REFERENCE_READY;
+    }
+    return NO_MORE_DATA;
 }
 EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_0)(Spooler *s, Token *t, int ms) { return wait_next(s, t); }
 EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_1)(Spooler *s, Token *t) { return wait_next(s, t); }
-EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition_Token_t)(void) { return obj_new(sizeof(Token), "Token_t"); }
+EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition_Token_t)(void)
+{
+    Token *t = obj_new(sizeof(Token), "Token_t");
+    t->h.destroy = token_destroy;
+    return t;
+}
+EXPORT unsigned FN(BriveLorMultiProcessBatchDefinition_Token_t_GetRefID)(Token *t) { return t->ref; }
+EXPORT int FN(BriveLorMultiProcessBatchDefinition_Token_t_GetImportedRepresentation)(Token *t) { return t->rep; }
+EXPORT void *FN(BriveLorMultiProcessBatchDefinition_Token_t_GetPolicy)(Token *t)
+{
+    return t->policy ? FN(new_BriveLorPolicy__SWIG_1)(t->policy) : NULL;
+}

@@ -4689,6 +4689,8 @@ partial class BriveLorPInvoke {
   public static extern IntPtr new_BriveLorProductStructureImporter();
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_delete_BriveLorProductStructureImporter___")]
   public static extern void delete_BriveLorProductStructureImporter(HandleRef jarg1);
+  [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorProductStructureImporter_Import___")]
+  public static extern IntPtr BriveLorProductStructureImporter_Import(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorProductStructureImporter_GetBriveLorProductStructureImporter___")]
   public static extern IntPtr BriveLorProductStructureImporter_GetBriveLorProductStructureImporter(HandleRef jarg1);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorResult_SWIGUpcast___")]
