@@ -95,18 +95,10 @@ EXPORT int FN(CATMathBox_IsContaining__SWIG_1)(MathBox *b, MathV3 *p)
 
 /* Vector and point arithmetic */
 
-static double dot3(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
-static void cross3(const double *a, const double *b, double *r)
-{
-    r[0] = a[1] * b[2] - a[2] * b[1];
-    r[1] = a[2] * b[0] - a[0] * b[2];
-    r[2] = a[0] * b[1] - a[1] * b[0];
-}
-
 EXPORT double FN(CATMathPoint_DistanceTo__SWIG_0)(MathV3 *p, MathV3 *q)
 {
     double d[3] = { q->v[0] - p->v[0], q->v[1] - p->v[1], q->v[2] - p->v[2] };
-    return sqrt(dot3(d, d));
+    return sqrt(v_dot(d, d));
 }
 EXPORT void *FN(CATMathPoint_operator_plus__SWIG_1)(MathV3 *p, MathV3 *v)
 {
@@ -125,11 +117,11 @@ EXPORT double FN(CATMathVector_GetX)(MathV3 *v) { return v->v[0]; }
 EXPORT double FN(CATMathVector_GetY)(MathV3 *v) { return v->v[1]; }
 EXPORT double FN(CATMathVector_GetZ)(MathV3 *v) { return v->v[2]; }
 EXPORT void FN(CATMathVector_GetCoord__SWIG_0)(MathV3 *v, double *x, double *y, double *z) { *x = v->v[0], *y = v->v[1], *z = v->v[2]; }
-EXPORT double FN(CATMathVector_Norm)(MathV3 *v) { return sqrt(dot3(v->v, v->v)); }
-EXPORT double FN(CATMathVector_SquareNorm)(MathV3 *v) { return dot3(v->v, v->v); }
+EXPORT double FN(CATMathVector_Norm)(MathV3 *v) { return sqrt(v_dot(v->v, v->v)); }
+EXPORT double FN(CATMathVector_SquareNorm)(MathV3 *v) { return v_dot(v->v, v->v); }
 EXPORT void FN(CATMathVector_Normalize)(MathV3 *v)
 {
-    double n = sqrt(dot3(v->v, v->v));
+    double n = sqrt(v_dot(v->v, v->v));
     if (n == 0) {
         stub_raise_caterror("a null vector cannot be normalized", "MathNullVector_ERR");
         return;
@@ -140,8 +132,8 @@ EXPORT void FN(CATMathVector_Normalize)(MathV3 *v)
 EXPORT double FN(CATMathVector_GetAngleTo__SWIG_0)(MathV3 *a, MathV3 *b)
 {
     double c[3];
-    cross3(a->v, b->v, c);
-    return atan2(sqrt(dot3(c, c)), dot3(a->v, b->v));
+    v_cross(a->v, b->v, c);
+    return atan2(sqrt(v_dot(c, c)), v_dot(a->v, b->v));
 }
 EXPORT void *FN(CATMathVector_operator_plus)(MathV3 *a, MathV3 *b)
 {
@@ -151,13 +143,13 @@ EXPORT void *FN(CATMathVector_operator_minus)(MathV3 *a, MathV3 *b)
 {
     return math_v3("CATMathVector", a->v[0] - b->v[0], a->v[1] - b->v[1], a->v[2] - b->v[2]);
 }
-EXPORT double FN(CATMathVector_operator_start__SWIG_0)(MathV3 *a, MathV3 *b) { return dot3(a->v, b->v); }
+EXPORT double FN(CATMathVector_operator_start__SWIG_0)(MathV3 *a, MathV3 *b) { return v_dot(a->v, b->v); }
 EXPORT void *FN(CATMathVector_operator_start__SWIG_1)(MathV3 *a, double k) { return math_v3("CATMathVector", a->v[0] * k, a->v[1] * k, a->v[2] * k); }
 EXPORT void *FN(CATMathVector_operator_start__SWIG_2)(double k, MathV3 *a) { return math_v3("CATMathVector", a->v[0] * k, a->v[1] * k, a->v[2] * k); }
 EXPORT void *FN(CATMathVector_operator_caret)(MathV3 *a, MathV3 *b)
 {
     double c[3];
-    cross3(a->v, b->v, c);
+    v_cross(a->v, b->v, c);
     return math_v3("CATMathVector", c[0], c[1], c[2]);
 }
 
@@ -215,7 +207,7 @@ EXPORT void *FN(new_CATMathTransformation__SWIG_3)(MathV3 *v)
 /* A rotation by an angle about a line (right hand round its vector). */
 EXPORT void *FN(new_CATMathTransformation__SWIG_7)(double a, MathLine *l)
 {
-    double n = sqrt(dot3(l->d, l->d));
+    double n = sqrt(v_dot(l->d, l->d));
     if (n == 0) {
         stub_raise_caterror("the axis of a rotation is null", "MathNullVector_ERR");
         return NULL;
@@ -280,7 +272,7 @@ EXPORT int FN(CATMathTransformation_IsIsometry)(MathTransfo *t)
 {
     for (int i = 0; i < 3; i++)
         for (int j = 0; j < 3; j++)
-            if (fabs(dot3(t->m + 3 * i, t->m + 3 * j) - (i == j)) > 1e-10)
+            if (fabs(v_dot(t->m + 3 * i, t->m + 3 * j) - (i == j)) > 1e-10)
                 return 0;
     return 1;
 }
@@ -289,7 +281,7 @@ DELETE(CATMathTransformation)
 /* Planes */
 EXPORT void *FN(new_CATMathPlane__SWIG_3)(MathV3 *o, MathV3 *n)
 {
-    double len = sqrt(dot3(n->v, n->v));
+    double len = sqrt(v_dot(n->v, n->v));
     if (len == 0) {
         stub_raise_caterror("the normal of a plane is null", "MathNullVector_ERR");
         return NULL;
@@ -298,24 +290,24 @@ EXPORT void *FN(new_CATMathPlane__SWIG_3)(MathV3 *o, MathV3 *n)
     a[fabs(k[0]) < 0.9 ? 0 : 1] = 1;
     MathPlane *p = obj_new(sizeof(MathPlane), "CATMathPlane");
     memcpy(p->o, o->v, sizeof p->o);
-    cross3(a, k, p->u);
-    double lu = sqrt(dot3(p->u, p->u));
+    v_cross(a, k, p->u);
+    double lu = sqrt(v_dot(p->u, p->u));
     for (int i = 0; i < 3; i++)
         p->u[i] /= lu;
-    cross3(k, p->u, p->v);
+    v_cross(k, p->u, p->v);
     return p;
 }
 EXPORT double FN(CATMathPlane_DistanceTo)(MathPlane *p, MathV3 *x)
 {
     double n[3], d[3] = { x->v[0] - p->o[0], x->v[1] - p->o[1], x->v[2] - p->o[2] };
-    cross3(p->u, p->v, n);
-    return fabs(dot3(n, d));
+    v_cross(p->u, p->v, n);
+    return fabs(v_dot(n, d));
 }
 EXPORT void *FN(CATMathPlane_GetOrigin__SWIG_1)(MathPlane *p) { return math_v3("CATMathPoint", p->o[0], p->o[1], p->o[2]); }
 EXPORT void *FN(CATMathPlane_GetNormal__SWIG_1)(MathPlane *p)
 {
     double n[3];
-    cross3(p->u, p->v, n);
+    v_cross(p->u, p->v, n);
     return math_v3("CATMathDirection", n[0], n[1], n[2]);
 }
 DELETE(CATMathPlane)

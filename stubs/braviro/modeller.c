@@ -187,14 +187,6 @@ Body *body_copy(Factory *f, const Body *b)
 
 static const double *node(const Body *b, int i) { return b->nodes + 3 * i; }
 
-static void sub(const double *a, const double *b, double *r) { for (int i = 0; i < 3; i++) r[i] = a[i] - b[i]; }
-static double dot(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
-static void cross(const double *a, const double *b, double *r)
-{
-    r[0] = a[1] * b[2] - a[2] * b[1];
-    r[1] = a[2] * b[0] - a[0] * b[2];
-    r[2] = a[0] * b[1] - a[1] * b[0];
-}
 
 /* Divergence theorem: each outward triangle and the origin span a signed tetrahedron. */
 double body_volume(const Body *b, double cog[3])
@@ -202,8 +194,8 @@ double body_volume(const Body *b, double cog[3])
     double v = 0, c[3] = { 0, 0, 0 }, n[3];
     for (int t = 0; t < b->ntris; t++) {
         const double *p = node(b, b->tris[3 * t]), *q = node(b, b->tris[3 * t + 1]), *r = node(b, b->tris[3 * t + 2]);
-        cross(q, r, n);
-        double dv = dot(p, n) / 6;
+        v_cross(q, r, n);
+        double dv = v_dot(p, n) / 6;
         v += dv;
         for (int i = 0; i < 3; i++)
             c[i] += dv * (p[i] + q[i] + r[i]) / 4;
@@ -218,10 +210,10 @@ double body_area(const Body *b)
 {
     double a = 0, u[3], w[3], n[3];
     for (int t = 0; t < b->ntris; t++) {
-        sub(node(b, b->tris[3 * t + 1]), node(b, b->tris[3 * t]), u);
-        sub(node(b, b->tris[3 * t + 2]), node(b, b->tris[3 * t]), w);
-        cross(u, w, n);
-        a += sqrt(dot(n, n)) / 2;
+        v_sub(node(b, b->tris[3 * t + 1]), node(b, b->tris[3 * t]), u);
+        v_sub(node(b, b->tris[3 * t + 2]), node(b, b->tris[3 * t]), w);
+        v_cross(u, w, n);
+        a += sqrt(v_dot(n, n)) / 2;
     }
     return a;
 }
@@ -306,9 +298,9 @@ static int cuboid_run(Obj *o)
     Cuboid *c = (Cuboid *)o;
     double e[3][3], n[3];
     for (int i = 0; i < 3; i++)
-        sub(c->p[i + 1], c->p[0], e[i]);
-    cross(e[0], e[1], n);
-    if (fabs(dot(n, e[2])) <= c->op.factory->resolution) {
+        v_sub(c->p[i + 1], c->p[0], e[i]);
+    v_cross(e[0], e[1], n);
+    if (fabs(v_dot(n, e[2])) <= c->op.factory->resolution) {
         stub_raise_caterror("the four points of the cuboid are coplanar", "TopSolidCuboid_ERR_1");
         return 1;
     }
@@ -441,7 +433,7 @@ EXPORT void *FN(CATCGMCreateTopPrism)(Factory *f, TopData *t, Body *profile, Mat
         stub_raise_argument("a prism needs a point, wire or skin profile", "iProfileBody");
         return NULL;
     }
-    double n = sqrt(dot(dir->v, dir->v));
+    double n = sqrt(v_dot(dir->v, dir->v));
     if (n == 0) {
         stub_raise_argument("the direction of a prism is null", "iDirection");
         return NULL;
@@ -542,28 +534,28 @@ CAST(CATGeometry) CAST(CATLaw)
 /* Measures: the closest points of two bodies, and whether a point lies in a solid */
 
 static void lerp(const double *a, const double *b, double t, double *r) { for (int i = 0; i < 3; i++) r[i] = a[i] + t * (b[i] - a[i]); }
-static double dist2(const double *a, const double *b) { double d[3]; sub(a, b, d); return dot(d, d); }
+static double dist2(const double *a, const double *b) { double d[3]; v_sub(a, b, d); return v_dot(d, d); }
 static double clamp01(double t) { return t < 0 ? 0 : t > 1 ? 1 : t; }
 
 static void closest_on_segment(const double *p, const double *a, const double *b, double *r)
 {
     double ab[3], ap[3];
-    sub(b, a, ab);
-    sub(p, a, ap);
-    double l = dot(ab, ab);
-    lerp(a, b, l > 0 ? clamp01(dot(ap, ab) / l) : 0, r);
+    v_sub(b, a, ab);
+    v_sub(p, a, ap);
+    double l = v_dot(ab, ab);
+    lerp(a, b, l > 0 ? clamp01(v_dot(ap, ab) / l) : 0, r);
 }
 
 static void closest_on_triangle(const double *p, const double *a, const double *b, const double *c, double *r)
 {
     double ab[3], ac[3], n[3], ap[3], q[3];
-    sub(b, a, ab);
-    sub(c, a, ac);
-    cross(ab, ac, n);
-    double nn = dot(n, n);
-    sub(p, a, ap);
+    v_sub(b, a, ab);
+    v_sub(c, a, ac);
+    v_cross(ab, ac, n);
+    double nn = v_dot(n, n);
+    v_sub(p, a, ap);
     if (nn > 0) {
-        double s = dot(ap, n) / nn;
+        double s = v_dot(ap, n) / nn;
         for (int i = 0; i < 3; i++)
             q[i] = p[i] - s * n[i];
         /* inside when the projection is on the inner side of the three edges */
@@ -571,10 +563,10 @@ static void closest_on_triangle(const double *p, const double *a, const double *
         int inside = 1;
         for (int e = 0; e < 3 && inside; e++) {
             double ev[3], qv[3], k[3];
-            sub(v[(e + 1) % 3], v[e], ev);
-            sub(q, v[e], qv);
-            cross(ev, qv, k);
-            inside = dot(k, n) >= 0;
+            v_sub(v[(e + 1) % 3], v[e], ev);
+            v_sub(q, v[e], qv);
+            v_cross(ev, qv, k);
+            inside = v_dot(k, n) >= 0;
         }
         if (inside) {
             memcpy(r, q, sizeof q);
@@ -593,20 +585,20 @@ static void closest_on_triangle(const double *p, const double *a, const double *
 static void closest_segments(const double *p1, const double *q1, const double *p2, const double *q2, double *c1, double *c2)
 {
     double d1[3], d2[3], r[3];
-    sub(q1, p1, d1);
-    sub(q2, p2, d2);
-    sub(p1, p2, r);
-    double a = dot(d1, d1), e = dot(d2, d2), f = dot(d2, r), s = 0, t = 0;
+    v_sub(q1, p1, d1);
+    v_sub(q2, p2, d2);
+    v_sub(p1, p2, r);
+    double a = v_dot(d1, d1), e = v_dot(d2, d2), f = v_dot(d2, r), s = 0, t = 0;
     if (a <= 0 && e <= 0)
         s = t = 0;
     else if (a <= 0)
         t = clamp01(f / e);
     else {
-        double c = dot(d1, r);
+        double c = v_dot(d1, r);
         if (e <= 0)
             s = clamp01(-c / a);
         else {
-            double b = dot(d1, d2), den = a * e - b * b;
+            double b = v_dot(d1, d2), den = a * e - b * b;
             s = den > 0 ? clamp01((b * f - c * e) / den) : 0;
             t = (b * s + f) / e;
             if (t < 0)
@@ -623,18 +615,18 @@ static void closest_segments(const double *p1, const double *q1, const double *p
 static int segment_hits_triangle(const double *p, const double *q, const double *a, const double *b, const double *c, double *x)
 {
     double ab[3], ac[3], n[3], ap[3], aq[3];
-    sub(b, a, ab);
-    sub(c, a, ac);
-    cross(ab, ac, n);
-    sub(p, a, ap);
-    sub(q, a, aq);
-    double sp = dot(ap, n), sq = dot(aq, n);
+    v_sub(b, a, ab);
+    v_sub(c, a, ac);
+    v_cross(ab, ac, n);
+    v_sub(p, a, ap);
+    v_sub(q, a, aq);
+    double sp = v_dot(ap, n), sq = v_dot(aq, n);
     if ((sp > 0 && sq > 0) || (sp < 0 && sq < 0) || sp == sq)
         return 0;
     lerp(p, q, sp / (sp - sq), x);
     double y[3];
     closest_on_triangle(x, a, b, c, y);
-    return dist2(x, y) <= 1e-20 * (1 + dot(n, n));
+    return dist2(x, y) <= 1e-20 * (1 + v_dot(n, n));
 }
 
 /* The winding number of a closed surface about p, from the solid angles of its triangles. */
@@ -645,12 +637,12 @@ static int body_contains(const Body *b, const double *p)
     double w = 0;
     for (int t = 0; t < b->ntris; t++) {
         double a[3], u[3], c[3], k[3];
-        sub(node(b, b->tris[3 * t]), p, a);
-        sub(node(b, b->tris[3 * t + 1]), p, u);
-        sub(node(b, b->tris[3 * t + 2]), p, c);
-        double la = sqrt(dot(a, a)), lu = sqrt(dot(u, u)), lc = sqrt(dot(c, c));
-        cross(u, c, k);
-        w += 2 * atan2(dot(a, k), la * lu * lc + dot(a, u) * lc + dot(a, c) * lu + dot(u, c) * la);
+        v_sub(node(b, b->tris[3 * t]), p, a);
+        v_sub(node(b, b->tris[3 * t + 1]), p, u);
+        v_sub(node(b, b->tris[3 * t + 2]), p, c);
+        double la = sqrt(v_dot(a, a)), lu = sqrt(v_dot(u, u)), lc = sqrt(v_dot(c, c));
+        v_cross(u, c, k);
+        w += 2 * atan2(v_dot(a, k), la * lu * lc + v_dot(a, u) * lc + v_dot(a, c) * lu + v_dot(u, c) * la);
     }
     return w / (4 * M_PI) > 0.5;
 }
@@ -782,10 +774,10 @@ EXPORT void *FN(CATICGMDynMassProperties3D_GetCenterOfGravity)(Measure *m)
         for (int t = 0; t < b->ntris; t++) {
             double u[3], v[3], n[3];
             const double *p = node(b, b->tris[3 * t]), *q = node(b, b->tris[3 * t + 1]), *r = node(b, b->tris[3 * t + 2]);
-            sub(q, p, u);
-            sub(r, p, v);
-            cross(u, v, n);
-            double a = sqrt(dot(n, n)) / 2;
+            v_sub(q, p, u);
+            v_sub(r, p, v);
+            v_cross(u, v, n);
+            double a = sqrt(v_dot(n, n)) / 2;
             for (int i = 0; i < 3; i++)
                 c[i] += a * (p[i] + q[i] + r[i]) / 3;
             w += a;
@@ -868,20 +860,20 @@ static int body_planes(const Body *b, Plane **out)
     for (int t = 0; t < b->ntris; t++) {
         double u[3], v[3], k[3];
         const double *p = node(b, b->tris[3 * t]);
-        sub(node(b, b->tris[3 * t + 1]), p, u);
-        sub(node(b, b->tris[3 * t + 2]), p, v);
-        cross(u, v, k);
-        double l = sqrt(dot(k, k));
+        v_sub(node(b, b->tris[3 * t + 1]), p, u);
+        v_sub(node(b, b->tris[3 * t + 2]), p, v);
+        v_cross(u, v, k);
+        double l = sqrt(v_dot(k, k));
         if (l == 0)
             continue;
         for (int i = 0; i < 3; i++)
             k[i] /= l;
         int seen = 0;
         for (int j = 0; j < n && !seen; j++)
-            seen = dot(pl[j].n, k) > 1 - 1e-12 && fabs(pl[j].d - dot(k, p)) < 1e-9;
+            seen = v_dot(pl[j].n, k) > 1 - 1e-12 && fabs(pl[j].d - v_dot(k, p)) < 1e-9;
         if (!seen) {
             memcpy(pl[n].n, k, sizeof k);
-            pl[n++].d = dot(k, p);
+            pl[n++].d = v_dot(k, p);
         }
     }
     *out = pl;
@@ -892,7 +884,7 @@ static int body_convex(const Body *b, const Plane *pl, int np, double tol)
 {
     for (int j = 0; j < np; j++)
         for (int i = 0; i < b->nnodes; i++)
-            if (dot(pl[j].n, node(b, i)) - pl[j].d > tol)
+            if (v_dot(pl[j].n, node(b, i)) - pl[j].d > tol)
                 return 0;
     return 1;
 }
@@ -903,7 +895,7 @@ static void split(const Poly *p, const Plane *pl, Poly *in, Poly *out)
     in->n = out->n = 0;
     for (int i = 0; i < p->n; i++) {
         const double *a = p->p[i], *b = p->p[(i + 1) % p->n];
-        double sa = dot(pl->n, a) - pl->d, sb = dot(pl->n, b) - pl->d;
+        double sa = v_dot(pl->n, a) - pl->d, sb = v_dot(pl->n, b) - pl->d;
         if (sa <= 0)
             memcpy(in->p[in->n++], a, 3 * sizeof(double));
         if (sa >= 0)
@@ -920,13 +912,13 @@ static double poly_area(const Poly *p)
     double s[3] = { 0, 0, 0 }, k[3];
     for (int i = 1; i + 1 < p->n; i++) {
         double u[3], v[3];
-        sub(p->p[i], p->p[0], u);
-        sub(p->p[i + 1], p->p[0], v);
-        cross(u, v, k);
+        v_sub(p->p[i], p->p[0], u);
+        v_sub(p->p[i + 1], p->p[0], v);
+        v_cross(u, v, k);
         for (int j = 0; j < 3; j++)
             s[j] += k[j] / 2;
     }
-    return sqrt(dot(s, s));
+    return sqrt(v_dot(s, s));
 }
 
 static int node_at(Body *b, const double *x, double tol)
@@ -961,15 +953,15 @@ static void classify(Body *r, const Body *s, const Plane *pl, int np, int want_i
         for (int k = 0; k < 3; k++)
             memcpy(cur.p[k], node(s, s->tris[3 * t + k]), 3 * sizeof(double));
         double u[3], v[3], n[3];
-        sub(cur.p[1], cur.p[0], u);
-        sub(cur.p[2], cur.p[0], v);
-        cross(u, v, n);
+        v_sub(cur.p[1], cur.p[0], u);
+        v_sub(cur.p[2], cur.p[0], v);
+        v_cross(u, v, n);
         for (int j = 0; j < np && cur.n; j++) {
             int on = 1;
             for (int k = 0; k < cur.n && on; k++)
-                on = fabs(dot(pl[j].n, cur.p[k]) - pl[j].d) <= tol;
+                on = fabs(v_dot(pl[j].n, cur.p[k]) - pl[j].d) <= tol;
             if (on) {
-                if (!(dot(pl[j].n, n) > 0 ? same_in : opposite_in)) {
+                if (!(v_dot(pl[j].n, n) > 0 ? same_in : opposite_in)) {
                     if (!want_in)
                         add_poly(r, &cur, face0 + s->faces[t], reverse, tol);
                     cur.n = 0;
@@ -2070,8 +2062,8 @@ UPCAST(CATPoint)
 EXPORT void *FN(CATGeoFactory_CreateLine__SWIG_1)(Factory *f, MathV3 *a, MathV3 *b)
 {
     double d[3];
-    sub(b->v, a->v, d);
-    double l = sqrt(dot(d, d));
+    v_sub(b->v, a->v, d);
+    double l = sqrt(v_dot(d, d));
     if (l <= f->resolution) {
         stub_raise_caterror("the two points of a line are the same", "GeoFactoryNullLine_ERR");
         return NULL;

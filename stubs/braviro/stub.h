@@ -123,6 +123,16 @@ typedef struct { Obj h; double o[3], d[3]; } MathLine;       /* an origin and a 
 typedef struct { Obj h; double o[3], u[3], v[3]; } MathPlane; /* an origin, two orthonormal directions */
 typedef struct { Obj h; int rows, cols; double *p; } MathGrid; /* x, y, z by rows of columns */
 
+/* 3D vector arithmetic on x, y, z arrays. */
+static inline void v_sub(const double *a, const double *b, double *r) { for (int i = 0; i < 3; i++) r[i] = a[i] - b[i]; }
+static inline double v_dot(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
+static inline void v_cross(const double *a, const double *b, double *r)
+{
+    r[0] = a[1] * b[2] - a[2] * b[1];
+    r[1] = a[2] * b[0] - a[0] * b[2];
+    r[2] = a[0] * b[1] - a[1] * b[0];
+}
+
 MathV3 *math_v3(const char *kind, double x, double y, double z);
 MathBox *math_box(void);
 void transfo_apply(const MathTransfo *t, const double in[3], double out[3]);

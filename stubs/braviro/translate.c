@@ -1200,18 +1200,16 @@ static void placement(const Model *m, int a, double r[9], double o[3])
     coords(m, m->inst[a].args, 1, o);
     coords(m, m->inst[a].args, 2, z);
     coords(m, m->inst[a].args, 3, x);
-    n = sqrt(z[0] * z[0] + z[1] * z[1] + z[2] * z[2]);
+    n = sqrt(v_dot(z, z));
     for (int i = 0; i < 3; i++)
         z[i] /= n;
-    d = x[0] * z[0] + x[1] * z[1] + x[2] * z[2];
+    d = v_dot(x, z);
     for (int i = 0; i < 3; i++)
         x[i] -= d * z[i];
-    n = sqrt(x[0] * x[0] + x[1] * x[1] + x[2] * x[2]);
+    n = sqrt(v_dot(x, x));
     for (int i = 0; i < 3; i++)
         x[i] /= n;
-    y[0] = z[1] * x[2] - z[2] * x[1];
-    y[1] = z[2] * x[0] - z[0] * x[2];
-    y[2] = z[0] * x[1] - z[1] * x[0];
+    v_cross(z, x, y);
     for (int i = 0; i < 3; i++)
         r[3 * i] = x[i], r[3 * i + 1] = y[i], r[3 * i + 2] = z[i];
 }
