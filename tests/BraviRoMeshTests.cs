@@ -57,13 +57,35 @@ public class BraviRoMeshTests
 		using CATMathPoint above = new CATMathPoint(0.5, 1, 10);
 		using CATMathVector down = new CATMathVector(0, 0, -1);
 		using (PointOnTriangleContainer hits = Globals.RayFire(part, above, down, true))
-			Assert.Equal(2, hits.Size());
+		using (PointOnTriangleContainer.Iterator each = hits.begin()) {
+			double[] z = new double[hits.Size()];
+			for (int i = 0; i < z.Length; i++, each.operator_plus_plus()) {
+				using PointOnTriangleContainer.Data d = each.Get();
+				using CATMathPoint p = d.GetHitPoint();
+				z[i] = p.GetZ();
+			}
+			Assert.Equal(new[] { 4.0, 0 }, z);
+		}
 		using PointOnTriangleContainer first = Globals.RayFire(part, above, down);
 		Assert.Equal(1, first.Size());
 		using PointOnTriangleContainer.Iterator at = first.begin();
 		using PointOnTriangleContainer.Data hit = at.Get();
 		using CATMathPoint point = hit.GetHitPoint();
 		Assert.Equal(new[] { 0.5, 1, 4 }, new[] { point.GetX(), point.GetY(), point.GetZ() });
+
+		// The closed box becomes a solid of the modeller, and that solid a mesh of the part again.
+		using Session s = new Session();
+		CATBody solid;
+		using (CGMModificationResult made = part.CreateAllBodies(s.Container.GetPart()))
+			solid = made.GetResultBody();
+		using (CATICGMDynMassProperties3D mass = Globals.CATCGMDynCreateMassProperties3D(s.TopData, solid))
+			Assert.Equal(24, mass.GetVolume(), 9);
+		using CATBodyToMeshAdapter adapter = new CATBodyToMeshAdapter(part, solid);
+		using Mesh back = adapter.GetMesh();
+		Assert.Equal(52, back.GetArea(), 9);
+		using (BarContainer free = back.IsWatertight())
+			Assert.Equal(0, free.Size());
+		Assert.Equal(2, part.Size());
 	}
 
 	[Fact]

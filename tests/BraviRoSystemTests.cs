@@ -53,6 +53,15 @@ public class BraviRoSystemTests
 				CATErrorException error = Assert.Throws<CATErrorException>(() => cuboid.Run());
 				Assert.True(Globals.SPAIsInterruptError(error));
 				Assert.Equal((3, 3, 5), (begun, ended, progress.Count));
+
+				// The operator's own interrupt function is asked too, with the progress at the start.
+				interrupt = false;
+				List<(int, int)> asked = new List<(int, int)>();
+				pfCATCGMInterruptFunction stop = (value, range) => { asked.Add((value, range)); return true; };
+				new CATCGMOperator(CATICGMOperator.getCPtr(cuboid).Handle, false).EnableInterrupt(stop);
+				Assert.True(Globals.SPAIsInterruptError(Assert.Throws<CATErrorException>(() => cuboid.Run())));
+				Assert.Equal(new[] { (0, 100) }, asked);
+				GC.KeepAlive(stop);
 			}
 
 			using (SPAPlayBackLog log = new SPAPlayBackLog(file))
@@ -60,7 +69,7 @@ public class BraviRoSystemTests
 			using (CGMPlayBackEntry first = new CGMPlayBackEntry())
 			{
 				log.GetRelevantLogEntryNames(names);
-				Assert.Equal(2, names.Size());
+				Assert.Equal(3, names.Size());
 				string name = null;
 				names[2].ConvertToString(ref name);
 				Assert.Equal("CATICGMSolidCuboid", name);

@@ -1,7 +1,8 @@
 /* Stand-in (see stub.h): meshes and point clouds.
    - Mesh processing on a Part (CGMCompPoly): a Part holds triangle meshes built from a MeshBuffer; the
      queries (area, box, free edges, hole boundaries, rays) are computed from their triangles, and
-     FillHoles closes each hole by a fan of triangles over its boundary loop.
+     FillHoles closes each hole by a fan of triangles over its boundary loop. Its meshes become bodies of
+     a CGMPart (modeller.c), and a body's triangles a mesh again.
    - Meshing (CGMCompMesherBridge, CGMMeshSimCore): the surface mesher splits a body's triangles evenly
      until no edge is longer than its MaxEdgeLength; the volume mesher fills a closed surface mesh with
      tetrahedra fanned from its centroid; a mesh is streamed to a small text file and read back.
@@ -439,6 +440,15 @@ EXPORT void *FN(PointOnTriangleContainer_Iterator_Get)(HitIterator *i)
     mesh_ref(d->hit.m);
     return d;
 }
+/* ++ steps the iterator itself on to the next point, up to just past the last. */
+EXPORT void *FN(PointOnTriangleContainer_Iterator_operator_plus_plus)(HitIterator *i)
+{
+    if (i->pos >= i->of->n)
+        stub_raise("the iterator is past the last point");
+    else
+        i->pos++;
+    return i;
+}
 EXPORT void *FN(PointOnTriangleContainer_Data_GetHitPoint)(HitData *d)
 {
     return math_v3("CATMathPoint", d->hit.p[0], d->hit.p[1], d->hit.p[2]);
@@ -598,6 +608,72 @@ static MeshData *fill_holes(PolyOperator *op, MeshData *in)
 
 EXPORT void *FN(FillHoles_Create)(void *mesh) { return operator_new("FillHoles", mesh, fill_holes); }
 UPCAST(FillHoles)
+
+/* ---- meshes to bodies of a CGMPart and back ---------------------------------------------------------- */
+
+void *FN(CGMPart_GetFactory)(void *part);              /* modeller.c */
+void *FN(CGMPart_Add__SWIG_1)(void *part, PtrList *l); /* modeller.c */
+
+/* Each mesh of the part becomes a body of the CGMPart, one face a triangle: a solid when every edge
+   joins two triangles, else a skin. The result holds the new bodies. */
+EXPORT void *FN(Part_CreateAllBodies__SWIG_1)(Meshes *p, void *cgm)
+{
+    if (!obj_is(cgm, "CGMPart")) {
+        stub_raise_argument("a CGMPart is expected", "ioPart");
+        return NULL;
+    }
+    PtrList *made = ptrlist_new();
+    for (int i = 0; i < p->list.n; i++) {
+        MeshData *m = p->list.m[i];
+        int ne, closed = 1;
+        Edge *e = mesh_edges(m, &ne);
+        for (int k = 0; k < ne; k++)
+            closed &= e[k].uses == 2;
+        free(e);
+        Body *b = body_new(FN(CGMPart_GetFactory)(cgm), closed ? 3 : 2);
+        for (int n = 0; n < m->nodes; n++)
+            body_node(b, m->xyz[3 * n], m->xyz[3 * n + 1], m->xyz[3 * n + 2]);
+        for (int t = 0; t < m->tris; t++)
+            body_tri(b, m->tri[3 * t], m->tri[3 * t + 1], m->tri[3 * t + 2], t);
+        ptrlist_add(made, b);
+    }
+    void *r = FN(CGMPart_Add__SWIG_1)(cgm, made);
+    obj_free(made);
+    return r;
+}
+
+/* From a body to a mesh: the body's triangles become a mesh of the part when first asked for. */
+typedef struct { Obj obj; Meshes *part; Body *body; MeshData *m; } BodyToMesh;
+
+static void adapter_destroy(Obj *o) { obj_release(((BodyToMesh *)o)->m); }
+
+EXPORT void *FN(new_CATBodyToMeshAdapter)(Meshes *p, Body *b)
+{
+    if (!obj_is(p, "Part") || !obj_is(b, "CATBody") || b->ntris == 0) {
+        stub_raise_argument("a Part and a body with faces are expected", obj_is(p, "Part") ? "iBody" : "iPart");
+        return NULL;
+    }
+    BodyToMesh *a = obj_new(sizeof(BodyToMesh), "CATBodyToMeshAdapter");
+    a->obj.destroy = adapter_destroy;
+    a->part = p;
+    a->body = b;
+    return a;
+}
+DELETE(CATBodyToMeshAdapter)
+
+EXPORT void *FN(CATBodyToMeshAdapter_GetMesh__SWIG_1)(BodyToMesh *a)
+{
+    if (!a->m) {
+        const Body *b = a->body;
+        a->m = mesh_new();
+        for (int n = 0; n < b->nnodes; n++)
+            mesh_add_node(a->m, b->nodes[3 * n], b->nodes[3 * n + 1], b->nodes[3 * n + 2]);
+        for (int t = 0; t < b->ntris; t++)
+            mesh_add_tri(a->m, b->tris[3 * t], b->tris[3 * t + 1], b->tris[3 * t + 2]);
+        list_add(&a->part->list, a->m);
+    }
+    return handle_new("Mesh", a->m);
+}
 
 /* ---- meshing: the surface mesher on a body, the volume mesher, mesh files ---------------------------- */
 
@@ -988,6 +1064,7 @@ EXPORT void *FN(CGMPointCloud_sptr_GetBox)(CloudPtr *p)
     Cloud *c = cloud_of(p);
     return c ? points_box(c->xyz, c->n) : NULL;
 }
+EXPORT void *FN(CGMPointCloud_const_sptr_GetBox)(CloudPtr *p) { return FN(CGMPointCloud_sptr_GetBox)(p); }
 
 /* Filters: a box keeps the points inside it or on its sides. */
 typedef struct { Obj obj; double lo[3], hi[3]; } FilterBox;

@@ -20,6 +20,7 @@ struct Obj {
     const char *kind;       /* the class it was made as */
     void (*destroy)(Obj *); /* frees what it owns beside itself, or NULL */
     int (*run)(Obj *);      /* what Run does for an operator, or NULL */
+    int (*interrupt)(int, int); /* an operator's own interrupt function (EnableInterrupt), or NULL */
     int refs;
 };
 
@@ -49,8 +50,9 @@ void *stub_unicode_string(const char *utf8);
 void *stub_wstring(const char *utf8);
 void *stub_catstring(const char *s);
 /* An operator's Run: calls the operation-begin hook, logs the run for playback, announces progress,
-   asks the interrupt hook (an interrupted run raises CATError MathInterruptedOperator_ERR_110 and
-   returns 1 without running), runs o->run, announces its end; the end hook last. */
+   asks the interrupt hook and the operator's own function (an interrupted run raises CATError
+   MathInterruptedOperator_ERR_110 and returns 1 without running), runs o->run, announces its end;
+   the end hook last. */
 int stub_run(void *op);
 
 /* modeller (issue 10): the session and the shapes that the modeller's operators make and read.

@@ -1,8 +1,8 @@
 /* Stand-in (see stub.h): the system layer. Strings (a CATUnicodeString holds UTF-16, a
    BriveLorWString UTF-8 as translate.c makes it, a CATString bytes; they convert through code
    points), units, CATTime, environment values, library loading (dlopen/dlsym), the progress,
-   interrupt and operation-begin/end hooks that an operator run calls, playback logging and the
-   deprecated-functionality switch.
+   interrupt (global, and an operator's own) and operation-begin/end hooks that an operator run
+   calls, the log-abend callback, playback logging and the deprecated-functionality switch.
 
    Units are ints (the BriveLor*UnitType enums name none): each kind numbers its units from 0 in the
    order of its table below, the stand-in's own choice. A length's scaling factor from one unit to
@@ -400,6 +400,26 @@ EXPORT void *FN(SPAGetOperationBeginCallBackFunction)(void) { return operation_b
 EXPORT void FN(SPASetOperationEndCallBackFunction)(void (*f)(void)) { operation_end = f; }
 EXPORT void *FN(SPAGetOperationEndCallBackFunction)(void) { return operation_end; }
 
+/* An operator's own interrupt function, asked with the progress when its run starts. */
+UPCAST(CATCGMOperator)
+EXPORT void FN(CATCGMOperator_EnableInterrupt)(Obj *op, int (*f)(int, int))
+{
+    if (!op || !op->run)
+        stub_raise_argument("this operator cannot run here", "ipInterruptFunction");
+    else
+        op->interrupt = f;
+}
+
+/* The abend callback is kept; setting one hands back the one before. */
+static int (*log_abend)(int, int, void *);
+
+EXPORT void *FN(CATSysSetLogAbendCallback)(int (*f)(int, int, void *))
+{
+    void *before = log_abend;
+    log_abend = f;
+    return before;
+}
+
 /* Playback: while enabled, each run is written to the log file of the latest logger made. */
 
 #define PLAYBACK_EXTENSION ".playback"
@@ -430,7 +450,7 @@ int stub_run(void *p)
     playback_note(MODELING_EVENT, op->kind);
     if (announce_progress)
         announce_progress(0, 100);
-    if (interrupt_requested && interrupt_requested()) {
+    if ((interrupt_requested && interrupt_requested()) || (op->interrupt && op->interrupt(0, 100))) {
         stub_raise_caterror("The operation was interrupted", "MathInterruptedOperator_ERR_110");
         status = 1;
     } else {
