@@ -279,6 +279,15 @@ public class BraviRoTranslationTests : IDisposable
 		using BriveLorCGMContainerExporter exporter = new BriveLorCGMContainerExporter();
 		exporter.ExportWithPolicy(policy, container, W(path));
 		Assert.Contains("FILE_SCHEMA(('CONFIG_CONTROL_DESIGN'));", File.ReadAllLines(path));
+		// the same container as part data, to the container exporter and to the generic one: the same file
+		using BriveLorCGMOutputPart part = new BriveLorCGMOutputPart();
+		part.SetContainer(container);
+		exporter.ExportWithPartData(policy, part, W(Path.Combine(dir, "part.step")));
+		new BriveLorPartExporter().ExportWithPolicy(policy, part, W(Path.Combine(dir, "generic.step")));
+		string[] Data(string file) => File.ReadAllLines(Path.Combine(dir, file)).Where(line => !line.StartsWith("FILE_NAME(")).ToArray();
+		Assert.Equal(Data(path), Data("part.step"));
+		Assert.Equal(Data(path), Data("generic.step"));
+		Assert.Throws<ArgumentException>(() => exporter.ExportWithPartData(policy, new BriveLorCGMOutputPart(), W(Path.Combine(dir, "none.step"))));
 
 		using BriveLorDocument doc = new BriveLorDocument(W(path));
 		BriveLorEntityIter entities = new BriveLorDocumentDataImporter().ImportWithPolicy(policy, doc).GetOccurrenceEntityIterator();
@@ -353,5 +362,16 @@ public class BraviRoTranslationTests : IDisposable
 			ready.Add($"{input.GetReferenceFromId((int)token.GetRefID()).GetReferenceName()} {(int)token.GetImportedRepresentation()} {token.GetPolicy().GetPolicyName()}");
 		// the bell's file is missing, the wheel is no part
 		Assert.Equal(new[] { "Rim 1 CAD", "Rim 2 CAD", "Rim 1 CAM", "Rim 2 CAM" }, ready);
+
+		// the simple spooler hands out the structure's parts from the same list, once
+		BriveLorMultiProcessSpooler simple = BriveLorMultiProcessSpooler.CreateBriveLorMultiProcessSpooler(input);
+		uint id = 0;
+		Assert.Throws<ApplicationException>(() => simple.HasDataAvailableFor(ref id));
+		Assert.True(simple.InitiateConversionWithPolicy(BriveLorPolicyFactory.BuildPolicyForCAM(), (BriveLorRep)2));
+		List<string> parts = new List<string>();
+		while (!simple.IsComplete())
+			if (simple.HasDataAvailableFor(ref id))
+				parts.Add(input.GetReferenceFromId((int)id).GetReferenceName().ToString());
+		Assert.Equal(new[] { "Rim" }, parts);
 	}
 }

@@ -514,6 +514,8 @@ typedef struct {
     Container *container;    /* the bodies of the import, made when first imported */
     Body **bodies;
     int *solids, nbodies;    /* the instance of each body */
+    double shift[3];         /* how far the import moved the bodies (J7) */
+    char *log;               /* the import's log file, or NULL */
 } Model;
 
 Container *FN(CreateCGMContainer__SWIG_1)(void); /* modeller.c */
@@ -526,6 +528,7 @@ static void model_destroy(Obj *o)
     free(m->inst);
     free(m->bodies);
     free(m->solids);
+    free(m->log);
     obj_release(m->container);
 }
 
@@ -726,6 +729,8 @@ static Model *model_read(const char *path)
     return m;
 }
 
+static void import_report(Model *m); /* J7 */
+
 /* Makes the bodies of the file in a container of their own: a FACE is a fan of triangles. */
 static void model_import(Model *m)
 {
@@ -751,6 +756,7 @@ static void model_import(Model *m)
         }
     }
     free(faces);
+    import_report(m);
 }
 
 /* What is handed out from a model (a document, an import result, an iterator over some of its
@@ -906,6 +912,10 @@ EXPORT void *FN(BriveLorVisualizationImporter_ImportWithPolicy)(void *imp, void 
         return stub_raise_argument("not a part document", "iDoc"), NULL;
     return handle(doc->m, "BriveLorVisuImportResult", -1);
 }
+EXPORT void *FN(BriveLorVisualizationImporter_Import)(void *imp, Handle *doc)
+{
+    return FN(BriveLorVisualizationImporter_ImportWithPolicy)(imp, NULL, doc);
+}
 EXPORT void *FN(BriveLorVisuImportResult_GetVisualizationData)(Handle *r) { return handle(r->m, "BriveLorVisuData", -1); }
 EXPORT void *FN(BriveLorVisuData_GetSceneIterator)(Handle *v) { return iter_bodies(v->m, "BriveLorVisuNodeIter"); }
 EXPORT void *FN(BriveLorVisuNode_GetMesh)(Handle *n) { return handle(n->m, "BriveLorVisuMesh", n->item); }
@@ -926,24 +936,125 @@ EXPORT void FN(BriveLorVisuFace_GetVerticesCopy)(Handle *f, float *out)
     for (int i = 0; i < 3 * n; i++)
         out[i] = (float)pts[i / 3][i % 3];
 }
-/* The polygon's normal (Newell's), at each vertex. */
-EXPORT void FN(BriveLorVisuFace_GetNormalsCopy)(Handle *f, float *out)
+/* A polygon's unit normal (Newell's), or 0 when it has no area. */
+static void polygon_normal(double (*pts)[3], int n, double nv[3])
 {
-    double pts[MAXLOOP][3], nv[3] = {0, 0, 0}, len;
-    int n = face_points(f->m, f->item, pts);
+    double len;
+    nv[0] = nv[1] = nv[2] = 0;
     for (int i = 0; i < n; i++) {
         const double *a = pts[i], *b = pts[(i + 1) % n];
         nv[0] += (a[1] - b[1]) * (a[2] + b[2]);
         nv[1] += (a[2] - b[2]) * (a[0] + b[0]);
         nv[2] += (a[0] - b[0]) * (a[1] + b[1]);
     }
-    len = sqrt(nv[0] * nv[0] + nv[1] * nv[1] + nv[2] * nv[2]);
+    len = sqrt(v_dot(nv, nv));
+    for (int i = 0; i < 3; i++)
+        nv[i] = len > 0 ? nv[i] / len : 0;
+}
+
+/* The polygon's normal, at each vertex. */
+EXPORT void FN(BriveLorVisuFace_GetNormalsCopy)(Handle *f, float *out)
+{
+    double pts[MAXLOOP][3], nv[3];
+    int n = face_points(f->m, f->item, pts);
+    polygon_normal(pts, n, nv);
     for (int i = 0; i < 3 * n; i++)
-        out[i] = len > 0 ? (float)(nv[i % 3] / len) : 0;
+        out[i] = (float)nv[i % 3];
+}
+
+/* A face has one UV set, unnamed: its vertices laid flat in its plane (u along its first edge, v
+   the normal's turn of u), each scaled to 0..1 over the face. Other sets have no UVs. */
+static int face_uvs(Handle *f, void *set, float *out)
+{
+    double pts[MAXLOOP][3], nv[3], u[3], v[3], d[3], o[3], lo[2] = {0, 0}, hi[2] = {0, 0}, len;
+    int n = *text(set) ? 0 : face_points(f->m, f->item, pts);
+    if (n < 2)
+        return 0;
+    polygon_normal(pts, n, nv);
+    v_sub(pts[1], pts[0], u);
+    len = v_dot(u, nv);
+    for (int i = 0; i < 3; i++)
+        u[i] -= len * nv[i];
+    len = sqrt(v_dot(u, u));
+    for (int i = 0; i < 3; i++)
+        u[i] = len > 0 ? u[i] / len : 0;
+    v_cross(nv, u, v);
+    memcpy(o, pts[0], sizeof o);
+    for (int i = 0; i < n; i++) {
+        v_sub(pts[i], o, d);
+        pts[i][0] = v_dot(d, u);
+        pts[i][1] = v_dot(d, v);
+        for (int k = 0; k < 2; k++) {
+            lo[k] = fmin(lo[k], pts[i][k]);
+            hi[k] = fmax(hi[k], pts[i][k]);
+        }
+    }
+    for (int i = 0; out && i < 2 * n; i++)
+        out[i] = hi[i % 2] > lo[i % 2] ? (float)((pts[i / 2][i % 2] - lo[i % 2]) / (hi[i % 2] - lo[i % 2])) : 0;
+    return n;
+}
+EXPORT int FN(BriveLorVisuFace_GetNumberOfTextureUVs)(Handle *f, void *set) { return face_uvs(f, set, NULL); }
+EXPORT void FN(BriveLorVisuFace_GetTextureUVsCopy)(Handle *f, float *out, void *set) { face_uvs(f, set, out); }
+
+/* A face is one polygon: the fan of its vertices, in order. */
+UPCAST(BriveLorVisuPolygon)
+ITER(BriveLorVisuPolygonIter, BriveLorVisuPolygon) COUNT(BriveLorVisuPolygonIter)
+enum { POLYGON_TRIFAN = 3 };
+EXPORT void *FN(BriveLorVisuFace_GetPolygonIterator)(Handle *f) { return iter(f->m, "BriveLorVisuPolygonIter", &f->item, 1); }
+EXPORT int FN(BriveLorVisuPolygon_GetType)(Handle *p, int *type) { return *type = POLYGON_TRIFAN, 1; }
+EXPORT int FN(BriveLorVisuPolygon_GetNumberOfPolygonWithIndices)(Handle *p) { return FN(BriveLorVisuFace_GetNumberOfVertices)(p); }
+EXPORT void FN(BriveLorVisuPolygon_GetPolygonWithIndicesCopy)(Handle *p, int *out)
+{
+    for (int i = 0, n = FN(BriveLorVisuFace_GetNumberOfVertices)(p); i < n; i++)
+        out[i] = i;
 }
 
 /* ---- J7 the part's data: PMI (DRAUGHTING_MODEL sets, ...ANNOTATION...OCCURRENCEs), layers
    (PRESENTATION_LAYER_ASSIGNMENT), holes (ROUND_HOLE), and each entity's original instance ---- */
+
+/* The import moves a part that reaches beyond the modeller's working space (1e8 resolutions from
+   the origin) so that its box is centred on the origin; then it writes its log, <file>.log beside
+   the file: each body with its kind, faces and box, and the move. */
+#define WORKSPACE 1e8
+
+static void import_report(Model *m)
+{
+    double lo[3] = {HUGE_VAL, HUGE_VAL, HUGE_VAL}, hi[3] = {-HUGE_VAL, -HUGE_VAL, -HUGE_VAL}, blo[3], bhi[3], far = 0;
+    char *name = malloc(strlen(m->path) + 5);
+    FILE *f;
+    for (int b = 0; b < m->nbodies; b++) {
+        body_box(m->bodies[b], blo, bhi);
+        for (int i = 0; i < 3; i++)
+            lo[i] = fmin(lo[i], blo[i]), hi[i] = fmax(hi[i], bhi[i]);
+    }
+    for (int i = 0; i < 3; i++)
+        far = hi[i] >= lo[i] ? fmax(far, fmax(-lo[i], hi[i])) : far;
+    for (int i = 0; i < 3 && far > WORKSPACE * m->container->factory->resolution; i++)
+        m->shift[i] = -(lo[i] + hi[i]) / 2;
+    for (int b = 0; b < m->nbodies; b++)
+        for (int n = 0; n < 3 * m->bodies[b]->nnodes; n++)
+            m->bodies[b]->nodes[n] += m->shift[n % 3];
+    sprintf(name, "%s.log", m->path);
+    if (!(f = fopen(name, "w"))) {
+        free(name);
+        return;
+    }
+    fprintf(f, "%s: %d bodies\n", m->path, m->nbodies);
+    for (int b = 0; b < m->nbodies; b++) {
+        const Body *body = m->bodies[b];
+        int faces = 0;
+        for (int t = 0; t < body->ntris; t++)
+            faces = body->faces[t] >= faces ? body->faces[t] + 1 : faces;
+        body_box(body, blo, bhi);
+        fprintf(f, "#%d %s '%s': %d faces, box (%g, %g, %g) (%g, %g, %g)\n", m->inst[m->solids[b]].id,
+                m->inst[m->solids[b]].type, body->name, faces, blo[0], blo[1], blo[2], bhi[0], bhi[1], bhi[2]);
+    }
+    fprintf(f, "shift (%g, %g, %g)\n", m->shift[0], m->shift[1], m->shift[2]);
+    if (!fclose(f))
+        m->log = name;
+    else
+        free(name);
+}
 
 static int annotations(const Model *m)
 {
@@ -978,6 +1089,14 @@ EXPORT void *FN(BriveLorPartImportResult_GetPMIData)(Handle *r) { return handle(
 EXPORT void *FN(BriveLorPartImportResult_GetMiscData)(Handle *r) { return handle(r->m, "BriveLorMiscData", -1); }
 EXPORT void *FN(BriveLorPartImportResult_GetManufacturingData)(Handle *r) { return handle(r->m, "BriveLorMfgData", -1); }
 EXPORT void *FN(BriveLorPartImportResult_GetMappingData)(Handle *r) { return handle(r->m, "BriveLorMappingData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetEntityData)(Handle *r) { return handle(r->m, "BriveLorEntityData", -1); }
+EXPORT void *FN(BriveLorPartImportResult_GetLogFilePath)(Handle *r) { return wstr(r->m->log); }
+EXPORT int FN(BriveLorPartImportResult_GetShiftTranslation)(Handle *r, double *x, double *y, double *z)
+{
+    const double *d = r->m->shift;
+    *x = d[0], *y = d[1], *z = d[2];
+    return d[0] != 0 || d[1] != 0 || d[2] != 0;
+}
 EXPORT int FN(BriveLorPMIData_GetAnnotationTotalCount)(Handle *p) { return annotations(p->m); }
 EXPORT void *FN(BriveLorPMIData_GetSetIterator)(Handle *p)
 {
@@ -1144,6 +1263,43 @@ EXPORT void *FN(BriveLorCGMContainerExporter_ExportWithPolicy)(void *exp, void *
     return export_container(policy, c, text(path));
 }
 
+/* An output part: the container whose bodies it gives, held. */
+typedef struct { Obj h; Container *container; } OutPart;
+
+static void outpart_destroy(Obj *o) { obj_release(((OutPart *)o)->container); }
+
+static void *export_part(const void *policy, const OutPart *p, const char *path)
+{
+    if (!is_a(p, "BriveLorCGMOutputPart"))
+        return stub_raise_argument("not a CGM output part", "iPartData"), NULL;
+    if (!p->container)
+        return stub_raise_argument("the output part has no container", "iPartData"), NULL;
+    return export_container(policy, p->container, path);
+}
+
+UPCAST(BriveLorCGMOutputPart) UPCAST(BriveLorOutputPart)
+EXPORT void *FN(new_BriveLorCGMOutputPart__SWIG_0)(void)
+{
+    OutPart *p = obj_new(sizeof(OutPart), "BriveLorCGMOutputPart");
+    p->h.destroy = outpart_destroy;
+    return p;
+}
+EXPORT void FN(BriveLorCGMOutputPart_SetContainer)(OutPart *p, Container *c)
+{
+    hold(c);
+    obj_release(p->container);
+    p->container = c;
+}
+EXPORT void *FN(BriveLorCGMContainerExporter_ExportWithPartData)(void *exp, void *policy, OutPart *p, void *path)
+{
+    return export_part(policy, p, text(path));
+}
+EXPORT void *FN(new_BriveLorPartExporter)(void) { return converter("BriveLorPartExporter"); }
+EXPORT void *FN(BriveLorPartExporter_ExportWithPolicy)(void *exp, void *policy, OutPart *p, void *path)
+{
+    return export_part(policy, p, text(path));
+}
+
 /* J4: the input structure, read from an assembly file. Its product is the first PRODUCT_DEFINITION
    that no NEXT_ASSEMBLY_USAGE_OCCURRENCE places; the instances placed under it are its roots, and
    each definition placed under them is a reference, met once. A reference under which nothing is
@@ -1161,12 +1317,14 @@ typedef struct {
     PSInst *insts;
     int *pds;         /* the product definition of each reference */
     int nrefs, ninsts;
+    Obj *spooler;     /* its simple spooler (J8), made when first asked for */
 } InPS;
 
 static void psref_free(PSRef *r) { free(r->name); free(r->file); free(r->kids); }
 
 static void inps_clear(InPS *p)
 {
+    Obj *spooler = p->spooler;
     psref_free(&p->top);
     for (int i = 0; i < p->nrefs; i++)
         psref_free(&p->refs[i]);
@@ -1177,9 +1335,14 @@ static void inps_clear(InPS *p)
     free(p->pds);
     obj_release(p->m);
     memset((char *)p + sizeof(Obj), 0, sizeof(InPS) - sizeof(Obj));
+    p->spooler = spooler;
 }
 
-static void inps_destroy(Obj *o) { inps_clear((InPS *)o); }
+static void inps_destroy(Obj *o)
+{
+    obj_free(((InPS *)o)->spooler);
+    inps_clear((InPS *)o);
+}
 
 /* The three numbers of the CARTESIAN_POINT or DIRECTION that argument i refers to, if any. */
 static void coords(const Model *m, const char *args, int i, double v[3])
@@ -1770,28 +1933,103 @@ EXPORT int FN(BriveLorMultiProcessSpoolerEx_InitiateConversion)(Spooler *s)
     s->next = 0;
     return 1;
 }
-static int wait_next(Spooler *s, Token *t)
+/* The next part to hand out and its representation type, or NULL; take: the spooler moves past it. */
+static const BatchPart *spool_next(Spooler *s, int *rep, int take)
 {
     Batch *b = s->batch;
+    for (int k = s->next; k < s->n * b->nreps; k++) {
+        const BatchPart *part = &s->todo[k / b->nreps];
+        if (part->ref >= b->input->nrefs || !readable(b->input->refs[part->ref].file))
+            continue;
+        *rep = b->reps[k % b->nreps];
+        s->next = take ? k + 1 : s->next;
+        return part;
+    }
+    s->next = take ? s->n * b->nreps : s->next;
+    return NULL;
+}
+static int wait_next(Spooler *s, Token *t)
+{
+    const BatchPart *part;
+    int rep;
     if (!s->started)
         return stub_raise("the conversion was not initiated"), NO_MORE_DATA;
     if (!t)
         return stub_raise_argument("no token", "oRefToken"), NO_MORE_DATA;
-    while (s->next < s->n * b->nreps) {
-        const BatchPart *part = &s->todo[s->next / b->nreps];
-        int rep = b->reps[s->next++ % b->nreps];
-        if (part->ref >= b->input->nrefs || !readable(b->input->refs[part->ref].file))
-            continue;
-        obj_release(t->policy);
-        t->policy = hold(part->policy);
-        t->ref = part->ref + 1;
-        t->rep = rep;
-        return REFERENCE_READY;
-    }
-    return NO_MORE_DATA;
+    if (!(part = spool_next(s, &rep, 1)))
+        return NO_MORE_DATA;
+    obj_release(t->policy);
+    t->policy = hold(part->policy);
+    t->ref = part->ref + 1;
+    t->rep = rep;
+    return REFERENCE_READY;
 }
 EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_0)(Spooler *s, Token *t, int ms) { return wait_next(s, t); }
 EXPORT int FN(BriveLorMultiProcessSpoolerEx_WaitForNextAvailableReference__SWIG_1)(Spooler *s, Token *t) { return wait_next(s, t); }
+
+/* The simple spooler: the structure's own, over a batch of the structure's parts with one policy and
+   one representation type. It frees its batch, which does not hold the structure that holds them. */
+static void simple_destroy(Obj *o)
+{
+    Spooler *s = (Spooler *)o;
+    s->batch->input = NULL;
+    obj_free(s->batch);
+    spooler_destroy(o);
+}
+
+static int simple_start(Spooler *s, Policy *policy, int rep)
+{
+    Batch *b = s->batch;
+    obj_release(b->policy);
+    b->policy = policy ? FN(new_BriveLorPolicy__SWIG_1)(policy) : NULL;
+    b->reps[0] = rep;
+    b->nreps = 1;
+    return FN(BriveLorMultiProcessSpoolerEx_InitiateConversion)(s);
+}
+
+UPCAST(BriveLorMultiProcessSpooler)
+EXPORT void *FN(BriveLorMultiProcessSpooler_CreateBriveLorMultiProcessSpooler)(InPS *p)
+{
+    Spooler *s;
+    if (!p)
+        return stub_raise_argument("no input structure", "iProdStruct"), NULL;
+    if (!p->spooler) {
+        s = obj_new(sizeof(Spooler), "BriveLorMultiProcessSpooler");
+        s->h.destroy = simple_destroy;
+        s->batch = obj_new(sizeof(Batch), "BriveLorMultiProcessBatchDefinition");
+        s->batch->h.destroy = batch_destroy;
+        s->batch->input = p;
+        s->batch->procs = 1;
+        p->spooler = &s->h;
+    }
+    return p->spooler;
+}
+EXPORT int FN(BriveLorMultiProcessSpooler_InitiateConversion__SWIG_0)(Spooler *s, int rep) { return simple_start(s, NULL, rep); }
+EXPORT int FN(BriveLorMultiProcessSpooler_InitiateConversion__SWIG_1)(Spooler *s) { return simple_start(s, NULL, 0); }
+EXPORT int FN(BriveLorMultiProcessSpooler_InitiateConversionWithPolicy__SWIG_0)(Spooler *s, Policy *p, int rep)
+{
+    return simple_start(s, p, rep);
+}
+EXPORT int FN(BriveLorMultiProcessSpooler_InitiateConversionWithPolicy__SWIG_1)(Spooler *s, Policy *p) { return simple_start(s, p, 0); }
+EXPORT int FN(BriveLorMultiProcessSpooler_GetActiveRepresentation)(Spooler *s) { return s->batch->reps[0]; }
+/* The next part ready: its reference's id. */
+EXPORT int FN(BriveLorMultiProcessSpooler_HasDataAvailableFor)(Spooler *s, unsigned *id)
+{
+    const BatchPart *part;
+    int rep;
+    if (!s->started)
+        return stub_raise("the conversion was not initiated"), 0;
+    if (!(part = spool_next(s, &rep, 1)))
+        return 0;
+    *id = part->ref + 1;
+    return 1;
+}
+EXPORT int FN(BriveLorMultiProcessSpooler_IsComplete)(Spooler *s)
+{
+    int rep;
+    return s->started && !spool_next(s, &rep, 0);
+}
+
 EXPORT void *FN(new_BriveLorMultiProcessBatchDefinition_Token_t)(void)
 {
     Token *t = obj_new(sizeof(Token), "Token_t");
