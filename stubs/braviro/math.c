@@ -204,6 +204,23 @@ EXPORT void *FN(new_CATMathTransformation__SWIG_3)(MathV3 *v)
     memcpy(t->t, v->v, sizeof t->t);
     return t;
 }
+/* A mirror in the plane through o with normal n: x' = x - 2 ((x - o).k) k, k the unit normal. */
+EXPORT void *FN(new_CATMathTransformation__SWIG_4)(MathV3 *o, MathV3 *n)
+{
+    double len = sqrt(v_dot(n->v, n->v));
+    if (len == 0) {
+        stub_raise_caterror("the normal of a mirror plane is null", "MathNullVector_ERR");
+        return NULL;
+    }
+    double k[3] = { n->v[0] / len, n->v[1] / len, n->v[2] / len }, ok = v_dot(o->v, k);
+    MathTransfo *t = transfo_new();
+    for (int i = 0; i < 3; i++) {
+        for (int j = 0; j < 3; j++)
+            t->m[3 * i + j] -= 2 * k[i] * k[j];
+        t->t[i] = 2 * ok * k[i];
+    }
+    return t;
+}
 /* A rotation by an angle about a line (right hand round its vector). */
 EXPORT void *FN(new_CATMathTransformation__SWIG_7)(double a, MathLine *l)
 {
@@ -276,7 +293,81 @@ EXPORT int FN(CATMathTransformation_IsIsometry)(MathTransfo *t)
                 return 0;
     return 1;
 }
+/* Euler angles a1, a2, a3 of a rotation: its matrix is Rz(a1) Rx(a2) Rz(a3), a2 in [0, pi]; when a2
+   is 0 or pi only a1 - a3 or a1 + a3 counts, and a3 is 0. A matrix that is no rotation gives E_FAIL. */
+EXPORT unsigned FN(CATMathTransformation_GetEulerAngles)(MathTransfo *t, double *a1, double *a2, double *a3)
+{
+    const double *m = t->m;
+    double c[3];
+    v_cross(m, m + 3, c);
+    if (!FN(CATMathTransformation_IsIsometry)(t) || v_dot(c, m + 6) < 0)
+        return 0x80004005u;
+    *a2 = acos(fmax(-1, fmin(1, m[8])));
+    if (sin(*a2) > 1e-12) {
+        *a1 = atan2(m[2], -m[5]);
+        *a3 = atan2(m[6], m[7]);
+    } else {
+        *a1 = atan2(m[3], m[0]);
+        *a3 = 0;
+    }
+    return 0;
+}
 DELETE(CATMathTransformation)
+
+/* Axes: an origin and three orthonormal directions; the third is the first ^ the second. */
+typedef struct { Obj h; double o[3], d[3][3]; } MathAxis;
+
+static void *axis_new(const double *o, const double *i, const double *j)
+{
+    double u[3], w[3], n = sqrt(v_dot(i, i));
+    if (n == 0) {
+        stub_raise_caterror("the first direction of an axis is null", "MathNullVector_ERR");
+        return NULL;
+    }
+    for (int k = 0; k < 3; k++)
+        u[k] = i[k] / n;
+    for (int k = 0; k < 3; k++)
+        w[k] = j[k] - v_dot(j, u) * u[k];
+    n = sqrt(v_dot(w, w));
+    if (n <= 1e-12 * sqrt(v_dot(j, j))) {
+        stub_raise_caterror("the directions of an axis are parallel or null", "MathParallelVectors_ERR");
+        return NULL;
+    }
+    MathAxis *a = obj_new(sizeof(MathAxis), "CATMathAxis");
+    memcpy(a->o, o, sizeof a->o);
+    for (int k = 0; k < 3; k++)
+        a->d[0][k] = u[k], a->d[1][k] = w[k] / n;
+    v_cross(a->d[0], a->d[1], a->d[2]);
+    return a;
+}
+EXPORT void *FN(new_CATMathAxis__SWIG_0)(void)
+{
+    static const double o[3] = { 0, 0, 0 }, i[3] = { 1, 0, 0 }, j[3] = { 0, 1, 0 };
+    return axis_new(o, i, j);
+}
+EXPORT void *FN(new_CATMathAxis__SWIG_3)(MathV3 *o, MathV3 *i, MathV3 *j) { return axis_new(o->v, i->v, j->v); }
+EXPORT void *FN(CATMathAxis_GetOrigin__SWIG_1)(MathAxis *a) { return math_v3("CATMathPoint", a->o[0], a->o[1], a->o[2]); }
+#define AXIS_DIRECTION(name, k) \
+    EXPORT void *FN(CATMathAxis_##name##__SWIG_1)(MathAxis *a) { return math_v3("CATMathDirection", a->d[k][0], a->d[k][1], a->d[k][2]); }
+AXIS_DIRECTION(GetFirstDirection, 0)
+AXIS_DIRECTION(GetSecondDirection, 1)
+AXIS_DIRECTION(GetThirdDirection, 2)
+DELETE(CATMathAxis)
+
+/* From one axis to another: the point at (x, y, z) on the first goes to the point at (x, y, z) on
+   the second. */
+EXPORT void *FN(new_CATMathTransformation__SWIG_9)(MathAxis *from, MathAxis *to)
+{
+    MathTransfo *t = transfo_new();
+    for (int i = 0; i < 3; i++)
+        for (int j = 0; j < 3; j++)
+            t->m[3 * i + j] = to->d[0][i] * from->d[0][j] + to->d[1][i] * from->d[1][j] + to->d[2][i] * from->d[2][j];
+    double r[3];
+    transfo_apply(t, from->o, r);
+    for (int i = 0; i < 3; i++)
+        t->t[i] = to->o[i] - r[i];
+    return t;
+}
 
 /* Planes */
 EXPORT void *FN(new_CATMathPlane__SWIG_3)(MathV3 *o, MathV3 *n)

@@ -208,10 +208,15 @@ static void list_clear(MeshList *l)
     l->cap = 0;
 }
 
-/* Part, OperationResult and the enumerators over them are each a list of meshes. */
-typedef struct { Obj obj; MeshList list; int pos; } Meshes;
+/* Part, OperationResult and the enumerators over them are each a list of meshes. A Part's CGMPart is
+   the part of a container of its own (modeller.c), made when first asked for. */
+typedef struct { Obj obj; MeshList list; int pos; Container *cgm; } Meshes;
 
-static void meshes_destroy(Obj *o) { list_clear(&((Meshes *)o)->list); }
+static void meshes_destroy(Obj *o)
+{
+    list_clear(&((Meshes *)o)->list);
+    obj_release(((Meshes *)o)->cgm);
+}
 
 static Meshes *meshes_new(const char *kind, const MeshList *from)
 {
@@ -247,6 +252,12 @@ static MeshData *mesh_of(void *h)
 
 EXPORT void *FN(new_Part__SWIG_2)(void) { return meshes_new("Part", NULL); }
 EXPORT int FN(Part_Size)(Meshes *p) { return p->list.n; }
+EXPORT void *FN(Part_GetCGMPart)(Meshes *p)
+{
+    if (!p->cgm)
+        p->cgm = container_new(3);
+    return container_part(p->cgm);
+}
 EXPORT int FN(OperationResult_Size)(Meshes *r) { return r->list.n; }
 DELETE(Part)
 DELETE(OperationResult)

@@ -49,6 +49,51 @@ EXPORT void FN(CGMContainer_ReleaseInternal)(Container *c) { obj_release(c); }
 EXPORT double FN(CATGeoFactory_GetResolution__SWIG_0)(Factory *f, int kind) { return f->resolution; }
 EXPORT double FN(CATGeoFactory_GetResolution__SWIG_1)(Factory *f) { return f->resolution; }
 
+/* Length units: a unit is its length in metres; a new one is the metre until filled. The modeller's
+   lengths, its resolution among them, are in millimetres: those are a container's model units. */
+typedef struct { Obj h; double metres; } LengthUnit;
+
+/* The predefined units stay with the library. */
+#define LENGTH_UNIT(name, m)                                                                \
+    EXPORT void *FN(SPALengthUnit_##name##_get)(void)                                      \
+    {                                                                                        \
+        static LengthUnit u = { .h = { .kind = "SPALengthUnit", .refs = 1 }, .metres = m }; \
+        return &u;                                                                           \
+    }
+LENGTH_UNIT(nm, 1e-9)
+LENGTH_UNIT(micron, 1e-6)
+LENGTH_UNIT(mm, 1e-3)
+LENGTH_UNIT(cm, 1e-2)
+LENGTH_UNIT(dm, 0.1)
+LENGTH_UNIT(m, 1)
+LENGTH_UNIT(km, 1e3)
+LENGTH_UNIT(microinch, 2.54e-8)
+LENGTH_UNIT(milliinch, 2.54e-5)
+LENGTH_UNIT(in_, 0.0254)
+LENGTH_UNIT(ft, 0.3048)
+LENGTH_UNIT(mile, 1609.344)
+
+EXPORT void *FN(new_SPALengthUnit)(void)
+{
+    LengthUnit *u = obj_new(sizeof(LengthUnit), "SPALengthUnit");
+    u->metres = 1;
+    return u;
+}
+DELETE(SPALengthUnit)
+EXPORT double FN(SPALengthUnit_ScaleFactorTo)(LengthUnit *u, LengthUnit *to) { return u->metres / to->metres; }
+EXPORT int FN(SPALengthUnit_operator_equals_equals)(LengthUnit *u, LengthUnit *v)
+{
+    return fabs(u->metres - v->metres) <= 1e-12 * fmax(u->metres, v->metres);
+}
+EXPORT void FN(CGMContainer_GetModelUnits)(Container *c, LengthUnit *u)
+{
+    if (!obj_is(u, "SPALengthUnit")) {
+        stub_raise_argument("a unit to fill is expected", "oUnit");
+        return;
+    }
+    u->metres = ((LengthUnit *)FN(SPALengthUnit_mm_get)())->metres;
+}
+
 void factory_own(Factory *f, void *o)
 {
     if (f->nowned == f->capowned) {
@@ -1360,6 +1405,25 @@ EXPORT int FN(CGMPart_Contains)(Part *p, void *o) { return ptrlist_find(p->bodie
 EXPORT void FN(CGMPart_GetBodies)(Part *p, PtrList *out) { ptrlist_copy(out, p->bodies); }
 EXPORT void FN(CGMPart_GetObjects)(Part *p, PtrList *out) { ptrlist_copy(out, p->bodies); }
 
+/* Wrapping a factory hands back its own container, with a reference for the caller's wrapper; its
+   part then holds the state objects, bodies of that factory. */
+EXPORT void *FN(CGMWrapCATGeoFactory)(Factory *f, PtrList *objects)
+{
+    if (!obj_is(f, "CATGeoFactory")) {
+        stub_raise_argument("a geometry factory is wrapped", "ipFactory");
+        return NULL;
+    }
+    for (int i = 0; objects && i < objects->n; i++)
+        if (!obj_is(objects->v[i], "CATBody") || ((Body *)objects->v[i])->factory != f) {
+            stub_raise_argument("the state objects are bodies of the factory", "iStateObjects");
+            return NULL;
+        }
+    Part *p = container_part(f->container);
+    ptrlist_copy(p->bodies, objects);
+    f->container->h.refs++;
+    return f->container;
+}
+
 typedef struct { Obj h; Part *part; int state; } StateId; /* state -1: the empty state */
 
 static void *state_new(Part *p, int state)
@@ -1761,6 +1825,39 @@ EXPORT int FN(CGMPropertyExaminer_IsInLayer)(Examiner *e, LayerId *l)
         if (b->layers[i] == l->id)
             return 1;
     return 0;
+}
+/* The body's layers, in the order they were added, into a list that keeps their ids from position 1. */
+typedef struct { Obj h; int *ids, n; } LayerList;
+
+static void layerlist_destroy(Obj *o) { free(((LayerList *)o)->ids); }
+
+EXPORT void *FN(new_CATListValCGMLayerId__SWIG_0)(void)
+{
+    LayerList *l = obj_new(sizeof(LayerList), "CATListValCGMLayerId");
+    l->h.destroy = layerlist_destroy;
+    return l;
+}
+EXPORT int FN(CATListValCGMLayerId_Size)(LayerList *l) { return l->n; }
+EXPORT void *FN(CATListValCGMLayerId_GetAt)(LayerList *l, int i)
+{
+    if (i < 1 || i > l->n) {
+        stub_raise_argument("the list has no such position (they count from 1)", "iPos");
+        return NULL;
+    }
+    return FN(new_CGMLayerId__SWIG_0)(l->ids[i - 1]);
+}
+UPCAST(CATListValCGMLayerId)
+EXPORT void FN(CGMPropertyExaminer_GetLayers)(Examiner *e, LayerList *out)
+{
+    if (!obj_is(out, "CATListValCGMLayerId")) {
+        stub_raise_argument("a list of layers to fill is expected", "oListOfLayers");
+        return;
+    }
+    Body *b = examined(e);
+    out->n = b ? b->nlayers : 0;
+    out->ids = realloc(out->ids, (out->n + 1) * sizeof(int));
+    if (out->n)
+        memcpy(out->ids, b->layers, out->n * sizeof(int));
 }
 DELETE(CGMPropertyExaminer)
 
