@@ -189,6 +189,8 @@ public class BraviRoTranslationTests : IDisposable
 		Assert.Throws<BriveLorErrorException>(() => new BriveLorDocument(W(Path.Combine(dir, "missing.stp"))));
 		File.WriteAllText(Path.Combine(dir, "part.xyz"), "");
 		Assert.Throws<BriveLorErrorException>(() => new BriveLorDocument(W(Path.Combine(dir, "part.xyz"))));
+		File.WriteAllText(Path.Combine(dir, "notes.stp"), "Notes, not ISO 10303-21 text\n");
+		Assert.Throws<BriveLorErrorException>(() => new BriveLorDocument(W(Path.Combine(dir, "notes.stp"))));
 		BriveLorEntityIter none = new BriveLorDocumentDataImporter().ImportWithPolicy(null, new BriveLorDocument(W(Step("empty.step", "")))).GetOccurrenceEntityIterator();
 		Assert.False(none.Next());
 		Assert.Throws<ApplicationException>(() => none.Current());

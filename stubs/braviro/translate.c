@@ -13,6 +13,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include "stub.h"
 
 /* ---- kinds: the classes this file makes, each with its base, for the casts ---- */
@@ -24,6 +25,9 @@ static const char *const bases[][2] = {
     {"BriveLorExportVersionStep", "BriveLorExportVersion"},
     {"BriveLorImportOptions", "BriveLorOptions"},
     {"BriveLorExportOptions", "BriveLorOptions"},
+    {"BriveLorModelerOptionsCGM", "BriveLorModelerOptions"},
+    {"BriveLorModelerOptions", "BriveLorOptions"},
+    {"BriveLorGeneralOptions", "BriveLorOptions"},
     {"BriveLorPolicyFileStreamXML", "BriveLorPolicyFileStream"},
     {"BriveLorPolicyFileStream", "BriveLorPolicyStream"},
     {"BriveLorCGMEntity", "BriveLorTopologicalEntity"},
@@ -39,6 +43,7 @@ static const char *const bases[][2] = {
     {"BriveLorCGMContainerExporter", "BriveLorPartExporter"},
     {"BriveLorPartExporter", "BriveLorConverter"},
     {"BriveLorCGMOutputPart", "BriveLorOutputPart"},
+    {"BriveLorCGMOutputProductStructureBuilder", "BriveLorOutputProductStructureBuilder"},
 };
 
 static int is_a(const void *p, const char *kind)
@@ -160,6 +165,10 @@ EXPORT void *FN(new_BriveLorCGMSystemInitGuard__SWIG_1)(void) { return guard(NUL
 EXPORT int FN(BriveLorCGMSystemInitGuard_GetInitStatus)(void *g) { return ((Guard *)g)->status; }
 DELETE(BriveLorCGMSystemInitGuard)
 
+/* The system object holds nothing: its members are static. */
+EXPORT void *FN(new_BriveLorCGMSystem)(void) { return obj_new(sizeof(Obj), "BriveLorCGMSystem"); }
+DELETE(BriveLorCGMSystem)
+
 /* ---- J2 policies and options ---- */
 
 /* Formats by the name their option classes end with and the file extensions that name them; a
@@ -198,7 +207,8 @@ static int format_of_path(const char *path)
 /* Option sets: each class is an operation (BriveLorOperationType, from 1) and a format. */
 static const char *const operations[] = {"BriveLorImportOptions", "BriveLorExportOptions"};
 /* The option classes this stand-in makes, so that a set read from a file gets its class back. */
-static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep"};
+static const char *const option_kinds[] = {"BriveLorImportOptionsStep", "BriveLorExportOptionsStep",
+                                           "BriveLorModelerOptionsCGM", "BriveLorGeneralOptions"};
 
 static int operation_of(const void *o)
 {
@@ -299,6 +309,11 @@ EXPORT int FN(BriveLorExportOptionsStep_GetCurrentExportVersion)(void *o, void *
     return v && param_get(o, "ExportVersion", &d) ? (((Version *)v)->version = (int)d, 1) : 0;
 }
 
+/* Modeller and general option sets: of no operation or format. */
+UPCAST(BriveLorModelerOptionsCGM) UPCAST(BriveLorModelerOptions) UPCAST(BriveLorGeneralOptions)
+EXPORT void *FN(new_BriveLorModelerOptionsCGM__SWIG_0)(void) { return options("BriveLorModelerOptionsCGM"); }
+EXPORT void *FN(new_BriveLorGeneralOptions__SWIG_0)(void) { return options("BriveLorGeneralOptions"); }
+
 /* A policy holds a name and one option set a class, copied when added. */
 #define NSETS 16
 typedef struct { Obj h; char *name; int n; Options *set[NSETS]; } Policy;
@@ -365,10 +380,28 @@ EXPORT void *FN(new_BriveLorPolicy__SWIG_1)(void *from)
 }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAD)(void) { return policy("CAD"); }
 EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAM)(void) { return policy("CAM"); }
+EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCAE)(void) { return policy("CAE"); }
+EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForCMM)(void) { return policy("CMM"); }
+EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForConnectToUConnect)(void) { return policy("ConnectToUConnect"); }
+
+/* A policy for a mode is named with the mode's number. */
+static void *policy_mode(const char *what, int mode)
+{
+    char name[48];
+    snprintf(name, sizeof name, "%s %d", what, mode);
+    return policy(name);
+}
+
+EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyDataProcessingMode)(int mode) { return policy_mode("DataProcessingMode", mode); }
+EXPORT void *FN(BriveLorPolicyFactory_BuildPolicyForBenchmark)(int mode) { return policy_mode("Benchmark", mode); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateImportOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_AddOrUpdateExportOptions)(void *p, void *o) { return policy_add(p, o); }
+EXPORT int FN(BriveLorPolicy_AddOrUpdateModelerOptions)(void *p, void *o) { return policy_add(p, o); }
+EXPORT int FN(BriveLorPolicy_AddOrUpdateGeneralOptions)(void *p, void *o) { return policy_add(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatImportOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_GetCurrentFormatExportOptions)(void *p, void *o) { return policy_get(p, o); }
+EXPORT int FN(BriveLorPolicy_GetCurrentModelerOptions)(void *p, void *o) { return policy_get(p, o); }
+EXPORT int FN(BriveLorPolicy_GetCurrentGeneralOptions)(void *p, void *o) { return policy_get(p, o); }
 EXPORT int FN(BriveLorPolicy_SetPolicyName)(void *p, void *name)
 {
     free(((Policy *)p)->name);
@@ -715,6 +748,10 @@ static Model *model_read(const char *path)
     m->text = malloc(size + 1);
     m->text[fread(m->text, 1, size, f)] = 0;
     fclose(f);
+    if (strncmp(m->text + strspn(m->text, " \t\r\n"), "ISO-10303-21;", 13)) {
+        obj_free(m); /* not ISO 10303-21 text */
+        return NULL;
+    }
     model_parse(m);
     for (int i = 0; i < m->n; i++)
         for (int t = 0; t < 2; t++)
@@ -836,7 +873,7 @@ static void *document(const char *path)
     if (format != format_named("Step"))
         return stub_raise_brivelor("no reader for the file's format"), NULL;
     if (!(m = model_read(path)))
-        return stub_raise_brivelor("cannot open the file"), NULL;
+        return stub_raise_brivelor("cannot open the file as ISO 10303-21 text"), NULL;
     doc = handle(m, has(m, "NEXT_ASSEMBLY_USAGE_OCCURRENCE") ? "BriveLorDocument" : "BriveLorPartDocument", -1);
     obj_release(m);
     return doc;
@@ -853,6 +890,61 @@ EXPORT int FN(BriveLorDocumentInformation_GetAuthor)(Handle *i, void *out)
 {
     char buf[256];
     return *arg_string(i->m->file_name, 2, buf, sizeof buf) && wstr_set(out, buf);
+}
+/* The name the header gives the file. */
+EXPORT int FN(BriveLorDocumentInformation_GetFileName)(Handle *i, void *out)
+{
+    char buf[1024];
+    return *arg_string(i->m->file_name, 0, buf, sizeof buf) && wstr_set(out, buf);
+}
+
+void *FN(BriveLorLengthUnitUtils_LengthUnitToString)(int unit); /* system.c */
+
+/* The length unit, numbered as system.c numbers units: the LENGTH_UNIT that a
+   GLOBAL_UNIT_ASSIGNED_CONTEXT lists, an SI_UNIT by its prefix or a CONVERSION_BASED_UNIT by its
+   name; -1 when the file names none. */
+static int length_unit(const Model *m)
+{
+    static const char *const prefixes[] = {".MILLI.", ".CENTI.", "$", ".KILO.", ".MICRO."};
+    static const char *const named[] = {"INCH", "FOOT", "YARD", "MILE"};
+    const char *key = "GLOBAL_UNIT_ASSIGNED_CONTEXT(";
+    char name[64];
+    for (int c = 0; c < m->n; c++) {
+        const char *s = strstr(m->inst[c].args, key);
+        int units[16], n = s ? arg_refs(m, s + strlen(key), 0, units, 16) : 0;
+        for (int i = 0; i < n; i++) {
+            const char *u = m->inst[units[i]].args, *cb = strstr(u, "CONVERSION_BASED_UNIT("), *si = strstr(u, "SI_UNIT(");
+            int len;
+            if (!strstr(u, "LENGTH_UNIT("))
+                continue;
+            if (cb)
+                for (int k = 0; k < 4; k++)
+                    if (!strcasecmp(arg_string(cb + 22, 0, name, sizeof name), named[k]))
+                        return 5 + k;
+            if (si && (si = arg(si + 8, 0, &len)))
+                for (int k = 0; k < 5; k++)
+                    if (len == (int)strlen(prefixes[k]) && !strncmp(si, prefixes[k], len))
+                        return k;
+        }
+    }
+    return -1;
+}
+
+EXPORT int FN(BriveLorDocumentInformation_GetUnits__SWIG_0)(Handle *i, int *unit)
+{
+    int u = length_unit(i->m);
+    return u >= 0 ? (*unit = u, 1) : 0;
+}
+EXPORT int FN(BriveLorDocumentInformation_GetUnits__SWIG_1)(Handle *i, void *out)
+{
+    int u = length_unit(i->m), ok;
+    void *name;
+    if (u < 0)
+        return 0;
+    name = FN(BriveLorLengthUnitUtils_LengthUnitToString)(u);
+    ok = wstr_set(out, text(name));
+    obj_free(name);
+    return ok;
 }
 
 static void *converter(const char *kind) { return obj_new(sizeof(Obj), kind); }
@@ -891,6 +983,22 @@ EXPORT void *FN(BriveLorEntityData_GetTopologicalEntityInspector)(Handle *data, 
 EXPORT int FN(BriveLorTopologicalEntityInspector_GetName)(Handle *i, void *out)
 {
     return *i->m->bodies[i->item]->name && wstr_set(out, i->m->bodies[i->item]->name);
+}
+
+/* The features are the file's BOOLEAN_RESULTs (its CSG tree). HasNext tells whether one is left;
+   Current hands it out and moves past it. */
+UPCAST(BriveLorFeatureData) UPCAST(BriveLorFeatureIter) UPCAST(BriveLorFeature)
+EXPORT void *FN(BriveLorDocumentDataImportResult_GetFeatureData)(Handle *r) { return handle(r->m, "BriveLorFeatureData", -1); }
+EXPORT void *FN(BriveLorFeatureData_GetIterator)(Handle *d)
+{
+    return iter_reached(d->m, "BriveLorFeatureIter", -1, "BOOLEAN_RESULT");
+}
+EXPORT int FN(BriveLorFeatureIter_HasNext)(Handle *h) { return h->pos + 1 < h->n; }
+EXPORT void *FN(BriveLorFeatureIter_Current)(Handle *h)
+{
+    if (!next(h))
+        return stub_raise("no feature left"), NULL;
+    return handle(h->m, "BriveLorFeature", h->items[h->pos]);
 }
 
 /* ---- J5 visualization: a node and its mesh a body, a face a FACE with its polygon ---- */
@@ -1476,10 +1584,15 @@ EXPORT void *FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(void *imp
         return stub_raise_argument("no input structure", "iInputPS"), NULL;
     return handle(p->m, "BriveLorPSDataImportResult", -1);
 }
+EXPORT void *FN(BriveLorProductStructureDataImporter_Import)(void *imp, InPS *p)
+{
+    return FN(BriveLorProductStructureDataImporter_ImportWithPolicy)(imp, NULL, p);
+}
 EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
 
 /* J4: the output structure, its references and instances. An instance holds its reference, a
-   reference and the structure the instances under them. */
+   reference and the structure the instances under them; a reference given a container by a CGM
+   builder holds it, and is exported as a part file of its bodies. */
 typedef struct Out Out;
 struct Out {
     Obj h;
@@ -1492,6 +1605,7 @@ struct Out {
     int n;
     InPS *input;      /* a builder's */
     int built;        /* a builder: Initialize has made its structure (in ref) */
+    Container *container; /* a reference's bodies */
 };
 
 static void out_destroy(Obj *o)
@@ -1499,6 +1613,7 @@ static void out_destroy(Obj *o)
     Out *x = (Out *)o;
     obj_release(x->ref);
     obj_release(x->input);
+    obj_release(x->container);
     free(x->name);
     free(x->file);
     for (int i = 0; i < x->n; i++)
@@ -1560,14 +1675,19 @@ static void mirror(const InPS *p, const PSRef *from, Out *to, Out **refs)
 
 UPCAST(BriveLorOutputProductStructureBuilder) UPCAST(BriveLorOutputProductStructure)
 UPCAST(BriveLorOutputPSReference) UPCAST(BriveLorOutputPSInstance) UPCAST(BriveLorProductStructureExporter)
-EXPORT void *FN(new_BriveLorOutputProductStructureBuilder)(InPS *p, void *result)
+static void *builder(const char *kind, InPS *p)
 {
     Out *b;
     if (!p)
         return stub_raise_argument("no input structure", "iInputPS"), NULL;
-    b = out("BriveLorOutputProductStructureBuilder", NULL);
+    b = out(kind, NULL);
     b->input = hold(p);
     return b;
+}
+
+EXPORT void *FN(new_BriveLorOutputProductStructureBuilder)(InPS *p, void *result)
+{
+    return builder("BriveLorOutputProductStructureBuilder", p);
 }
 EXPORT void FN(BriveLorOutputProductStructureBuilder_Initialize)(Out *b)
 {
@@ -1586,6 +1706,37 @@ EXPORT void *FN(BriveLorOutputProductStructureBuilder_Finalize)(Out *b, void *po
     if (!b->built)
         return stub_raise("the builder was not initialized"), NULL;
     return hold(b->ref);
+}
+
+/* The reference of an id under a structure, or NULL. */
+static Out *out_find(Out *x, unsigned id)
+{
+    Out *r = NULL;
+    if (is_a(x, "BriveLorOutputPSReference") && x->id == id)
+        return x;
+    for (int i = 0; i < x->n && !r; i++)
+        r = out_find(x->kids[i]->ref, id);
+    return r;
+}
+
+UPCAST(BriveLorCGMOutputProductStructureBuilder)
+EXPORT void *FN(new_BriveLorCGMOutputProductStructureBuilder)(InPS *p, void *result)
+{
+    return builder("BriveLorCGMOutputProductStructureBuilder", p);
+}
+EXPORT void FN(BriveLorCGMOutputProductStructureBuilder_UpdateContainer)(Out *b, Container *c, unsigned id)
+{
+    Out *r;
+    if (!b->built)
+        stub_raise("the builder was not initialized");
+    else if (!c)
+        stub_raise_argument("no container", "ipContainer");
+    else if (!(r = out_find(b->ref, id)))
+        stub_raise_argument("no reference of this id", "iUniqueID");
+    else {
+        obj_release(r->container);
+        r->container = hold(c);
+    }
 }
 EXPORT void FN(BriveLorOutputProductStructure_SetProductName)(Out *p, void *name) { out_name(p, name); }
 EXPORT void FN(BriveLorOutputProductStructure_AddToRoot)(Out *p, Out *i) { out_add(p, i); }
@@ -1610,20 +1761,34 @@ EXPORT void FN(BriveLorOutputPSInstance_tmpf)(Out *i, double *m, double *t)
     memcpy(i->t, t, sizeof i->t);
 }
 
+/* The instances under a product, each reference written once; the export's policy and path. */
+typedef struct { const Out **refs; int *pds, n; const void *policy; const char *path; } Written;
+
 /* A product (its id the reference's, or its name for the structure), its definition and a part's
-   file; the definition's number. */
-static int write_product(Writer *w, const Out *x)
+   file (a container's written beside the export, named with the reference's id); the definition's
+   number. */
+static int write_product(Writer *w, const Out *x, const Written *done)
 {
-    char id[16], buf[256], file[1024];
+    char id[16], buf[256], file[1024], *part = NULL;
+    const char *doc = x->file, *dot = strrchr(done->path, '.'), *slash = strrchr(done->path, '/');
     int p, pd;
     snprintf(id, sizeof id, "%u", x->id);
     quote(x->name, buf, sizeof buf);
     p = put(w, "PRODUCT('%s','%s','',())", is_a(x, "BriveLorOutputPSReference") ? id : buf, buf);
     pd = put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
-    if (x->file) {
-        int df = put(w, "DOCUMENT_FILE('%s','',$,#%d,'',$)", quote(x->file, file, sizeof file), put(w, "DOCUMENT_TYPE('')"));
+    if (x->container) {
+        void *written;
+        part = malloc(strlen(done->path) + 16);
+        sprintf(part, "%.*s-%u%s", (int)(dot - done->path), done->path, x->id, dot);
+        written = export_container(done->policy, x->container, part);
+        doc = written ? part + (slash ? slash + 1 - done->path : 0) : NULL;
+        obj_free(written);
+    }
+    if (doc) {
+        int df = put(w, "DOCUMENT_FILE('%s','',$,#%d,'',$)", quote(doc, file, sizeof file), put(w, "DOCUMENT_TYPE('')"));
         put(w, "APPLIED_DOCUMENT_REFERENCE(#%d,'',(#%d))", df, pd);
     }
+    free(part);
     return pd;
 }
 
@@ -1640,9 +1805,6 @@ static void write_position(Writer *w, const Out *x, int nauo)
     put(w, "CONTEXT_DEPENDENT_SHAPE_REPRESENTATION(#%d,#%d)", rr, put(w, "PRODUCT_DEFINITION_SHAPE('','',#%d)", nauo));
 }
 
-/* The instances under a product, each reference written once. */
-typedef struct { const Out **refs; int *pds, n; } Written;
-
 static void write_instances(Writer *w, const Out *parent, int parent_pd, Written *done)
 {
     char buf[256];
@@ -1655,7 +1817,7 @@ static void write_instances(Writer *w, const Out *parent, int parent_pd, Written
             done->refs = realloc(done->refs, (k + 1) * sizeof *done->refs);
             done->pds = realloc(done->pds, (k + 1) * sizeof *done->pds);
             done->refs[done->n++] = ref;
-            done->pds[k] = write_product(w, ref);
+            done->pds[k] = write_product(w, ref, done);
             write_instances(w, ref, done->pds[k], done);
         }
         write_position(w, parent->kids[i], put(w, "NEXT_ASSEMBLY_USAGE_OCCURRENCE('%d','%s','',#%d,#%d,$)", w->id + 1,
@@ -1667,15 +1829,19 @@ EXPORT void *FN(new_BriveLorProductStructureExporter)(void) { return converter("
 EXPORT void *FN(BriveLorProductStructureExporter_ExportWithPolicy)(void *exp, void *policy, Out *p, void *path)
 {
     Writer w;
-    Written done = {NULL, NULL, 0};
+    Written done = {NULL, NULL, 0, policy, text(path)};
     if (!is_a(p, "BriveLorOutputProductStructure"))
         return stub_raise_argument("no output structure", "iOutputPS"), NULL;
     if (!step_begin(&w, policy, text(path)))
         return NULL;
-    write_instances(&w, p, write_product(&w, p), &done);
+    write_instances(&w, p, write_product(&w, p, &done), &done);
     free(done.refs);
     free(done.pds);
     return step_end(&w);
+}
+EXPORT void *FN(BriveLorProductStructureExporter_Export)(void *exp, Out *p, void *path)
+{
+    return FN(BriveLorProductStructureExporter_ExportWithPolicy)(exp, NULL, p, path);
 }
 
 /* ---- J8 the multi-process batch: the parts of the input structure with the batch's policy, then
