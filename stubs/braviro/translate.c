@@ -1941,6 +1941,8 @@ static int write_product(Writer *w, const Out *x, const Written *done)
     pd = put(w, "PRODUCT_DEFINITION('design','',#%d,$)", put(w, "PRODUCT_DEFINITION_FORMATION('','',#%d)", p));
     if (x->container) {
         void *written;
+        if (!dot || (slash && dot < slash))
+            dot = done->path + strlen(done->path);
         part = malloc(strlen(done->path) + 16);
         sprintf(part, "%.*s-%u%s", (int)(dot - done->path), done->path, x->id, dot);
         written = export_container(done->policy, x->container, part);
