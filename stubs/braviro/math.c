@@ -302,7 +302,7 @@ EXPORT unsigned FN(CATMathTransformation_GetEulerAngles)(MathTransfo *t, double 
     v_cross(m, m + 3, c);
     if (!FN(CATMathTransformation_IsIsometry)(t) || v_dot(c, m + 6) < 0)
         return 0x80004005u;
-    *a2 = acos(fmax(-1, fmin(1, m[8])));
+    *a2 = atan2(hypot(m[2], m[5]), m[8]);
     if (sin(*a2) > 1e-12) {
         *a1 = atan2(m[2], -m[5]);
         *a3 = atan2(m[6], m[7]);

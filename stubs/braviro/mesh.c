@@ -625,8 +625,8 @@ UPCAST(FillHoles)
 void *FN(CGMPart_GetFactory)(void *part);              /* modeller.c */
 void *FN(CGMPart_Add__SWIG_1)(void *part, PtrList *l); /* modeller.c */
 
-/* Each mesh of the part becomes a body of the CGMPart, one face a triangle: a solid when every edge
-   joins two triangles, else a skin. The result holds the new bodies. */
+/* Each mesh of the part becomes a body of the CGMPart, one face a triangle: a solid (turned to face
+   outward) when every edge joins two triangles, else a skin. The result holds the new bodies. */
 EXPORT void *FN(Part_CreateAllBodies__SWIG_1)(Meshes *p, void *cgm)
 {
     if (!obj_is(cgm, "CGMPart")) {
@@ -646,6 +646,13 @@ EXPORT void *FN(Part_CreateAllBodies__SWIG_1)(Meshes *p, void *cgm)
             body_node(b, m->xyz[3 * n], m->xyz[3 * n + 1], m->xyz[3 * n + 2]);
         for (int t = 0; t < m->tris; t++)
             body_tri(b, m->tri[3 * t], m->tri[3 * t + 1], m->tri[3 * t + 2], t);
+        double cog[3];
+        int inward = closed && body_volume(b, cog) < 0;
+        for (int t = 0; inward && t < b->ntris; t++) {
+            int k = b->tris[3 * t + 1];
+            b->tris[3 * t + 1] = b->tris[3 * t + 2];
+            b->tris[3 * t + 2] = k;
+        }
         ptrlist_add(made, b);
     }
     void *r = FN(CGMPart_Add__SWIG_1)(cgm, made);

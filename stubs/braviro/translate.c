@@ -1543,10 +1543,13 @@ static char *part_file(const Model *m, int pd)
     return NULL;
 }
 
+/* A file that opens and begins as ISO 10303-21 text. */
 static int readable(const char *path)
 {
+    char head[14] = "";
     FILE *f = path ? fopen(path, "rb") : NULL;
-    return f && !fclose(f);
+    int step = f && fscanf(f, " %13c", head) == 1 && !strcmp(head, "ISO-10303-21;");
+    return f && !fclose(f) && step;
 }
 
 static int ps_ref(InPS *p, int pd);
