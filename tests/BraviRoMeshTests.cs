@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using BraviRo;
 using Xunit;
@@ -57,12 +58,12 @@ public class BraviRoMeshTests
 		using CATMathPoint above = new CATMathPoint(0.5, 1, 10);
 		using CATMathVector down = new CATMathVector(0, 0, -1);
 		using (PointOnTriangleContainer hits = Globals.RayFire(part, above, down, true))
-		using (PointOnTriangleContainer.Iterator each = hits.begin()) {
-			double[] z = new double[hits.Size()];
-			for (int i = 0; i < z.Length; i++, each.operator_plus_plus()) {
+		using (PointOnTriangleContainer.Iterator each = hits.begin(), end = hits.end()) {
+			List<double> z = new List<double>();
+			for (; each.operator_not_equals(end); each.Increment()) {
 				using PointOnTriangleContainer.Data d = each.Get();
 				using CATMathPoint p = d.GetHitPoint();
-				z[i] = p.GetZ();
+				z.Add(p.GetZ());
 			}
 			Assert.Equal(new[] { 4.0, 0 }, z);
 		}

@@ -435,6 +435,18 @@ EXPORT void *FN(PointOnTriangleContainer_begin)(Hits *h)
     h->obj.refs++;
     return i;
 }
+/* end: just past the last point. */
+EXPORT void *FN(PointOnTriangleContainer_end)(Hits *h)
+{
+    HitIterator *i = FN(PointOnTriangleContainer_begin)(h);
+    i->pos = h->n;
+    return i;
+}
+EXPORT int FN(PointOnTriangleContainer_Empty)(Hits *h) { return h->n == 0; }
+EXPORT int FN(PointOnTriangleContainer_Iterator_operator_not_equals)(HitIterator *i, HitIterator *other)
+{
+    return !other || i->of != other->of || i->pos != other->pos;
+}
 DELETE(PointOnTriangleContainer_Iterator)
 
 static void data_destroy(Obj *o) { obj_release(((HitData *)o)->hit.m); }
@@ -460,6 +472,7 @@ EXPORT void *FN(PointOnTriangleContainer_Iterator_operator_plus_plus)(HitIterato
         i->pos++;
     return i;
 }
+EXPORT void FN(PointOnTriangleContainer_Iterator_Increment)(HitIterator *i) { FN(PointOnTriangleContainer_Iterator_operator_plus_plus)(i); }
 EXPORT void *FN(PointOnTriangleContainer_Data_GetHitPoint)(HitData *d)
 {
     return math_v3("CATMathPoint", d->hit.p[0], d->hit.p[1], d->hit.p[2]);
