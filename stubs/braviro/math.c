@@ -119,16 +119,19 @@ EXPORT double FN(CATMathVector_GetZ)(MathV3 *v) { return v->v[2]; }
 EXPORT void FN(CATMathVector_GetCoord__SWIG_0)(MathV3 *v, double *x, double *y, double *z) { *x = v->v[0], *y = v->v[1], *z = v->v[2]; }
 EXPORT double FN(CATMathVector_Norm)(MathV3 *v) { return sqrt(v_dot(v->v, v->v)); }
 EXPORT double FN(CATMathVector_SquareNorm)(MathV3 *v) { return v_dot(v->v, v->v); }
-EXPORT void FN(CATMathVector_Normalize)(MathV3 *v)
+/* v scaled to length 1 into k; a null v raises MathNullVector_ERR with the message and gives 0. */
+static int unit_of(const double *v, double k[3], const char *message)
 {
-    double n = sqrt(v_dot(v->v, v->v));
+    double n = sqrt(v_dot(v, v));
     if (n == 0) {
-        stub_raise_caterror("a null vector cannot be normalized", "MathNullVector_ERR");
-        return;
+        stub_raise_caterror(message, "MathNullVector_ERR");
+        return 0;
     }
     for (int i = 0; i < 3; i++)
-        v->v[i] /= n;
+        k[i] = v[i] / n;
+    return 1;
 }
+EXPORT void FN(CATMathVector_Normalize)(MathV3 *v) { unit_of(v->v, v->v, "a null vector cannot be normalized"); }
 EXPORT double FN(CATMathVector_GetAngleTo__SWIG_0)(MathV3 *a, MathV3 *b)
 {
     double c[3];
@@ -207,12 +210,10 @@ EXPORT void *FN(new_CATMathTransformation__SWIG_3)(MathV3 *v)
 /* A mirror in the plane through o with normal n: x' = x - 2 ((x - o).k) k, k the unit normal. */
 EXPORT void *FN(new_CATMathTransformation__SWIG_4)(MathV3 *o, MathV3 *n)
 {
-    double len = sqrt(v_dot(n->v, n->v));
-    if (len == 0) {
-        stub_raise_caterror("the normal of a mirror plane is null", "MathNullVector_ERR");
+    double k[3], ok;
+    if (!unit_of(n->v, k, "the normal of a mirror plane is null"))
         return NULL;
-    }
-    double k[3] = { n->v[0] / len, n->v[1] / len, n->v[2] / len }, ok = v_dot(o->v, k);
+    ok = v_dot(o->v, k);
     MathTransfo *t = transfo_new();
     for (int i = 0; i < 3; i++) {
         for (int j = 0; j < 3; j++)
@@ -224,12 +225,9 @@ EXPORT void *FN(new_CATMathTransformation__SWIG_4)(MathV3 *o, MathV3 *n)
 /* A rotation by an angle about a line (right hand round its vector). */
 EXPORT void *FN(new_CATMathTransformation__SWIG_7)(double a, MathLine *l)
 {
-    double n = sqrt(v_dot(l->d, l->d));
-    if (n == 0) {
-        stub_raise_caterror("the axis of a rotation is null", "MathNullVector_ERR");
+    double k[3], c = cos(a), s = sin(a);
+    if (!unit_of(l->d, k, "the axis of a rotation is null"))
         return NULL;
-    }
-    double k[3] = { l->d[0] / n, l->d[1] / n, l->d[2] / n }, c = cos(a), s = sin(a);
     MathTransfo *t = transfo_new();
     for (int i = 0; i < 3; i++)
         for (int j = 0; j < 3; j++)
@@ -319,13 +317,9 @@ typedef struct { Obj h; double o[3], d[3][3]; } MathAxis;
 
 static void *axis_new(const double *o, const double *i, const double *j)
 {
-    double u[3], w[3], n = sqrt(v_dot(i, i));
-    if (n == 0) {
-        stub_raise_caterror("the first direction of an axis is null", "MathNullVector_ERR");
+    double u[3], w[3], n;
+    if (!unit_of(i, u, "the first direction of an axis is null"))
         return NULL;
-    }
-    for (int k = 0; k < 3; k++)
-        u[k] = i[k] / n;
     for (int k = 0; k < 3; k++)
         w[k] = j[k] - v_dot(j, u) * u[k];
     n = sqrt(v_dot(w, w));
@@ -372,12 +366,9 @@ EXPORT void *FN(new_CATMathTransformation__SWIG_9)(MathAxis *from, MathAxis *to)
 /* Planes */
 EXPORT void *FN(new_CATMathPlane__SWIG_3)(MathV3 *o, MathV3 *n)
 {
-    double len = sqrt(v_dot(n->v, n->v));
-    if (len == 0) {
-        stub_raise_caterror("the normal of a plane is null", "MathNullVector_ERR");
+    double k[3], a[3] = { 0, 0, 0 };
+    if (!unit_of(n->v, k, "the normal of a plane is null"))
         return NULL;
-    }
-    double k[3] = { n->v[0] / len, n->v[1] / len, n->v[2] / len }, a[3] = { 0, 0, 0 };
     a[fabs(k[0]) < 0.9 ? 0 : 1] = 1;
     MathPlane *p = obj_new(sizeof(MathPlane), "CATMathPlane");
     memcpy(p->o, o->v, sizeof p->o);

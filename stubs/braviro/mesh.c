@@ -135,6 +135,17 @@ static Edge *mesh_edges(const MeshData *m, int *count)
     return e;
 }
 
+/* Closed: every edge joins two triangles. */
+static int mesh_closed(const MeshData *m)
+{
+    int ne, closed = 1;
+    Edge *e = mesh_edges(m, &ne);
+    for (int i = 0; i < ne; i++)
+        closed &= e[i].uses == 2;
+    free(e);
+    return closed;
+}
+
 /* The holes: loops of edges that one triangle only uses, each node listed in the triangles' order. */
 typedef struct { int n; int *node; } Loop;
 
@@ -649,11 +660,7 @@ EXPORT void *FN(Part_CreateAllBodies__SWIG_1)(Meshes *p, void *cgm)
     PtrList *made = ptrlist_new();
     for (int i = 0; i < p->list.n; i++) {
         MeshData *m = p->list.m[i];
-        int ne, closed = 1;
-        Edge *e = mesh_edges(m, &ne);
-        for (int k = 0; k < ne; k++)
-            closed &= e[k].uses == 2;
-        free(e);
+        int closed = mesh_closed(m);
         Body *b = body_new(FN(CGMPart_GetFactory)(cgm), closed ? 3 : 2);
         for (int n = 0; n < m->nodes; n++)
             body_node(b, m->xyz[3 * n], m->xyz[3 * n + 1], m->xyz[3 * n + 2]);
@@ -895,12 +902,7 @@ static int cvm_run(Obj *o)
         return 1;
     }
     MeshData *in = c->input->m;
-    int ne, open = 0;
-    Edge *e = mesh_edges(in, &ne);
-    for (int i = 0; i < ne; i++)
-        open |= e[i].uses != 2;
-    free(e);
-    if (open || in->tris == 0) {
+    if (!mesh_closed(in) || in->tris == 0) {
         stub_raise_caterror("the surface mesh does not close a volume", "MshOpenSurface_ERR");
         return 1;
     }

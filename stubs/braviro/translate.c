@@ -734,6 +734,9 @@ static int face_points(const Model *m, int face, double (*pts)[3])
 
 static const char *const solid_types[] = {"FACETED_BREP", "SHELL_BASED_SURFACE_MODEL"};
 
+/* Text that begins (after white space) as ISO 10303-21 does. */
+static int step_text(const char *s) { return !strncmp(s + strspn(s, " \t\r\n"), "ISO-10303-21;", 13); }
+
 static Model *model_read(const char *path)
 {
     FILE *f = fopen(path, "rb");
@@ -751,7 +754,7 @@ static Model *model_read(const char *path)
     m->text = malloc(size + 1);
     m->text[fread(m->text, 1, size, f)] = 0;
     fclose(f);
-    if (strncmp(m->text + strspn(m->text, " \t\r\n"), "ISO-10303-21;", 13)) {
+    if (!step_text(m->text)) {
         obj_free(m); /* not ISO 10303-21 text */
         return NULL;
     }
@@ -1548,7 +1551,7 @@ static int readable(const char *path)
 {
     char head[14] = "";
     FILE *f = path ? fopen(path, "rb") : NULL;
-    int step = f && fscanf(f, " %13c", head) == 1 && !strcmp(head, "ISO-10303-21;");
+    int step = f && fscanf(f, " %13c", head) == 1 && step_text(head);
     return f && !fclose(f) && step;
 }
 
