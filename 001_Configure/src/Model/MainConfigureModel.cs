@@ -528,8 +528,8 @@ namespace Configure.Model
                     }                    
                 }
                 // Each line of a .txt file is a path. Paths that do not exist locally are replaced
-                // by the first match of the file name under writePath. Directory.GetFiles throws
-                // if writePath is empty.
+                // by the first match of the file name under writePath. An empty writePath finds
+                // no match.
                 foreach (string filePath in Directory.EnumerateFiles(exTemplates, "*.txt", System.IO.SearchOption.TopDirectoryOnly))
                 {
                     bool localOnly = false;
@@ -547,7 +547,7 @@ namespace Configure.Model
                                 if (!System.IO.File.Exists(line))
                                 {
                                     string txt = System.IO.Path.GetFileName(line);
-                                    string[] dirList = Directory.GetFiles(writePath, txt, System.IO.SearchOption.AllDirectories);
+                                    string[] dirList = string.IsNullOrWhiteSpace(writePath) ? new string[0] : Directory.GetFiles(writePath, txt, System.IO.SearchOption.AllDirectories);
                                     if (dirList.Length > 0 && !string.IsNullOrWhiteSpace(dirList[0]))
                                     {
                                         sw.WriteLine(dirList[0]);
