@@ -339,7 +339,7 @@ namespace Configure.Model
                         return false;
                     }
                 }
-                else
+                else if (_type == OptionType.ExistingPath)
                 {
                     if (!Directory.Exists(value))
                     {
