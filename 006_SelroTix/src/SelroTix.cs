@@ -402,7 +402,10 @@ namespace SelroTix
 
 		internal static void ExitMesSpreadsheetGenerator(MesSpreadsheetGenerator* generator)
 		{
-			GetWorkbook(generator->pimpl);
+			MesSpreadsheetGeneratorPrivate* priv = generator->pimpl;
+			GCHandle.FromIntPtr(priv->instance).Free();
+			priv->instance = IntPtr.Zero;
+			Marshal.FreeHGlobal((IntPtr)priv);
 		}
 
 		internal static void CreateSheet(MesSpreadsheetGenerator* generator)
