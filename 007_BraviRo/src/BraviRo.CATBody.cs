@@ -289,6 +289,7 @@ namespace BraviRo
       // arguments, which are passed as HandleRef.
       IntPtr vector_handle = CATMathVector.getCPtr(PullingDirection).Handle;
       CATListPtrCATFace ret = new CATListPtrCATFace(GMModelInterfacesPInvoke.CATBody_FacePropagateReflectLine(swigCPtr, (int)Propagation, vector_handle, Angle, CATListPtrCATFace.getCPtr(iInitialFaces)), true);
+      GC.KeepAlive(PullingDirection);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
