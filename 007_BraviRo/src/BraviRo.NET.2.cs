@@ -62,6 +62,7 @@ namespace BraviRo
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     public delegate int pfiPFCompareCATCGMTessBody(IntPtr lhs, IntPtr rhs);
 
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
     public delegate int pfiPFCompareCATCGMVirtualItf(IntPtr lhs, IntPtr rhs);
 
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
