@@ -23,9 +23,10 @@ public partial class BriveLorMultiProcessBatchDefinition : BriveLorObject {
   }
 
   private static global::System.IntPtr SwigConstructBriveLorMultiProcessBatchDefinition(BriveLorInputProductStructure iInputPS, BriveLorPolicy iPolicy) {
-    // iInputPS is passed as a raw pointer rather than a HandleRef, so the caller must keep that
-    // wrapper reachable until construction returns.
+    // iInputPS is passed as a raw pointer rather than a HandleRef, so that wrapper is kept
+    // reachable here until construction returns.
     global::System.IntPtr ret = BriveLorPInvoke.new_BriveLorMultiProcessBatchDefinition(BriveLorInputProductStructure.getCPtr(iInputPS).Handle, BriveLorPolicy.getCPtr(iPolicy));
+    global::System.GC.KeepAlive(iInputPS);
     return ret;
   }
 
