@@ -195,7 +195,7 @@ public partial class CATCGMTessID : IDisposable {
     return ret;
   }
 
-  public int GetHashCode() {
+  public override int GetHashCode() {
     int ret = GMModelInterfacesPInvoke.CATCGMTessID_GetHashCode(swigCPtr);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
