@@ -108,10 +108,11 @@ public class CATCircle : CATConic {
     /// </summary>
     public virtual void Set(double iRadius,CATMathPlane iSupport,double iStart,double iEnd)
     {
-      // Only the raw pointer of the plane is passed, so nothing keeps iSupport from being
-      // collected during the call. A null plane becomes a zero pointer.
+      // Only the raw pointer of the plane is passed, so iSupport is kept alive explicitly
+      // until the call returns. A null plane becomes a zero pointer.
       IntPtr native_pThis = CATMathPlane.getCPtr(iSupport).Handle;
       GeometricObjectsPInvoke.CATCircle_Set(swigCPtr, iRadius, native_pThis, iStart, iEnd);
+      GC.KeepAlive(iSupport);
       // Raises any native error from Set, for example one caused by invalid limits or a zero
       // plane.
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
