@@ -27,6 +27,7 @@ namespace BraviRo {
     public virtual void SetOrigin(CATMathPoint iNewCenter) {
       global::System.IntPtr handle = (CATMathPoint.getCPtr(iNewCenter)).Handle;
       GeometricObjectsPInvoke.CATConic_SetOrigin(swigCPtr, handle);
+      global::System.GC.KeepAlive(iNewCenter);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
