@@ -106,12 +106,13 @@ public class CATEdgeCurve : CATCurve {
   }
 
   public virtual CATCrvParam GetEquivalentPoint(CATCrvParam iParamOnCurrentCurve, CATCurve iCurrentCurveOrEdgeCurve, CATCurve iEquivalentCurve, short iReconverge) {
-    // Only the raw handle is passed, so nothing here keeps iParamOnCurrentCurve alive for the
-    // call; the caller must hold a reference until it returns.
+    // Only the raw handle is passed, so iParamOnCurrentCurve is kept alive explicitly until the
+    // call returns.
     System.IntPtr iParamOnCurrentCurveHandle = CATCrvParam.getCPtr(iParamOnCurrentCurve).Handle;
     // The returned parameter is owned (true), unlike the curve wrappers, so the managed object
     // releases its native copy when disposed.
     CATCrvParam ret = new CATCrvParam(GeometricObjectsPInvoke.CATEdgeCurve_GetEquivalentPoint__SWIG_2(swigCPtr, iParamOnCurrentCurveHandle, CATCurve.getCPtr(iCurrentCurveOrEdgeCurve), CATCurve.getCPtr(iEquivalentCurve), iReconverge), true);
+    System.GC.KeepAlive(iParamOnCurrentCurve);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -119,6 +120,7 @@ public class CATEdgeCurve : CATCurve {
   public virtual CATCrvParam GetEquivalentPoint(CATCrvParam iParamOnCurrentCurve, CATCurve iCurrentCurveOrEdgeCurve, CATCurve iEquivalentCurve) {
     System.IntPtr iParamOnCurrentCurveHandle = CATCrvParam.getCPtr(iParamOnCurrentCurve).Handle;
     CATCrvParam ret = new CATCrvParam(GeometricObjectsPInvoke.CATEdgeCurve_GetEquivalentPoint__SWIG_3(swigCPtr, iParamOnCurrentCurveHandle, CATCurve.getCPtr(iCurrentCurveOrEdgeCurve), CATCurve.getCPtr(iEquivalentCurve)), true);
+    System.GC.KeepAlive(iParamOnCurrentCurve);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
