@@ -162,10 +162,12 @@ public class CATErrParams : IDisposable {
   }
 
   public void GetIs(ref int oIs) {
-    // oIs is passed by reference, so the native side can write a single integer back into the
-    // caller's variable.
-    SystemPInvoke.CATErrParams_GetIs(swigCPtr, ref oIs);
+    // The native side writes every stored integer into a buffer sized from numIs; the first one is
+    // copied back into the caller's variable.
+    int[] buf = new int[Math.Max(numIs, 1)];
+    SystemPInvoke.CATErrParams_GetIs(swigCPtr, ref buf[0]);
     if (SystemPInvoke.SWIGPendingException.Pending) throw SystemPInvoke.SWIGPendingException.Retrieve();
+    oIs = buf[0];
   }
 
   /// <summary>
