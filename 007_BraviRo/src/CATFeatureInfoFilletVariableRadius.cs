@@ -34,6 +34,7 @@ public class CATFeatureInfoFilletVariableRadius : CATFeatureInfoFillet {
   public double GetFilletRadius(CATMathPoint iLocation) {
     global::System.IntPtr cPtriLocation = CATMathPoint.getCPtr(iLocation).Handle;
     double ret = GMModelCmpInterfacesPInvoke.CATFeatureInfoFilletVariableRadius_GetFilletRadius(swigCPtr, cPtriLocation);
+    global::System.GC.KeepAlive(iLocation);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
