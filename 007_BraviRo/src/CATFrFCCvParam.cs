@@ -31,7 +31,9 @@ public class CATFrFCCvParam : BraviRo.CATCGMVirtual
   private static System.IntPtr SwigConstructCATFrFCCvParam(int iCrvIndex, CATCrvParam iCrvParam, double iParameter)
   {
     System.IntPtr crvParamPtr = CATCrvParam.getCPtr(iCrvParam).Handle;
-    return GMOperatorsInterfacePInvoke.new_CATFrFCCvParam__SWIG_1(iCrvIndex, crvParamPtr, iParameter);
+    System.IntPtr ret = GMOperatorsInterfacePInvoke.new_CATFrFCCvParam__SWIG_1(iCrvIndex, crvParamPtr, iParameter);
+    System.GC.KeepAlive(iCrvParam);
+    return ret;
   }
 
   /// <summary>
@@ -96,6 +98,7 @@ public class CATFrFCCvParam : BraviRo.CATCGMVirtual
   {
     System.IntPtr crvParamPtr = CATCrvParam.getCPtr(iCrvParam).Handle;
     GMOperatorsInterfacePInvoke.CATFrFCCvParam_SetCrvParam(swigCPtr, crvParamPtr);
+    System.GC.KeepAlive(iCrvParam);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
