@@ -216,6 +216,8 @@ public class CATICGMFrFTopologicalSweep : CATICGMTopOperator {
     IntPtr iPoint1Ptr = CATMathPoint.getCPtr(iPoint1).Handle;
     IntPtr iPoint2Ptr = CATMathPoint.getCPtr(iPoint2).Handle;
     GMOperatorsInterfacePInvoke.CATICGMFrFTopologicalSweep_SetAnchorPoints(swigCPtr, iPoint1Ptr, iPoint2Ptr);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
