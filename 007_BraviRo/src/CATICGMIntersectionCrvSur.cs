@@ -153,12 +153,14 @@ public class CATICGMIntersectionCrvSur : CATICGMGeoOperator {
     // call; hold a reference until the method returns.
     IntPtr tmpCPtr1 = CATCrvLimits.getCPtr(iNewLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMIntersectionCrvSur_SetLimits__SWIG_0(swigCPtr, tmpCPtr1);
+    GC.KeepAlive(iNewLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetLimits(CATSurLimits iNewLimits) {
     IntPtr tmpCPtr1 = CATSurLimits.getCPtr(iNewLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMIntersectionCrvSur_SetLimits__SWIG_1(swigCPtr, tmpCPtr1);
+    GC.KeepAlive(iNewLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
