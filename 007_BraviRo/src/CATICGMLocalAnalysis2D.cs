@@ -82,6 +82,7 @@ public class CATICGMLocalAnalysis2D : CATICGMVirtual {
     // Only the raw handle is passed, so the argument must stay referenced until the call returns.
     IntPtr tmpCPtr1 = CATSurParam.getCPtr(iNewParamToAnalyze).Handle;
     GMModelInterfacesPInvoke.CATICGMLocalAnalysis2D_SetParam(swigCPtr, tmpCPtr1);
+    GC.KeepAlive(iNewParamToAnalyze);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 }
