@@ -51,6 +51,7 @@ public class CATICGMOrientAndNestForPrinting : CATICGMTopMultiResult {
     // A null box becomes a zero pointer here; what native code does with it is decided there.
     IntPtr cPtr = CATMathBox.getCPtr(iTrayBox).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMOrientAndNestForPrinting_SetTrayBox(swigCPtr, cPtr);
+    GC.KeepAlive(iTrayBox);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
