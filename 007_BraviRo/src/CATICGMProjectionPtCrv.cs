@@ -73,12 +73,14 @@ public class CATICGMProjectionPtCrv : CATICGMGeoOperator {
     // Only the raw handle is passed, so iLimits must stay alive for the duration of the call.
     System.IntPtr intPtr = CATCrvLimits.getCPtr(iLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMProjectionPtCrv_SetLimits(swigCPtr, intPtr);
+    System.GC.KeepAlive(iLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetPoint(CATMathPoint iPoint) {
     System.IntPtr intPtr = CATMathPoint.getCPtr(iPoint).Handle;
     GMModelInterfacesPInvoke.CATICGMProjectionPtCrv_SetPoint(swigCPtr, intPtr);
+    System.GC.KeepAlive(iPoint);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 }
