@@ -76,10 +76,11 @@ public class CATICGMProjectionPtSur : CATICGMGeoOperator {
   }
 
   public virtual void SetPoint(CATMathPoint iPoint) {
-    // Passing only the raw handle means iPoint must be kept alive by the caller until the call
+    // Passing only the raw handle means iPoint must be kept alive explicitly until the call
     // returns.
     System.IntPtr intPtr = CATMathPoint.getCPtr(iPoint).Handle;
     GMModelInterfacesPInvoke.CATICGMProjectionPtSur_SetPoint(swigCPtr, intPtr);
+    System.GC.KeepAlive(iPoint);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 }
