@@ -30,6 +30,7 @@ public class CATICGMTopDirectTransformFace : CATICGMTopOperator {
     // native side as IntPtr.Zero.
     IntPtr cMathTransformation = CATMathTransformation.getCPtr(iTransformation).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMTopDirectTransformFace_SetMathTransformation(swigCPtr, cMathTransformation);
+    GC.KeepAlive(iTransformation);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 }
