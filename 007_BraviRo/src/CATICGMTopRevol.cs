@@ -123,6 +123,7 @@ public class CATICGMTopRevol : CATICGMTopExtrude {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iOrigin).Handle;
     // The minimum and maximum lengths are written back through the ref parameters.
     GMOperatorsInterfacePInvoke.CATICGMTopRevol_GetLength(swigCPtr, cPtr, CATMathDirection.getCPtr(iDirection), ref oLengthMin, ref oLengthMax);
+    global::System.GC.KeepAlive(iOrigin);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
