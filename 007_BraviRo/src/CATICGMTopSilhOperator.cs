@@ -44,12 +44,14 @@ public class CATICGMTopSilhOperator : CATICGMTopOperator {
     // Only the raw pointer is passed, so iScreenPlane must stay alive during the call.
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iScreenPlane).Handle;
     GMOperatorsInterfacePInvoke.CATICGMTopSilhOperator_SetProjectionScreenForShadows__SWIG_2(swigCPtr, cPtr, iLightSourceInFront, iFillHoles);
+    global::System.GC.KeepAlive(iScreenPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetProjectionScreenForShadows(CATMathPlane iScreenPlane, bool iLightSourceInFront) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iScreenPlane).Handle;
     GMOperatorsInterfacePInvoke.CATICGMTopSilhOperator_SetProjectionScreenForShadows__SWIG_3(swigCPtr, cPtr, iLightSourceInFront);
+    global::System.GC.KeepAlive(iScreenPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
