@@ -50,6 +50,7 @@ public class CATICGMTopUnfoldShell : CATICGMTopOperator {
     // Only the raw pointer is passed here, not a HandleRef. A null plane yields IntPtr.Zero.
     IntPtr targetPlanePtr = CATMathPlane.getCPtr(iTargetPlane).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMTopUnfoldShell_SetTargetLocation(swigCPtr, targetPlanePtr);
+    GC.KeepAlive(iTargetPlane);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 }
