@@ -36,18 +36,22 @@ public class CATLine : CATCurve {
     IntPtr ip = CATMathPoint.getCPtr(iSegmentLimit1).Handle;
     IntPtr ip2 = CATMathPoint.getCPtr(iSegmentLimit2).Handle;
     GeometricObjectsPInvoke.CATLine_Set__SWIG_0(swigCPtr, ip, ip2);
+    GC.KeepAlive(iSegmentLimit1);
+    GC.KeepAlive(iSegmentLimit2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Set(CATMathPoint iNewOrigin, CATMathDirection iNewDirection) {
     IntPtr ip = CATMathPoint.getCPtr(iNewOrigin).Handle;
     GeometricObjectsPInvoke.CATLine_Set__SWIG_1(swigCPtr, ip, CATMathDirection.getCPtr(iNewDirection));
+    GC.KeepAlive(iNewOrigin);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOrigin(CATMathPoint iNewOrigin) {
     IntPtr ip = CATMathPoint.getCPtr(iNewOrigin).Handle;
     GeometricObjectsPInvoke.CATLine_SetOrigin(swigCPtr, ip);
+    GC.KeepAlive(iNewOrigin);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
