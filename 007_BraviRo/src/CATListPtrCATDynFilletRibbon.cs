@@ -99,15 +99,15 @@ public partial class CATListPtrCATDynFilletRibbon : IDisposable {
       return 1;
     }
     //a is null, or b is not a list of this type
-    if (a == null || !(b is CATListPtrCATDynFilletRibbon)) {
+    if (object.ReferenceEquals(a, null) || !(b is CATListPtrCATDynFilletRibbon)) {
       return 0;
     }
     //Both are null
-    if (a == null  && b == null) {
+    if (object.ReferenceEquals(a, null)  && b == null) {
       return 1;
     }
     //One of them is null
-    if (a == null || b == null) {
+    if (object.ReferenceEquals(a, null) || b == null) {
       return 0;
     }
     return -1;
