@@ -99,7 +99,7 @@ public partial class CATListPtrCATDynRemoveFaceFilletRibbon : IDisposable {
       return 1;
     }
     //a is null, or b is not a list of this type
-    if (a == null || !(b is CATListPtrCATDynRemoveFaceFilletRibbon)) {
+    if (object.ReferenceEquals(a, null) || !(b is CATListPtrCATDynRemoveFaceFilletRibbon)) {
       return 0;
     }
     //Both are null
