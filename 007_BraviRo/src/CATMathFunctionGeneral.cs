@@ -71,6 +71,12 @@ public class CATMathFunctionGeneral : CATCGMVirtual {
     }
     int ret = AdvancedMathematicsPInvoke.CATMathFunctionGeneral_GetDirectComponents(swigCPtr, iSizeOfComponents, ioPtr_components);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
+    for (int i = 0; i < iSize; i++) {
+      IntPtr oldPtr = ioComponents [i] == null ? IntPtr.Zero : ioComponents [i].Handle;
+      if (ioPtr_components [i] != oldPtr) {
+        ioComponents [i] = ioPtr_components [i] == IntPtr.Zero ? null : new CATMathFunctionGeneral(ioPtr_components [i], false);
+      }
+    }
     return ret;
   }
 
