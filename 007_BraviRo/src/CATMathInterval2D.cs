@@ -57,7 +57,10 @@ namespace BraviRo {
       var P2 = CATMathPoint2D.getCPtr(P).Handle;
       // p and P differ only in case. They are passed in this order unchanged to the native
       // constructor.
-      return AdvancedMathematicsPInvoke.new_CATMathInterval2D__SWIG_1(p2, P2);
+      var ret = AdvancedMathematicsPInvoke.new_CATMathInterval2D__SWIG_1(p2, P2);
+      GC.KeepAlive(p);
+      GC.KeepAlive(P);
+      return ret;
 
     }
 
@@ -178,6 +181,7 @@ namespace BraviRo {
       // Passes the raw handle of the point. A null point is sent as IntPtr.Zero.
       IntPtr iPtr = CATMathPoint2D.getCPtr(i).Handle;
       double ret = AdvancedMathematicsPInvoke.CATMathInterval2D_DistanceTo(swigCPtr, iPtr);
+      GC.KeepAlive(i);
       if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) 
         throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
