@@ -147,6 +147,8 @@ public partial class CATMathLine2D : IDisposable {
     // Point and vector go as raw addresses, so unlike HandleRef arguments their wrappers are not
     // kept reachable by the marshaller.
     uint ret = MathematicsPInvoke.CATMathLine2D_Set__SWIG_0(swigCPtr, CATMathPoint2D.getCPtr(iOrigin).Handle, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -262,6 +264,8 @@ public partial class CATMathLine2D : IDisposable {
     IntPtr cPtr = CATMathPoint2D.getCPtr(iOrigin).Handle;
     IntPtr cPtr2 = CATMathVector2D.getCPtr(iVector).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathLine2D__SWIG_1(cPtr, cPtr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
     return ret;
   }
 
