@@ -406,6 +406,7 @@ namespace BraviRo {
     public virtual void SetOneControlPoint(int iRankOfPoint, int iRankOfForm, CATMathPoint pt) {
       global::System.IntPtr ppt = CATMathPoint.getCPtr(pt).Handle;
       GeometricObjectsPInvoke.CATMathNurbsMultiForm_SetOneControlPoint(swigCPtr, iRankOfPoint, iRankOfForm, ppt);
+      global::System.GC.KeepAlive(pt);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
