@@ -138,7 +138,9 @@ public partial class CATMathPoint2Df : System.IDisposable {
   }
 
   private static IntPtr SwigConstructCATMathPoint2Df(CATMathPoint2D iPointInDouble) {
-    return MathematicsPInvoke.new_CATMathPoint2Df__SWIG_4(CATMathPoint2D.getCPtr(iPointInDouble).Handle);
+    IntPtr ret = MathematicsPInvoke.new_CATMathPoint2Df__SWIG_4(CATMathPoint2D.getCPtr(iPointInDouble).Handle);
+    GC.KeepAlive(iPointInDouble);
+    return ret;
   }
 
   /// <summary>
