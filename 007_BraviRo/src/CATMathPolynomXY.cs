@@ -33,20 +33,20 @@ public class CATMathPolynomXY : CATMathFunctionXY {
     }
 
   /// <summary>
-  /// Adapts a two-dimensional coefficient table to the flat overload. Only the first iDegX rows and
-  /// first iDegY columns of iCoef are read. A table smaller than that throws
+  /// Adapts a two-dimensional coefficient table to the flat overload. Only the first iDegX+1 rows
+  /// and first iDegY+1 columns of iCoef are read. A table smaller than that throws
   /// IndexOutOfRangeException before any native call, so the native polynomial stays unchanged.
   /// </summary>
   public void SetCoefficients(int iDegX, int iDegY, double[,] iCoef) {
-    // Holds exactly iDegX*iDegY values. If either count is zero, the array is empty and the loops
-    // below do nothing. For example, iDegX=2 and iDegY=3 give 6 entries.
-    double[] tabCoef = new double[iDegX*iDegY];
+    // Holds exactly (iDegX+1)*(iDegY+1) values, one per term up to each degree. For example,
+    // iDegX=2 and iDegY=3 give 12 entries.
+    double[] tabCoef = new double[(iDegX+1)*(iDegY+1)];
     int ind = 0;
     // Row-major order: the X index is outer and the Y index is inner, so iCoef[i,j] lands at
-    // i*iDegY+j. With iDegY=3, iCoef[1,2] goes to index 5. Swapping the loops would transpose the
+    // i*(iDegY+1)+j. With iDegY=3, iCoef[1,2] goes to index 6. Swapping the loops would transpose the
     // coefficients that the native side receives.
-    for (int i = 0; i < iDegX; i++)
-       for (int j = 0; j < iDegY; j++)
+    for (int i = 0; i <= iDegX; i++)
+       for (int j = 0; j <= iDegY; j++)
          tabCoef[ind++] = iCoef[i,j];
     // Dispatches to the double[] overload because the argument is a one-dimensional array, not
     // back to this method.
