@@ -364,6 +364,8 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iVector1 = CATMathVector.getCPtr(iVector1).Handle;
     IntPtr cPtr_iVector2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_plus(cPtr_iVector1, cPtr_iVector2), true);
+    System.GC.KeepAlive(iVector1);
+    System.GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
