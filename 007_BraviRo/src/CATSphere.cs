@@ -65,6 +65,7 @@ public class CATSphere : CATElementarySurface {
   /// </summary>
   public virtual void Set(CATMathAxis iAxis, double iRadius, double iMeridianStart, double iMeridianEnd, double iParallelStart, double iParallelEnd) {
     GeometricObjectsPInvoke.CATSphere_Set(swigCPtr, CATMathAxis.getCPtr(iAxis).Handle, iRadius, iMeridianStart, iMeridianEnd, iParallelStart, iParallelEnd);
+    GC.KeepAlive(iAxis);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
