@@ -59,6 +59,7 @@ namespace BraviRo {
             // Profile, limits, direction, start and end go in one native call, with no check here
             // that iStart is below iEnd.
             GeometricObjectsPInvoke.CATTabulatedCylinder_Set(swigCPtr, CATCurve.getCPtr(iProfile), tmp_iProfileLimits.Handle, CATMathDirection.getCPtr(iDirection), iStart, iEnd);
+            GC.KeepAlive(iProfileLimits);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
         }
 
