@@ -106,6 +106,7 @@ public partial class CGMPointCloudDataBuilder : IDisposable {
     // A null point is passed as a null pointer, and native code decides how to handle it.
     IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     long ret = CGMComponentPInvoke.CGMPointCloudDataBuilder_AddPoint__SWIG_0(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
