@@ -364,9 +364,10 @@ public partial class Globals {
   /// </summary>
   public static CATICGMLocalAnalysis1D CATCGMCreateLocalAnalysis1D(CATSoftwareConfiguration iConfig, CATCurve iSupport, CATCrvParam iPointToAnalyze) {
     // Only the raw handle of the curve parameter is passed, not the wrapper itself. The caller's
-    // CATCrvParam must therefore stay reachable until this call returns, or the native side may
+    // CATCrvParam is therefore kept reachable until this call returns, so the native side does not
     // read memory the garbage collector has already let go.
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis1D__SWIG_0(CATSoftwareConfiguration.getCPtr(iConfig), CATCurve.getCPtr(iSupport), CATCrvParam.getCPtr(iPointToAnalyze).Handle);
+    GC.KeepAlive(iPointToAnalyze);
     CATICGMLocalAnalysis1D ret = (cPtr == IntPtr.Zero) ? null : new CATICGMLocalAnalysis1D(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -377,6 +378,7 @@ public partial class Globals {
     // overload omits the software configuration and calls its own native entry point, so the two
     // must not be merged into one call with a null configuration.
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis1D__SWIG_1(CATCurve.getCPtr(iSupport), CATCrvParam.getCPtr(iPointToAnalyze).Handle);
+    GC.KeepAlive(iPointToAnalyze);
     CATICGMLocalAnalysis1D ret = (cPtr == IntPtr.Zero) ? null : new CATICGMLocalAnalysis1D(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
