@@ -316,6 +316,7 @@ namespace BraviRo
             // out of its HandleRef, because that is the type the native declaration accepts for
             // this argument. Any change to that declaration has to be matched here.
             IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateHLROperator__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iConfig), CATMathPlane.getCPtr(iProjectionPlane).Handle);
+            GC.KeepAlive(iProjectionPlane);
       CATICGMHLROperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMHLROperator(cPtr, false);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
       return ret;
