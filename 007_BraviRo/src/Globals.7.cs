@@ -104,6 +104,7 @@ public partial class Globals {
     // The native entry point takes iAxis as a raw IntPtr, so the HandleRef's Handle is unwrapped
     // here. Keep it that way unless the extern signature changes too.
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreateComputeTurningProfile(CATGeoFactory.getCPtr(ipFactory), CATTopData.getCPtr(ipTopData), CATBody.getCPtr(ipBody), CATMathAxis.getCPtr(iAxis).Handle);
+    GC.KeepAlive(iAxis);
     CATICGMTopComputeTurningProfile ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopComputeTurningProfile(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
