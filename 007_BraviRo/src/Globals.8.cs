@@ -122,9 +122,10 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtCrv CATCGMCreateDistanceMin(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATCurve iCrv, CATSkillValue iMode) {
     // Only the raw pointer is extracted from the handle reference. That handle reference no longer
-    // keeps iPt reachable during the native call, so the caller must hold iPt alive until this
-    // method returns. The same rule applies to every overload taking a math point.
+    // keeps iPt reachable during the native call, so iPt is kept alive explicitly until the native
+    // call returns. The same rule applies to every overload taking a math point.
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMin__SWIG_4(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATCurve.getCPtr(iCrv), (int)iMode);
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtCrv(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -135,6 +136,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtCrv CATCGMCreateDistanceMin(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATCurve iCrv) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMin__SWIG_5(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATCurve.getCPtr(iCrv));
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtCrv(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -209,6 +211,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMinLim(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur, CATSurLimits iSurLim, bool iSearchOnBoundary, CATSkillValue iMode) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMinLim__SWIG_3(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur), CATSurLimits.getCPtr(iSurLim), iSearchOnBoundary, (int)iMode);
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -216,6 +219,7 @@ public partial class Globals {
 
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMinLim(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur, CATSurLimits iSurLim, bool iSearchOnBoundary) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMinLim__SWIG_4(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur), CATSurLimits.getCPtr(iSurLim), iSearchOnBoundary);
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -226,6 +230,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMinLim(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur, CATSurLimits iSurLim) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMinLim__SWIG_5(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur), CATSurLimits.getCPtr(iSurLim));
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -237,6 +242,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMin(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur, bool iSearchOnBoundary, CATSkillValue iMode) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMin__SWIG_9(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur), iSearchOnBoundary, (int)iMode);
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -244,6 +250,7 @@ public partial class Globals {
 
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMin(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur, bool iSearchOnBoundary) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMin__SWIG_10(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur), iSearchOnBoundary);
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -254,6 +261,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMDistanceMinPtSur CATCGMCreateDistanceMin(CATGeoFactory iWhere, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface iSur) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateDistanceMin__SWIG_11(CATGeoFactory.getCPtr(iWhere), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(iSur));
+    GC.KeepAlive(iPt);
     CATICGMDistanceMinPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMDistanceMinPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -296,6 +304,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMInclusionPtSur CATCGMCreateInclusion(CATGeoFactory iFactory, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface Sur, double iTol, bool iSearchOnBoundary, CATSkillValue iMode) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateInclusion__SWIG_2(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(Sur), iTol, iSearchOnBoundary, (int)iMode);
+    GC.KeepAlive(iPt);
     CATICGMInclusionPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMInclusionPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -303,6 +312,7 @@ public partial class Globals {
 
   public static CATICGMInclusionPtSur CATCGMCreateInclusion(CATGeoFactory iFactory, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface Sur, double iTol, bool iSearchOnBoundary) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateInclusion__SWIG_3(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(Sur), iTol, iSearchOnBoundary);
+    GC.KeepAlive(iPt);
     CATICGMInclusionPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMInclusionPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -313,6 +323,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMInclusionPtSur CATCGMCreateInclusion(CATGeoFactory iFactory, CATSoftwareConfiguration Config, CATMathPoint iPt, CATSurface Sur, double iTol) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateInclusion__SWIG_4(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(Config), CATMathPoint.getCPtr(iPt).Handle, CATSurface.getCPtr(Sur), iTol);
+    GC.KeepAlive(iPt);
     CATICGMInclusionPtSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMInclusionPtSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
