@@ -331,8 +331,8 @@ public partial class TriangleContainerContainer : IDisposable {
     /// Returns an TriangleContainer that is a reference to the iterator.
     /// </summary>
     public TriangleContainer __ref__() {
-      // Each call yields a new wrapper built with ownership true.
-      TriangleContainer ret = new TriangleContainer(CGMCompPolyPInvoke.TriangleContainerContainer_Iterator___ref__(swigCPtr), true);
+      // Each call yields a new wrapper built with ownership false.
+      TriangleContainer ret = new TriangleContainer(CGMCompPolyPInvoke.TriangleContainerContainer_Iterator___ref__(swigCPtr), false);
       if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
