@@ -273,10 +273,12 @@ public class CATMathPolynomX : CATMathFunctionX {
       ioComponents_h = new global::System.IntPtr[ioComponents_swigarraysize];
     for (i = 0; i < ioComponents_swigarraysize; i++)
       ioComponents_h[i] = (ioComponents[i] == null) ? (IntPtr) 0 : ioComponents[i].Handle;
-    // Only the handle array is passed to the native call; handles it writes into that array are
-    // not copied back into ioComponents, so the managed array keeps the objects it held on entry.
+    // Handles that the native call writes into that array are wrapped back into ioComponents.
     int ret = AdvancedMathematicsPInvoke.CATMathPolynomX_GetDirectComponents(swigCPtr, iSizeOfComponents, ioComponents_h);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
+    for (i = 0; i < ioComponents_swigarraysize; i++)
+      if (ioComponents_h[i] != ((ioComponents[i] == null) ? (IntPtr) 0 : ioComponents[i].Handle))
+        ioComponents[i] = (ioComponents_h[i] == IntPtr.Zero) ? null : new CATMathFunctionGeneral(ioComponents_h[i], false);
     return ret;
   }
 
