@@ -230,9 +230,10 @@ Dispose(true);
     }
 
     /// <summary>
-    /// Each call wraps the returned anomaly with ownership, so every result should be disposed.
+    /// __ref__ wraps the anomaly the iterator refers to, which the container keeps; Get wraps a copy
+    /// with ownership, so every Get result should be disposed.
     /// </summary>
-    public CATCGMCheckAnomaly __ref__() { CATCGMCheckAnomaly ret = new CATCGMCheckAnomaly(CGMCompPolyPInvoke.AnomalyContainer_Iterator___ref__(swigCPtr), true); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
+    public CATCGMCheckAnomaly __ref__() { CATCGMCheckAnomaly ret = new CATCGMCheckAnomaly(CGMCompPolyPInvoke.AnomalyContainer_Iterator___ref__(swigCPtr), false); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
 
     public CATCGMCheckAnomaly Get() { CATCGMCheckAnomaly ret = new CATCGMCheckAnomaly(CGMCompPolyPInvoke.AnomalyContainer_Iterator_Get(swigCPtr), true); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
 

@@ -222,9 +222,10 @@ Dispose(true);
     }
 
     /// <summary>
-    /// __ref__ and Get each return a new owning Bar wrapper per call, so dispose each one.
+    /// __ref__ wraps the Bar the iterator refers to, which the container keeps; Get returns a new
+    /// owning Bar wrapper per call, so dispose each one.
     /// </summary>
-    public Bar __ref__() { Bar ret = new Bar(CGMCompPolyPInvoke.BarContainer_Iterator___ref__(swigCPtr), true); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
+    public Bar __ref__() { Bar ret = new Bar(CGMCompPolyPInvoke.BarContainer_Iterator___ref__(swigCPtr), false); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
 
     public Bar Get() { Bar ret = new Bar(CGMCompPolyPInvoke.BarContainer_Iterator_Get(swigCPtr), true); if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve(); return ret; }
 

@@ -252,15 +252,14 @@ swigCMemOwn = false;
             }
 
             public  Mesh __ref__() {
-              // The Mesh is wrapped as owning, so every dereference yields a separate wrapper that
-              // needs its own disposal.
-              Mesh ret = new Mesh(CGMCompPolyPInvoke.MeshContainer_Iterator___ref__(swigCPtr), true);
+              // The Mesh the iterator refers to stays the container's, so the wrapper does not own it.
+              Mesh ret = new Mesh(CGMCompPolyPInvoke.MeshContainer_Iterator___ref__(swigCPtr), false);
               if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
               return ret;
             }
 
             public  Mesh Get() {
-              // Same ownership as __ref__: a new owning Mesh wrapper on each call.
+              // Unlike __ref__, a new owning Mesh wrapper on each call.
               Mesh ret = new Mesh(CGMCompPolyPInvoke.MeshContainer_Iterator_Get(swigCPtr), true);
               if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
               return ret;

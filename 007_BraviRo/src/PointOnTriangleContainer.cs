@@ -232,11 +232,11 @@ public partial class Iterator : global::System.IDisposable {
   }
 
 /// <summary>
-/// Each call creates a new Data wrapper with ownership set, so dispose every result rather than
-/// holding one per element.
+/// Each call wraps the Data the iterator refers to, which the container keeps; Get returns an
+/// owning copy.
 /// </summary>
 public PointOnTriangleContainer.Data __ref__() {
-    PointOnTriangleContainer.Data ret = new PointOnTriangleContainer.Data(CGMCompPolyPInvoke.PointOnTriangleContainer_Iterator___ref__(swigCPtr), true);
+    PointOnTriangleContainer.Data ret = new PointOnTriangleContainer.Data(CGMCompPolyPInvoke.PointOnTriangleContainer_Iterator___ref__(swigCPtr), false);
     // A native error is parked and rethrown only after the wrapper has been built. On failure the
     // wrapper is dropped and left to the finalizer.
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
