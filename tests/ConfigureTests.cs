@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Configure.Model;
 using Configure.Services;
 using Xunit;
 
@@ -76,5 +77,16 @@ public class ConfigureTests : IDisposable
         Assert.Equal(new[] { "@echo off", "set DIR=C:\\new", "set OTHER=x", "set NEW=" }, File.ReadAllLines(bat));
         Assert.Equal("C:\\new", BatchFileService.ReadVariable(bat, "DIR", "ConfigPathAppend"));
         Assert.False(BatchFileService.WriteVariable(Path.Combine(_dir, "none.bat"), "DIR", "x"));
+    }
+
+    // A new-path option takes a folder that is not there yet; an existing-path option refuses it.
+    [Fact]
+    public void NewPathOptionAcceptsAMissingFolderThatAnExistingPathOptionRefuses()
+    {
+        string bat = WriteFile("a.bat", "set DIR=");
+        string missing = Path.Combine(_dir, "new");
+
+        Assert.True(new OptionEntry("ConfigNewPathAppend, DIR, Output, " + bat) { Value = missing }.IsValid);
+        Assert.False(new OptionEntry("ConfigPathAppend, DIR, Output, " + bat) { Value = missing }.IsValid);
     }
 }
