@@ -23,7 +23,9 @@ public class BriveLorCGMOutputProductStructureBuilder : BriveLorOutputProductStr
   /// raw address and the import result as a HandleRef; a null input gives a zero address.
   /// </summary>
   private static IntPtr SwigConstructBriveLorCGMOutputProductStructureBuilder(BriveLorInputProductStructure iInputPS, BriveLorPSImportResult iImportPSResult) {
-    return BriveLorCgmPInvoke.new_BriveLorCGMOutputProductStructureBuilder(BriveLorInputProductStructure.getCPtr(iInputPS).Handle, BriveLorPSImportResult.getCPtr(iImportPSResult));
+    IntPtr ret = BriveLorCgmPInvoke.new_BriveLorCGMOutputProductStructureBuilder(BriveLorInputProductStructure.getCPtr(iInputPS).Handle, BriveLorPSImportResult.getCPtr(iImportPSResult));
+    GC.KeepAlive(iInputPS);
+    return ret;
   }
 
   /// <summary>

@@ -31,7 +31,9 @@ if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPend
 	/// It passes the raw handle, so a null source becomes IntPtr.Zero.
 	/// </summary>
 	private static System.IntPtr SwigConstructBriveLorInputProductStructure(BriveLorInputProductStructure iProdStruct) {
-    return BriveLorPInvoke.new_BriveLorInputProductStructure__SWIG_1(BriveLorInputProductStructure.getCPtr(iProdStruct).Handle);
+    System.IntPtr ret = BriveLorPInvoke.new_BriveLorInputProductStructure__SWIG_1(BriveLorInputProductStructure.getCPtr(iProdStruct).Handle);
+    System.GC.KeepAlive(iProdStruct);
+    return ret;
   }
 
 	public BriveLorInputProductStructure(BriveLorInputProductStructure iProdStruct) : this(BriveLorInputProductStructure.SwigConstructBriveLorInputProductStructure(iProdStruct), true) {

@@ -27,7 +27,9 @@ public class BriveLorOutputProductStructureBuilder : BriveLorObject {
   /// crosses as a HandleRef. A null for either becomes a zero pointer.
   /// </summary>
   private static IntPtr SwigConstructBriveLorOutputProductStructureBuilder(BriveLorInputProductStructure iInputPS, BriveLorPSImportResult iImportPSResult) {
-    return BriveLorPInvoke.new_BriveLorOutputProductStructureBuilder(BriveLorInputProductStructure.getCPtr(iInputPS).Handle, BriveLorPSImportResult.getCPtr(iImportPSResult));
+    IntPtr ret = BriveLorPInvoke.new_BriveLorOutputProductStructureBuilder(BriveLorInputProductStructure.getCPtr(iInputPS).Handle, BriveLorPSImportResult.getCPtr(iImportPSResult));
+    GC.KeepAlive(iInputPS);
+    return ret;
   }
 
   /// <summary>

@@ -34,7 +34,9 @@ public class CATCGMDeformationBendCylindrical : CATCGMDeformation {
   /// take an expression.
   /// </summary>
   private static global::System.IntPtr SwigConstructCATCGMDeformationBendCylindrical(CATMathPoint iNeutralPoint, CATMathDirection iBendDir, double iBendRadius, CATMathDirection iWidthDir, double iWidth, CATListValCATMathPoint iSelectionPoints) {
-      return GMModelCmpInterfacesPInvoke.new_CATCGMDeformationBendCylindrical__SWIG_1(CATMathPoint.getCPtr(iNeutralPoint).Handle, CATMathDirection.getCPtr(iBendDir), iBendRadius, CATMathDirection.getCPtr(iWidthDir), iWidth, CATListValCATMathPoint.getCPtr(iSelectionPoints));
+      global::System.IntPtr ret = GMModelCmpInterfacesPInvoke.new_CATCGMDeformationBendCylindrical__SWIG_1(CATMathPoint.getCPtr(iNeutralPoint).Handle, CATMathDirection.getCPtr(iBendDir), iBendRadius, CATMathDirection.getCPtr(iWidthDir), iWidth, CATListValCATMathPoint.getCPtr(iSelectionPoints));
+      GC.KeepAlive(iNeutralPoint);
+      return ret;
   }
 
   /// <summary>

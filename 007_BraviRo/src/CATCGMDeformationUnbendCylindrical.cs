@@ -33,7 +33,9 @@ public class CATCGMDeformationUnbendCylindrical : CATCGMDeformation {
   /// point, direction or list is sent as a zero pointer.
   /// </summary>
   private static global::System.IntPtr SwigConstructCATCGMDeformationUnbendCylindrical(CATMathPoint iNeutralPoint, CATMathDirection iBendDir, double iBendRadius, CATMathDirection iWidthDir, double iUnbentWidth, CATListValCATMathPoint iSelectionPoints) {
-      return GMModelCmpInterfacesPInvoke.new_CATCGMDeformationUnbendCylindrical__SWIG_1(CATMathPoint.getCPtr(iNeutralPoint).Handle, CATMathDirection.getCPtr(iBendDir), iBendRadius, CATMathDirection.getCPtr(iWidthDir), iUnbentWidth, CATListValCATMathPoint.getCPtr(iSelectionPoints));
+      global::System.IntPtr ret = GMModelCmpInterfacesPInvoke.new_CATCGMDeformationUnbendCylindrical__SWIG_1(CATMathPoint.getCPtr(iNeutralPoint).Handle, CATMathDirection.getCPtr(iBendDir), iBendRadius, CATMathDirection.getCPtr(iWidthDir), iUnbentWidth, CATListValCATMathPoint.getCPtr(iSelectionPoints));
+      GC.KeepAlive(iNeutralPoint);
+      return ret;
   }
 
   /// <summary>

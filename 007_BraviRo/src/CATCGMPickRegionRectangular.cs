@@ -36,7 +36,9 @@ public class CATCGMPickRegionRectangular : CATCGMPickRegion {
   /// </summary>
   private static IntPtr SwigConstructCATCGMPickRegionRectangular(CATMathPoint iCenterPoint, CATMathDirection iDirection, CATMathDirection iWidthDirection, double iWidth, double iHeight) {
     IntPtr iCenterPoint_cPtr = CATMathPoint.getCPtr(iCenterPoint).Handle;
-    return GMModelCmpInterfacesPInvoke.new_CATCGMPickRegionRectangular__SWIG_1(iCenterPoint_cPtr, CATMathDirection.getCPtr(iDirection), CATMathDirection.getCPtr(iWidthDirection), iWidth, iHeight);
+    IntPtr ret = GMModelCmpInterfacesPInvoke.new_CATCGMPickRegionRectangular__SWIG_1(iCenterPoint_cPtr, CATMathDirection.getCPtr(iDirection), CATMathDirection.getCPtr(iWidthDirection), iWidth, iHeight);
+    GC.KeepAlive(iCenterPoint);
+    return ret;
   }
 
   /// <summary>

@@ -153,7 +153,10 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_1(swig_ptr_iLowParam, swig_ptr_iHighParam, (int)iMode);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_1(swig_ptr_iLowParam, swig_ptr_iHighParam, (int)iMode);
+    GC.KeepAlive(iLowParam);
+    GC.KeepAlive(iHighParam);
+    return ret;
   }
 
   public CATCrvLimits(CATCrvParam iLowParam, CATCrvParam iHighParam) : this(SwigConstructCATCrvLimits(iLowParam, iHighParam), true) {
@@ -164,7 +167,10 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_2(swig_ptr_iLowParam, swig_ptr_iHighParam);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_2(swig_ptr_iLowParam, swig_ptr_iHighParam);
+    GC.KeepAlive(iLowParam);
+    GC.KeepAlive(iHighParam);
+    return ret;
   }
 
   /// <summary>
@@ -175,7 +181,9 @@ public partial class CATCrvLimits : IDisposable {
   }
 
   private static IntPtr SwigConstructCATCrvLimits(CATCrvLimits iCrvLimitsToCopy) {
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_3(CATCrvLimits.getCPtr(iCrvLimitsToCopy).Handle);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_3(CATCrvLimits.getCPtr(iCrvLimitsToCopy).Handle);
+    GC.KeepAlive(iCrvLimitsToCopy);
+    return ret;
   }
 
   /// <summary>

@@ -201,7 +201,10 @@ public partial class CATCrvParam : IDisposable {
     IntPtr swig_ptr_iP1 = CATCrvParam.getCPtr(iP1).Handle;
     
     IntPtr swig_ptr_iP2 = CATCrvParam.getCPtr(iP2).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_0(iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_0(iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
+    return ret;
   }
 
   public CATCrvParam(double iLambda, CATCrvLimits iLimits) : this(SwigConstructCATCrvParam(iLambda, iLimits), true) {
@@ -210,7 +213,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(double iLambda, CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_1(iLambda, swig_ptr_iLimits);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_1(iLambda, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
+    return ret;
   }
 
   /// <summary>
@@ -221,7 +226,9 @@ public partial class CATCrvParam : IDisposable {
   }
 
   private static IntPtr SwigConstructCATCrvParam(CATCrvParam iCrvParamToCopy) {
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_2(CATCrvParam.getCPtr(iCrvParamToCopy).Handle);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_2(CATCrvParam.getCPtr(iCrvParamToCopy).Handle);
+    GC.KeepAlive(iCrvParamToCopy);
+    return ret;
   }
 
   public double GetParam() {
@@ -350,7 +357,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(double iGlobalParameter, CATCrvParam iReferenceParameter) {
     IntPtr swig_ptr_iReferenceParameter = CATCrvParam.getCPtr(iReferenceParameter).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_3(iGlobalParameter, swig_ptr_iReferenceParameter);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_3(iGlobalParameter, swig_ptr_iReferenceParameter);
+    GC.KeepAlive(iReferenceParameter);
+    return ret;
   }
 
   /// <summary>
@@ -363,7 +372,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(int iArcNumber, double iLocalParameter, CATCrvParam iReference) {
     IntPtr swig_ptr_iReference = CATCrvParam.getCPtr(iReference).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_4(iArcNumber, iLocalParameter, swig_ptr_iReference);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_4(iArcNumber, iLocalParameter, swig_ptr_iReference);
+    GC.KeepAlive(iReference);
+    return ret;
   }
 
   public CATCrvParam() : this(GeometricObjectsPInvoke.new_CATCrvParam__SWIG_5(), true) {

@@ -48,7 +48,9 @@ public class CATFrFCCvParam : BraviRo.CATCGMVirtual
   private static System.IntPtr SwigConstructCATFrFCCvParam(int iCrvIndex, CATCrvParam iCrvParam)
   {
     System.IntPtr crvParamPtr = CATCrvParam.getCPtr(iCrvParam).Handle;
-    return GMOperatorsInterfacePInvoke.new_CATFrFCCvParam__SWIG_2(iCrvIndex, crvParamPtr);
+    System.IntPtr ret = GMOperatorsInterfacePInvoke.new_CATFrFCCvParam__SWIG_2(iCrvIndex, crvParamPtr);
+    System.GC.KeepAlive(iCrvParam);
+    return ret;
   }
 
   public CATFrFCCvParam(int iCrvIndex, CATCrvParam iCrvParam) : this(SwigConstructCATFrFCCvParam(iCrvIndex, iCrvParam), true)

@@ -164,7 +164,10 @@ namespace BraviRo {
         // pointer.
         IntPtr pCLR_iV1 = CATMathVector2D.getCPtr(iV1).Handle;
         IntPtr pCLR_iV2 = CATMathVector2D.getCPtr(iV2).Handle;
-        return MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_5(pCLR_iV1, pCLR_iV2, iTranspose);
+        IntPtr ret = MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_5(pCLR_iV1, pCLR_iV2, iTranspose);
+        GC.KeepAlive(iV1);
+        GC.KeepAlive(iV2);
+        return ret;
       }
       
       public CATMath2x2Matrix(CATMathVector2D iV1, CATMathVector2D iV2, short iTranspose) : this(SwigConstructCATMath2x2Matrix(iV1, iV2, iTranspose), true) {
@@ -174,7 +177,10 @@ namespace BraviRo {
       private static IntPtr SwigConstructCATMath2x2Matrix(CATMathVector2D iV1, CATMathVector2D iV2) {
         IntPtr pCLR_iV1 = CATMathVector2D.getCPtr(iV1).Handle;
         IntPtr pCLR_iV2 = CATMathVector2D.getCPtr(iV2).Handle;
-        return MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_6(pCLR_iV1, pCLR_iV2);
+        IntPtr ret = MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_6(pCLR_iV1, pCLR_iV2);
+        GC.KeepAlive(iV1);
+        GC.KeepAlive(iV2);
+        return ret;
       }
 
       public CATMath2x2Matrix(CATMathVector2D iV1, CATMathVector2D iV2) : this(SwigConstructCATMath2x2Matrix(iV1, iV2), true) {
@@ -183,7 +189,9 @@ namespace BraviRo {
 
       private static IntPtr SwigConstructCATMath2x2Matrix(CATMathVector2D iReflectDirection) {
         IntPtr pCLR_iReflectDirection = CATMathVector2D.getCPtr(iReflectDirection).Handle;
-        return MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_7(pCLR_iReflectDirection);
+        IntPtr ret = MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_7(pCLR_iReflectDirection);
+        GC.KeepAlive(iReflectDirection);
+        return ret;
       }
       
       public CATMath2x2Matrix(CATMathVector2D iReflectDirection) : this(SwigConstructCATMath2x2Matrix(iReflectDirection), true) {
@@ -192,7 +200,9 @@ namespace BraviRo {
       
       private static IntPtr SwigConstructCATMath2x2Matrix(CATMath2x2Matrix iMatrixToCopy) {
         IntPtr pCLR_iMatrixToCopy = CATMath2x2Matrix.getCPtr(iMatrixToCopy).Handle;
-        return MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_8(pCLR_iMatrixToCopy);
+        IntPtr ret = MathematicsPInvoke.new_CATMath2x2Matrix__SWIG_8(pCLR_iMatrixToCopy);
+        GC.KeepAlive(iMatrixToCopy);
+        return ret;
       }
 
       /// <summary>

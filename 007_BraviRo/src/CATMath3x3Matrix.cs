@@ -164,6 +164,9 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondColumn).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdColumn).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_4(cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstColumn);
+    GC.KeepAlive(iSecondColumn);
+    GC.KeepAlive(iThirdColumn);
     return ret;
   }
 
@@ -175,6 +178,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMathVector.getCPtr(iFirstVector).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(iVectorToTranspose).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_5(cPtr1, cPtr2);
+    GC.KeepAlive(iFirstVector);
+    GC.KeepAlive(iVectorToTranspose);
     return ret;
   }
 
@@ -185,6 +190,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iAxis, double iAngle) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iAxis).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_6(cPtr1, iAngle);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -195,6 +201,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iReflectPlaneNormal) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iReflectPlaneNormal).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_7(cPtr1);
+    GC.KeepAlive(iReflectPlaneNormal);
     return ret;
   }
 
@@ -205,6 +212,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMath3x3Matrix iMatrixToCopy) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrixToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_8(cPtr1);
+    GC.KeepAlive(iMatrixToCopy);
     return ret;
   }
 

@@ -126,6 +126,7 @@ public partial class CATMathAxis : IDisposable {
   private static IntPtr SwigConstructCATMathAxis(CATMathPoint P) {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_1(cPtr1);
+    GC.KeepAlive(P);
     return ret;
   }
 
@@ -137,6 +138,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_2(cPtr1, cPtr2);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
     return ret;
   }
 
@@ -149,6 +152,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(J).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_3(cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
+    GC.KeepAlive(J);
     return ret;
   }
 
@@ -162,6 +168,10 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr3 = CATMathVector.getCPtr(J).Handle;
     IntPtr cPtr4 = CATMathVector.getCPtr(K).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_4(cPtr1, cPtr2, cPtr3, cPtr4);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
+    GC.KeepAlive(J);
+    GC.KeepAlive(K);
     return ret;
   }
 
@@ -176,6 +186,7 @@ public partial class CATMathAxis : IDisposable {
   private static IntPtr SwigConstructCATMathAxis(CATMathAxis iAxisToCopy) {
     IntPtr cPtr1 = CATMathAxis.getCPtr(iAxisToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_5(cPtr1);
+    GC.KeepAlive(iAxisToCopy);
     return ret;
   }
 

@@ -139,6 +139,9 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathAxis2D__SWIG_1(cPtr_iOrigin, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     return ret;
   }
  
@@ -148,6 +151,7 @@ public partial class CATMathAxis2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathAxis2D(CATMathAxis2D iAxisToCopy) {
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathAxis2D__SWIG_2(CATMathAxis2D.getCPtr(iAxisToCopy).Handle);
+    GC.KeepAlive(iAxisToCopy);
     return ret;
   }
  

@@ -132,6 +132,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iLowExtremity = CATMathPoint.getCPtr(iLowExtremity).Handle;
     global::System.IntPtr cPtr_iHighExtremity = CATMathPoint.getCPtr(iHighExtremity).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_1(cPtr_iLowExtremity, cPtr_iHighExtremity, iCheck);
+    GC.KeepAlive(iLowExtremity);
+    GC.KeepAlive(iHighExtremity);
     return ret;
   }
  
@@ -143,6 +145,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iLowExtremity = CATMathPoint.getCPtr(iLowExtremity).Handle;
     global::System.IntPtr cPtr_iHighExtremity = CATMathPoint.getCPtr(iHighExtremity).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_2(cPtr_iLowExtremity, cPtr_iHighExtremity);
+    GC.KeepAlive(iLowExtremity);
+    GC.KeepAlive(iHighExtremity);
     return ret;
   }
  
@@ -160,6 +164,7 @@ public partial class CATMathBox : IDisposable {
 
   private static IntPtr SwigConstructCATMathBox(CATMathBox iBoxToCopy) {
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_4(CATMathBox.getCPtr(iBoxToCopy).Handle);
+    GC.KeepAlive(iBoxToCopy);
     return ret;
   }
  

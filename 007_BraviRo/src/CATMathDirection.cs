@@ -57,6 +57,7 @@ public class CATMathDirection : CATMathVector {
   /// </summary>
   private static IntPtr SwigConstructCATMathDirection(CATMathVector iVector) {
     IntPtr res = MathematicsPInvoke.new_CATMathDirection__SWIG_3(CATMathVector.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     return res;
   }
 

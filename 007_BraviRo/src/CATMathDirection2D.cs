@@ -48,6 +48,7 @@ public class CATMathDirection2D : CATMathVector2D {
   /// </summary>
   private static IntPtr SwigConstructCATMathDirection2D(CATMathVector2D iVectorToCopy) {
     IntPtr res = MathematicsPInvoke.new_CATMathDirection2D__SWIG_3(CATMathVector2D.getCPtr(iVectorToCopy).Handle);
+    GC.KeepAlive(iVectorToCopy);
     return res;
   }
 

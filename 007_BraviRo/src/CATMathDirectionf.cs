@@ -181,7 +181,10 @@ public partial class CATMathDirectionf : IDisposable {
   private static IntPtr SwigConstructCATMathDirectionf(CATMathPointf iPoint1, CATMathPointf iPoint2) {
      IntPtr ptrPoint1 = CATMathPointf.getCPtr(iPoint1).Handle;
      IntPtr ptrPoint2 = CATMathPointf.getCPtr(iPoint2).Handle;
-     return MathematicsPInvoke.new_CATMathDirectionf__SWIG_4(ptrPoint1, ptrPoint2);
+     IntPtr ret = MathematicsPInvoke.new_CATMathDirectionf__SWIG_4(ptrPoint1, ptrPoint2);
+     GC.KeepAlive(iPoint1);
+     GC.KeepAlive(iPoint2);
+     return ret;
   }
 
   public CATMathDirectionf(CATMathPointf iPoint1, CATMathPointf iPoint2) : this(SwigConstructCATMathDirectionf(iPoint1, iPoint2), true) {
@@ -193,7 +196,9 @@ public partial class CATMathDirectionf : IDisposable {
   /// </summary>
   private static IntPtr SwigConstructCATMathDirectionf(CATMathVectorf iVector) {
      IntPtr ptrVector = CATMathVectorf.getCPtr(iVector).Handle;
-     return MathematicsPInvoke.new_CATMathDirectionf__SWIG_5(ptrVector);
+     IntPtr ret = MathematicsPInvoke.new_CATMathDirectionf__SWIG_5(ptrVector);
+     GC.KeepAlive(iVector);
+     return ret;
   }
 
   public CATMathDirectionf(CATMathVectorf iVector) : this(SwigConstructCATMathDirectionf(iVector), true) {

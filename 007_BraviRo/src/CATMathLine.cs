@@ -48,6 +48,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_1(ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
   
     return ret;
   }
@@ -63,6 +65,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathPoint.getCPtr((CATMathPoint)iSecondPoint ).Handle;
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_2(ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
   
     return ret;
   }
@@ -77,6 +81,7 @@ public class CATMathLine : CATMathCurve {
 
   private static IntPtr SwigConstructCATMathLine(CATMathLine iLineToCopy) {
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_3(CATMathLine.getCPtr((CATMathLine)iLineToCopy ).Handle);
+    GC.KeepAlive(iLineToCopy);
   
     return ret;
   }

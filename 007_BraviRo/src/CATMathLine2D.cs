@@ -273,12 +273,15 @@ public partial class CATMathLine2D : IDisposable {
     IntPtr cPtr = CATMathPoint2D.getCPtr(iOrigin).Handle;
     IntPtr cPtr2 = CATMathPoint2D.getCPtr(iSecondPoint).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathLine2D__SWIG_2(cPtr, cPtr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     return ret;
   }
 
   private static IntPtr SwigConstructCATMathLine2D(CATMathPoint2D iOrigin, CATMathDirection2D iDirection) {
     IntPtr cPtr = CATMathPoint2D.getCPtr(iOrigin).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathLine2D__SWIG_4(cPtr, CATMathDirection2D.getCPtr(iDirection));
+    GC.KeepAlive(iOrigin);
     return ret;
   }
 }

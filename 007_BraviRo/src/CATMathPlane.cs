@@ -151,6 +151,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_2(p_iOrigin, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     return ret;
   }
 
@@ -163,6 +166,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iOrigin = CATMathPoint.getCPtr(iOrigin).Handle;
     IntPtr p_iNormal = CATMathVector.getCPtr(iNormal).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_3(p_iOrigin, p_iNormal);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iNormal);
     return ret;
   }
 
@@ -176,6 +181,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iSecondPoint = CATMathPoint.getCPtr(iSecondPoint).Handle;
     IntPtr p_iThirdPoint = CATMathPoint.getCPtr(iThirdPoint).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_4(p_iOrigin, p_iSecondPoint, p_iThirdPoint);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
+    GC.KeepAlive(iThirdPoint);
     return ret;
   }
 
@@ -187,6 +195,7 @@ public partial class CATMathPlane : IDisposable  {
   private static IntPtr SwigConstructCATMathPlane(CATMathPlane iPlaneToCopy) {
     IntPtr p_iPlaneToCopy = CATMathPlane.getCPtr(iPlaneToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_5(p_iPlaneToCopy);
+    GC.KeepAlive(iPlaneToCopy);
     return ret;
   }
 

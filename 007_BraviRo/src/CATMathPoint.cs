@@ -181,6 +181,7 @@ public partial class CATMathPoint : IDisposable  {
   private static IntPtr SwigConstructCATMathPoint(CATMathPoint iPointToCopy) {
     IntPtr p_iPointToCopy = CATMathPoint.getCPtr(iPointToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPoint__SWIG_3(p_iPointToCopy);
+    GC.KeepAlive(iPointToCopy);
     return ret;
   }
 

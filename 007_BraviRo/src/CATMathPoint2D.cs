@@ -140,7 +140,9 @@ public partial class CATMathPoint2D : System.IDisposable {
   /// Static so it can run inside the chained constructor call. A null source sends a zero handle.
   /// </summary>
   private static IntPtr SwigConstructCATMathPoint2D(CATMathPoint2D iPointToCopy) {
-    return MathematicsPInvoke.new_CATMathPoint2D__SWIG_3(CATMathPoint2D.getCPtr(iPointToCopy).Handle);
+    IntPtr ret = MathematicsPInvoke.new_CATMathPoint2D__SWIG_3(CATMathPoint2D.getCPtr(iPointToCopy).Handle);
+    GC.KeepAlive(iPointToCopy);
+    return ret;
   }
 
   /// <summary>

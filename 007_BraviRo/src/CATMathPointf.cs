@@ -148,7 +148,9 @@ public partial class CATMathPointf : System.IDisposable {
   /// run inside a chained constructor call.
   /// </summary>
   private static IntPtr SwigConstructCATMathPointf(CATMathPointf iPointfToCopy) {
-    return MathematicsPInvoke.new_CATMathPointf__SWIG_4(CATMathPointf.getCPtr(iPointfToCopy).Handle);
+    IntPtr ret = MathematicsPInvoke.new_CATMathPointf__SWIG_4(CATMathPointf.getCPtr(iPointfToCopy).Handle);
+    GC.KeepAlive(iPointfToCopy);
+    return ret;
   }
 
   public CATMathPointf(CATMathPointf iPointfToCopy) : this(CATMathPointf.SwigConstructCATMathPointf(iPointfToCopy), true) {if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
@@ -162,7 +164,9 @@ public partial class CATMathPointf : System.IDisposable {
   }
 
   private static IntPtr SwigConstructCATMathPointf(CATMathPoint iPointInDouble) {
-    return MathematicsPInvoke.new_CATMathPointf__SWIG_6(CATMathPoint.getCPtr(iPointInDouble).Handle);
+    IntPtr ret = MathematicsPInvoke.new_CATMathPointf__SWIG_6(CATMathPoint.getCPtr(iPointInDouble).Handle);
+    GC.KeepAlive(iPointInDouble);
+    return ret;
   }
 
   /// <summary>

@@ -151,6 +151,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     global::System.IntPtr cPtr_1 = CATMathVector.getCPtr(iTranslation).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_1(cPtr, cPtr_1);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iTranslation);
     return ret;
   }
 
@@ -161,6 +163,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPoint iCenter, double iScale) {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iCenter).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_2(cPtr, iScale);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 
@@ -171,6 +174,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathVector iTranslation) {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iTranslation).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_3(cPtr);
+    GC.KeepAlive(iTranslation);
     return ret;
   }
 
@@ -182,6 +186,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iReflectPlaneOrigin).Handle;
     global::System.IntPtr cPtr_1 = CATMathVector.getCPtr(iReflectPlaneNormal).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_4(cPtr, cPtr_1);
+    GC.KeepAlive(iReflectPlaneOrigin);
+    GC.KeepAlive(iReflectPlaneNormal);
     return ret;
   }
 
@@ -191,6 +197,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPlane iReflectPlane) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iReflectPlane).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_5(cPtr);
+    GC.KeepAlive(iReflectPlane);
     return ret;
   }
 
@@ -201,6 +208,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPlane iPlane, double iScale) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iPlane).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_6(cPtr, iScale);
+    GC.KeepAlive(iPlane);
     return ret;
   }
 
@@ -211,6 +219,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(double iAngle, CATMathLine iAxis) {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_7(iAngle, cPtr);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -225,6 +234,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathAxis iAxis, double[] iRatio) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_8(cPtr, iRatio);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -236,6 +246,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     global::System.IntPtr cPtr_1 = CATMathAxis.getCPtr(iToAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_9(cPtr, cPtr_1);
+    GC.KeepAlive(iFromAxis);
+    GC.KeepAlive(iToAxis);
     return ret;
   }
 
@@ -247,6 +259,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iFromTansfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iToTransfo).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_10(iFactor, cPtr, cPtr_1);
+    GC.KeepAlive(iFromTansfo);
+    GC.KeepAlive(iToTransfo);
     return ret;
   }
 
@@ -257,6 +271,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathTransformation iTransfoToCopy) {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iTransfoToCopy).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_11(cPtr);
+    GC.KeepAlive(iTransfoToCopy);
     return ret;
   }
 
@@ -417,6 +432,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathLine iAxis, double iAngle) {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_14(cPtr, iAngle);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 

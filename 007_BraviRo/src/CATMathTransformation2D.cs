@@ -156,6 +156,8 @@ public partial class CATMathTransformation2D : IDisposable {
     IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     IntPtr cPtr_iVector = CATMathVector2D.getCPtr(iVector).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_1(cPtr, cPtr_iVector);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iVector);
     return ret;
   }
 
@@ -174,6 +176,7 @@ public partial class CATMathTransformation2D : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation2D(double iA, CATMathPoint2D iCenter, CATMathTransfoType iType) {
     IntPtr cPtr_iCenter = CATMathPoint2D.getCPtr(iCenter).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_2(iA, cPtr_iCenter, (int)iType);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 
@@ -184,6 +187,7 @@ public partial class CATMathTransformation2D : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation2D(double iA, CATMathPoint2D iCenter) {
     IntPtr cPtr_iCenter = CATMathPoint2D.getCPtr(iCenter).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_3(iA, cPtr_iCenter);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 
@@ -193,6 +197,7 @@ public partial class CATMathTransformation2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathTransformation2D(CATMathVector2D iTranslation) {
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_4(CATMathVector2D.getCPtr(iTranslation).Handle);
+    GC.KeepAlive(iTranslation);
     return ret;
   }
 
@@ -211,6 +216,8 @@ public partial class CATMathTransformation2D : IDisposable {
     IntPtr cPtr_iFromAxis = CATMathAxis2D.getCPtr(iFromAxis).Handle;
     IntPtr cPtr_iToAxis = CATMathAxis2D.getCPtr(iToAxis).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_6(cPtr_iFromAxis, cPtr_iToAxis);
+    GC.KeepAlive(iFromAxis);
+    GC.KeepAlive(iToAxis);
     return ret;
   }
 
@@ -220,6 +227,7 @@ public partial class CATMathTransformation2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathTransformation2D(CATMathTransformation2D iTransfoToCopy) {
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_7(CATMathTransformation2D.getCPtr(iTransfoToCopy).Handle);
+    GC.KeepAlive(iTransfoToCopy);
     return ret;
   }
 
@@ -341,6 +349,7 @@ public partial class CATMathTransformation2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathTransformation2D(CATMathPoint2D iCenter, double iA, CATMathTransfoType iType) {
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_9(CATMathPoint2D.getCPtr(iCenter).Handle, iA, (int)iType);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 
@@ -350,6 +359,7 @@ public partial class CATMathTransformation2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathTransformation2D(CATMathPoint2D iCenter, double iA) {
     IntPtr ret = MathematicsPInvoke.new_CATMathTransformation2D__SWIG_10(CATMathPoint2D.getCPtr(iCenter).Handle, iA);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 

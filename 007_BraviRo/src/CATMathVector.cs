@@ -199,6 +199,7 @@ public partial class CATMathVector : IDisposable {
   /// </summary>
   private static IntPtr SwigConstructCATMathVector(CATMathVector iVectorToCopy) {
     IntPtr ret = MathematicsPInvoke.new_CATMathVector__SWIG_3(CATMathVector.getCPtr(iVectorToCopy).Handle);
+    GC.KeepAlive(iVectorToCopy);
     return ret;
   }
 

@@ -181,7 +181,7 @@ public partial class CATMathVector2D : IDisposable {
 /// Constructor chaining needs a single expression, so the pointer lookup lives in this helper. A
 /// null source is passed on as a zero pointer.
 /// </summary>
-private static IntPtr SwigConstructCATMathVector2D(CATMathVector2D iVectorToCopy) { return MathematicsPInvoke.new_CATMathVector2D__SWIG_3(CATMathVector2D.getCPtr(iVectorToCopy).Handle); }
+private static IntPtr SwigConstructCATMathVector2D(CATMathVector2D iVectorToCopy) { IntPtr ret = MathematicsPInvoke.new_CATMathVector2D__SWIG_3(CATMathVector2D.getCPtr(iVectorToCopy).Handle); GC.KeepAlive(iVectorToCopy); return ret; }
   public CATMathVector2D(CATMathVector2D iVectorToCopy) : this(SwigConstructCATMathVector2D(iVectorToCopy), true) {
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }

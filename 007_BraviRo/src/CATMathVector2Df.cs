@@ -168,7 +168,7 @@ public partial class CATMathVector2Df : IDisposable {
 /// Narrows double coordinates to float. Digits beyond float precision are lost, and values outside
 /// the float range cannot be kept.
 /// </summary>
-private static IntPtr SwigConstructCATMathVector2Df(CATMathVector2D iVectorInDouble) { return MathematicsPInvoke.new_CATMathVector2Df__SWIG_4(CATMathVector2D.getCPtr(iVectorInDouble).Handle); }
+private static IntPtr SwigConstructCATMathVector2Df(CATMathVector2D iVectorInDouble) { IntPtr ret = MathematicsPInvoke.new_CATMathVector2Df__SWIG_4(CATMathVector2D.getCPtr(iVectorInDouble).Handle); GC.KeepAlive(iVectorInDouble); return ret; }
   public CATMathVector2Df(CATMathVector2D iVectorInDouble) : this(SwigConstructCATMathVector2Df(iVectorInDouble), true) {
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }

@@ -191,6 +191,7 @@ public partial class CATMathVectorf : IDisposable {
 
   private static IntPtr SwigConstructCATMathVectorf(CATMathVectorf iVectorToCopy) {
     IntPtr ret = MathematicsPInvoke.new_CATMathVectorf__SWIG_4(CATMathVectorf.getCPtr(iVectorToCopy).Handle);
+    GC.KeepAlive(iVectorToCopy);
       return ret;
   }
 
@@ -200,6 +201,7 @@ public partial class CATMathVectorf : IDisposable {
 
   private static IntPtr SwigConstructCATMathVectorf(CATMathVector iVectorInDouble) {
     IntPtr ret = MathematicsPInvoke.new_CATMathVectorf__SWIG_5(CATMathVector.getCPtr(iVectorInDouble).Handle);
+    GC.KeepAlive(iVectorInDouble);
       return ret;
   }
 
@@ -213,6 +215,8 @@ public partial class CATMathVectorf : IDisposable {
 
   private static IntPtr SwigConstructCATMathVectorf(CATMathPointf iPoint1, CATMathPointf iPoint2) {
     IntPtr ret = MathematicsPInvoke.new_CATMathVectorf__SWIG_7(CATMathPointf.getCPtr(iPoint1).Handle, CATMathPointf.getCPtr(iPoint2).Handle);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
       return ret;
   }
 

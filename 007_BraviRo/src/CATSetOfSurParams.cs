@@ -121,7 +121,9 @@ public partial class CATSetOfSurParams : IDisposable {
   /// exist before chaining to the owning constructor.
   /// </summary>
   private static IntPtr SwigConstructCATSetOfSurParams(CATSurParam iReference, int iNumberOfPoints) {
-    return GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_1(CATSurParam.getCPtr(iReference).Handle, iNumberOfPoints);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_1(CATSurParam.getCPtr(iReference).Handle, iNumberOfPoints);
+    GC.KeepAlive(iReference);
+    return ret;
   }
 
   public CATSetOfSurParams(CATSurParam iReference, int iNumberOfPoints) : this(SwigConstructCATSetOfSurParams(iReference, iNumberOfPoints), true) {
@@ -129,7 +131,9 @@ public partial class CATSetOfSurParams : IDisposable {
   }
 
   private static IntPtr SwigConstructCATSetOfSurParams(CATSurParam iReference) {
-    return GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_2(CATSurParam.getCPtr(iReference).Handle);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATSetOfSurParams__SWIG_2(CATSurParam.getCPtr(iReference).Handle);
+    GC.KeepAlive(iReference);
+    return ret;
   }
 
   public CATSetOfSurParams(CATSurParam iReference) : this(SwigConstructCATSetOfSurParams(iReference), true) {

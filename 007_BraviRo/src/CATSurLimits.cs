@@ -137,7 +137,10 @@ namespace BraviRo {
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam, CATVerificationMode iMode) {
             global::System.IntPtr lowPtr = CATSurParam.getCPtr(iLowSurParam).Handle;
             global::System.IntPtr highPtr = CATSurParam.getCPtr(iHighSurParam).Handle;
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_1(lowPtr, highPtr, (int)iMode);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_1(lowPtr, highPtr, (int)iMode);
+            global::System.GC.KeepAlive(iLowSurParam);
+            global::System.GC.KeepAlive(iHighSurParam);
+            return ret;
         }
 
         /// <summary>
@@ -150,7 +153,10 @@ namespace BraviRo {
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam) {
             global::System.IntPtr lowPtr = CATSurParam.getCPtr(iLowSurParam).Handle;
             global::System.IntPtr highPtr = CATSurParam.getCPtr(iHighSurParam).Handle;
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_2(lowPtr, highPtr);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_2(lowPtr, highPtr);
+            global::System.GC.KeepAlive(iLowSurParam);
+            global::System.GC.KeepAlive(iHighSurParam);
+            return ret;
         }
 
         public CATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam) : this(SwigConstructCATSurLimits(iLowSurParam, iHighSurParam), true) {
@@ -158,7 +164,9 @@ namespace BraviRo {
         }
 
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurLimits iSurLimitsToCopy) {
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_3(getCPtr(iSurLimitsToCopy).Handle);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_3(getCPtr(iSurLimitsToCopy).Handle);
+            global::System.GC.KeepAlive(iSurLimitsToCopy);
+            return ret;
         }
 
         public CATSurLimits(CATSurLimits iSurLimitsToCopy) : this(SwigConstructCATSurLimits(iSurLimitsToCopy), true) {

@@ -158,6 +158,8 @@ public partial class CATSurParam : global::System.IDisposable {
     IntPtr ptr3 = CATSurParam.getCPtr(iP1).Handle;
     IntPtr ptr4 = CATSurParam.getCPtr(iP2).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_1(iLambdaU, iLambdaV, ptr3, ptr4);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     return ret;
   }
 
@@ -168,6 +170,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(double iLambdaU, double iLambdaV, CATSurLimits iBoxUV) {
     IntPtr ptr3 = CATSurLimits.getCPtr(iBoxUV).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_2(iLambdaU, iLambdaV, ptr3);
+    GC.KeepAlive(iBoxUV);
     return ret;
   }
 
@@ -177,6 +180,7 @@ public partial class CATSurParam : global::System.IDisposable {
 
   private static IntPtr SwigConstructCATSurParam(CATSurParam iSurParamToCopy) {
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_3(CATSurParam.getCPtr(iSurParamToCopy).Handle);
+    GC.KeepAlive(iSurParamToCopy);
     return ret;
   }
 
@@ -442,6 +446,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(double iGlobalParamU, double iGlobalParamV, CATSurParam iReference) {
     IntPtr ptr3 = CATSurParam.getCPtr(iReference).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_4(iGlobalParamU, iGlobalParamV, ptr3);
+    GC.KeepAlive(iReference);
     return ret;
   }
 
@@ -452,6 +457,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(int iPatchNumberU, double iLocalParamU, int iPatchNumberV, double iLocalParamV, CATSurParam iReference) {
     IntPtr ptr5 = CATSurParam.getCPtr(iReference).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_5(iPatchNumberU, iLocalParamU, iPatchNumberV, iLocalParamV, ptr5);
+    GC.KeepAlive(iReference);
     return ret;
   }
 

@@ -40,7 +40,9 @@ public class CATTransfoManager : CATCloneManager
 
 	private static System.IntPtr SwigConstructCATTransfoManager(CATMathTransformation iMathTransfo, CATGeoFactory iFactory, CATTransfoManager.CATTransfoManagerType iMode, CATSoftwareConfiguration iConfig)
 	{
-		return GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_0(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory), (int)iMode, CATSoftwareConfiguration.getCPtr(iConfig));
+		System.IntPtr ret = GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_0(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory), (int)iMode, CATSoftwareConfiguration.getCPtr(iConfig));
+		System.GC.KeepAlive(iMathTransfo);
+		return ret;
 	}
 
 	/// <summary>
@@ -56,7 +58,9 @@ public class CATTransfoManager : CATCloneManager
 
 	private static System.IntPtr SwigConstructCATTransfoManager(CATMathTransformation iMathTransfo, CATGeoFactory iFactory, CATTransfoManager.CATTransfoManagerType iMode)
 	{
-		return GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_1(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory), (int)iMode);
+		System.IntPtr ret = GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_1(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory), (int)iMode);
+		System.GC.KeepAlive(iMathTransfo);
+		return ret;
 	}
 
 	public CATTransfoManager(CATMathTransformation iMathTransfo, CATGeoFactory iFactory, CATTransfoManager.CATTransfoManagerType iMode) : this(SwigConstructCATTransfoManager(iMathTransfo, iFactory, iMode), true)
@@ -66,7 +70,9 @@ public class CATTransfoManager : CATCloneManager
 
 	private static System.IntPtr SwigConstructCATTransfoManager(CATMathTransformation iMathTransfo, CATGeoFactory iFactory)
 	{
-		return GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_2(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory));
+		System.IntPtr ret = GeometricObjectsPInvoke.new_CATTransfoManager__SWIG_2(CATMathTransformation.getCPtr(iMathTransfo).Handle, CATGeoFactory.getCPtr(iFactory));
+		System.GC.KeepAlive(iMathTransfo);
+		return ret;
 	}
 
 	public CATTransfoManager(CATMathTransformation iMathTransfo, CATGeoFactory iFactory) : this(SwigConstructCATTransfoManager(iMathTransfo, iFactory), true)

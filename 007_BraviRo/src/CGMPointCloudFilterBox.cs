@@ -31,6 +31,7 @@ public class CGMPointCloudFilterBox : CGMPointCloudFilterBase {
 
   private static IntPtr SwigConstructCGMPointCloudFilterBox(CATMathBox iFilteringBox) {
     IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterBox(CATMathBox.getCPtr(iFilteringBox).Handle);
+    GC.KeepAlive(iFilteringBox);
     return ret;
   }
 

@@ -31,6 +31,7 @@ public class CGMPointCloudFilterCircleInView : CGMPointCloudFilterBase {
 
   private static IntPtr SwigConstructCGMPointCloudFilterCircleInView(CATMathLine iViewAxis, double iViewRadius) {
     IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterCircleInView(CATMathLine.getCPtr(iViewAxis).Handle, iViewRadius);
+    GC.KeepAlive(iViewAxis);
     return ret;
   }
 

@@ -30,6 +30,9 @@ public class CGMPointCloudFilterRectangleInView : CGMPointCloudFilterBase {
     global::System.IntPtr cPtr_iViewPoint1 = CATMathPoint.getCPtr(iViewPoint1).Handle;
     global::System.IntPtr cPtr_iViewPoint2 = CATMathPoint.getCPtr(iViewPoint2).Handle;
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterRectangleInView(cPtr_iViewPlane, cPtr_iViewPoint1, cPtr_iViewPoint2);
+    GC.KeepAlive(iViewPlane);
+    GC.KeepAlive(iViewPoint1);
+    GC.KeepAlive(iViewPoint2);
     return ret;
   }
 

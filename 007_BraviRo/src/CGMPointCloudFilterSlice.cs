@@ -29,6 +29,8 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
     global::System.IntPtr cPtr_iAPointOnPlane = CATMathPoint.getCPtr(iAPointOnPlane).Handle;
     global::System.IntPtr cPtr_iPlaneNormal = CATMathVector.getCPtr(iPlaneNormal).Handle;
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterSlice(cPtr_iAPointOnPlane, cPtr_iPlaneNormal, iSliceThickness);
+    GC.KeepAlive(iAPointOnPlane);
+    GC.KeepAlive(iPlaneNormal);
     return ret;
   }
 

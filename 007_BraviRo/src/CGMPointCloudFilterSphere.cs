@@ -25,6 +25,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
     // The radius is passed by value with no check on this side, so zero or negative values reach
     // native code unchanged.
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterSphere(cPtr_iSphereCenter, iSphereRadius);
+    GC.KeepAlive(iSphereCenter);
     return ret;
   }
 

@@ -107,6 +107,7 @@ public partial class CGMPointCloudNearestNeighbors : IDisposable {
   private static IntPtr SwigConstructCGMPointCloudNearestNeighbors(CATMathPoint iPoint, CGMPointCloud_const_sptr ipCloud) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudNearestNeighbors(cPtr_iPoint, CGMPointCloud_const_sptr.getCPtr(ipCloud));
+    GC.KeepAlive(iPoint);
     return ret;
   }
 

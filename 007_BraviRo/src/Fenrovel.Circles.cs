@@ -153,10 +153,13 @@ public partial class CATMathBox2D : IDisposable {
   private static global::System.IntPtr SwigConstructCATMathBox2D(CATMathPoint2D iLowPoint, CATMathPoint2D iHighPoint, bool iCheck) {
       global::System.IntPtr __ptrCATMathPoint2D_iLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
-      return MathematicsPInvoke.new_CATMathBox2D__SWIG_1(__ptrCATMathPoint2D_iLowPoint
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox2D__SWIG_1(__ptrCATMathPoint2D_iLowPoint
 , __ptrCATMathPoint2D_iHighPoint
 , iCheck)
     ;
+      GC.KeepAlive(iLowPoint);
+      GC.KeepAlive(iHighPoint);
+      return ret;
 }
 
 
@@ -167,9 +170,12 @@ public partial class CATMathBox2D : IDisposable {
   private static global::System.IntPtr SwigConstructCATMathBox2D(CATMathPoint2D iLowPoint, CATMathPoint2D iHighPoint) {
       global::System.IntPtr __ptrCATMathPoint2D_iLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
-      return MathematicsPInvoke.new_CATMathBox2D__SWIG_2(__ptrCATMathPoint2D_iLowPoint
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox2D__SWIG_2(__ptrCATMathPoint2D_iLowPoint
 , __ptrCATMathPoint2D_iHighPoint)
     ;
+      GC.KeepAlive(iLowPoint);
+      GC.KeepAlive(iHighPoint);
+      return ret;
 }
 
 
@@ -333,13 +339,17 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_1(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_1(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius
 , iScale
 , iShift)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -351,12 +361,16 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_2(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_2(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius
 , iScale)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -368,11 +382,15 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_3(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_3(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -731,10 +749,14 @@ public partial class CATMathCircleArc2D : IDisposable {
       global::System.IntPtr __ptrCATMathPoint2D_iLimit = CATMathPoint2D.getCPtr(iLimit).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iMiddle = CATMathPoint2D.getCPtr(iMiddle).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iOtherLimit = CATMathPoint2D.getCPtr(iOtherLimit).Handle;
-      return MathematicsPInvoke.new_CATMathCircleArc2D__SWIG_1(__ptrCATMathPoint2D_iLimit
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircleArc2D__SWIG_1(__ptrCATMathPoint2D_iLimit
 , __ptrCATMathPoint2D_iMiddle
 , __ptrCATMathPoint2D_iOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
+      return ret;
 }
 
 
