@@ -35,6 +35,7 @@ public class CATCGMDeformationVectorField : CATCGMDeformation {
   public void SetSymmetryPlane(CATMathPlane iSymPlane) {
     global::System.IntPtr cPtr_iSymPlane = CATMathPlane.getCPtr(iSymPlane).Handle;
     GMModelCmpInterfacesPInvoke.CATCGMDeformationVectorField_SetSymmetryPlane(swigCPtr, cPtr_iSymPlane);
+    GC.KeepAlive(iSymPlane);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

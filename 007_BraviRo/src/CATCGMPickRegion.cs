@@ -37,6 +37,7 @@ public class CATCGMPickRegion : CATCGMVirtual {
     // HandleRef. A null point becomes a zero pointer.
     IntPtr iCenterPoint_cPtr = CATMathPoint.getCPtr(iCenterPoint).Handle;
     GMModelCmpInterfacesPInvoke.CATCGMPickRegion_SetCenterLine(swigCPtr, iCenterPoint_cPtr, CATMathDirection.getCPtr(iDirection));
+    GC.KeepAlive(iCenterPoint);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -39,6 +39,7 @@ namespace BraviRo {
       // A null parameter is sent as a zero pointer; native code decides how to handle it.
       IntPtr cPtr = (ioCrvParam == null) ? IntPtr.Zero : CATCrvParam.getCPtr(ioCrvParam).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteCrvParam__SWIG_0(swigCPtr, cPtr, iLabelReserved);
+      System.GC.KeepAlive(ioCrvParam);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -49,6 +50,7 @@ namespace BraviRo {
     public void WriteCrvParam(CATCrvParam ioCrvParam) {
       IntPtr cPtr = (ioCrvParam == null) ? IntPtr.Zero : CATCrvParam.getCPtr(ioCrvParam).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteCrvParam__SWIG_1(swigCPtr, cPtr);
+      System.GC.KeepAlive(ioCrvParam);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -56,12 +58,14 @@ namespace BraviRo {
       // Same null handling as WriteCrvParam: a missing limits object becomes a zero pointer.
       IntPtr cPtr = (ioCrvLimits == null) ? IntPtr.Zero : CATCrvLimits.getCPtr(ioCrvLimits).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteCrvLimits__SWIG_0(swigCPtr, cPtr, iLabelReserved);
+      System.GC.KeepAlive(ioCrvLimits);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public void WriteCrvLimits(CATCrvLimits ioCrvLimits) {
       IntPtr cPtr = (ioCrvLimits == null) ? IntPtr.Zero : CATCrvLimits.getCPtr(ioCrvLimits).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteCrvLimits__SWIG_1(swigCPtr, cPtr);
+      System.GC.KeepAlive(ioCrvLimits);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -69,12 +73,14 @@ namespace BraviRo {
       // A null surface parameter becomes a zero pointer before the native call.
       IntPtr cPtr = (ioSurParam == null) ? IntPtr.Zero : CATSurParam.getCPtr(ioSurParam).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteSurParam__SWIG_0(swigCPtr, cPtr, iLabelReserved);
+      System.GC.KeepAlive(ioSurParam);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public void WriteSurParam(CATSurParam ioSurParam) {
       IntPtr cPtr = (ioSurParam == null) ? IntPtr.Zero : CATSurParam.getCPtr(ioSurParam).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteSurParam__SWIG_1(swigCPtr, cPtr);
+      System.GC.KeepAlive(ioSurParam);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -82,12 +88,14 @@ namespace BraviRo {
       // A null surface limits object is likewise passed as a zero pointer.
       IntPtr cPtr = (ioSurLimits == null) ? IntPtr.Zero : CATSurLimits.getCPtr(ioSurLimits).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteSurLimits__SWIG_0(swigCPtr, cPtr, iLabelReserved);
+      System.GC.KeepAlive(ioSurLimits);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public void WriteSurLimits(CATSurLimits ioSurLimits) {
       IntPtr cPtr = (ioSurLimits == null) ? IntPtr.Zero : CATSurLimits.getCPtr(ioSurLimits).Handle;
       GeometricObjectsPInvoke.CATCGMStream_WriteSurLimits__SWIG_1(swigCPtr, cPtr);
+      System.GC.KeepAlive(ioSurLimits);
             if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

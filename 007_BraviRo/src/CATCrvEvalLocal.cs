@@ -125,24 +125,28 @@ public partial class CATCrvEvalLocal : IDisposable {
   public void SetPoint(CATMathPoint iPoint) {
     IntPtr intPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     GeometricObjectsPInvoke.CATCrvEvalLocal_SetPoint(swigCPtr, intPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetFirstDeriv(CATMathVector iFirstDeriv) {
     IntPtr intPtr_iFirstDeriv = CATMathVector.getCPtr(iFirstDeriv).Handle;
     GeometricObjectsPInvoke.CATCrvEvalLocal_SetFirstDeriv(swigCPtr, intPtr_iFirstDeriv);
+    GC.KeepAlive(iFirstDeriv);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondDeriv(CATMathVector iSecondDeriv) {
     IntPtr intPtr_iSecondDeriv = CATMathVector.getCPtr(iSecondDeriv).Handle;
     GeometricObjectsPInvoke.CATCrvEvalLocal_SetSecondDeriv(swigCPtr, intPtr_iSecondDeriv);
+    GC.KeepAlive(iSecondDeriv);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdDeriv(CATMathVector iThirdDeriv) {
     IntPtr intPtr_iThirdDeriv = CATMathVector.getCPtr(iThirdDeriv).Handle;
     GeometricObjectsPInvoke.CATCrvEvalLocal_SetThirdDeriv(swigCPtr, intPtr_iThirdDeriv);
+    GC.KeepAlive(iThirdDeriv);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

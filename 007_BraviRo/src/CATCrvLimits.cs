@@ -222,24 +222,28 @@ public partial class CATCrvLimits : IDisposable {
   public void SetStartParam(CATCrvParam Param) {
     IntPtr swig_ptr_Param = CATCrvParam.getCPtr(Param).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetStartParam(swigCPtr, swig_ptr_Param);
+    GC.KeepAlive(Param);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetEndParam(CATCrvParam Param) {
     IntPtr swig_ptr_Param = CATCrvParam.getCPtr(Param).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetEndParam(swigCPtr, swig_ptr_Param);
+    GC.KeepAlive(Param);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetLow(CATCrvParam iLowParam) {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetLow(swigCPtr, swig_ptr_iLowParam);
+    GC.KeepAlive(iLowParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATCrvParam iHighParam) {
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetHigh(swigCPtr, swig_ptr_iHighParam);
+    GC.KeepAlive(iHighParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -307,6 +311,8 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLimits1 = CATCrvLimits.getCPtr(iLimits1).Handle;
     IntPtr swig_ptr_iLimits2 = CATCrvLimits.getCPtr(iLimits2).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetToIntersection(swigCPtr, swig_ptr_iLimits1, swig_ptr_iLimits2);
+    GC.KeepAlive(iLimits1);
+    GC.KeepAlive(iLimits2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -314,12 +320,15 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLimits1 = CATCrvLimits.getCPtr(iLimits1).Handle;
     IntPtr swig_ptr_iLimits2 = CATCrvLimits.getCPtr(iLimits2).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetToUnion(swigCPtr, swig_ptr_iLimits1, swig_ptr_iLimits2);
+    GC.KeepAlive(iLimits1);
+    GC.KeepAlive(iLimits2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATCrvParam iParam) {
     IntPtr swig_ptr_iParam = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_AddInside__SWIG_0(swigCPtr, swig_ptr_iParam);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -334,6 +343,7 @@ public partial class CATCrvLimits : IDisposable {
   public void AddInside(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_AddInside__SWIG_2(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

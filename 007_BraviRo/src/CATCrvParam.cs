@@ -260,6 +260,7 @@ public partial class CATCrvParam : IDisposable {
   public void SetParam(CATCrvParam iParamToCopy) {
     IntPtr swig_ptr_iParamToCopy = CATCrvParam.getCPtr(iParamToCopy).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_1(swigCPtr, swig_ptr_iParamToCopy);
+    GC.KeepAlive(iParamToCopy);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -267,12 +268,15 @@ public partial class CATCrvParam : IDisposable {
     IntPtr swig_ptr_iP1 = CATCrvParam.getCPtr(iP1).Handle;
     IntPtr swig_ptr_iP2 = CATCrvParam.getCPtr(iP2).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_2(swigCPtr, iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetParam(double iLambda, CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_3(swigCPtr, iLambda, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

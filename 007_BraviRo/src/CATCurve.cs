@@ -54,6 +54,7 @@ public class CATCurve : CATGeometry {
     // boundary. The check right after the call turns it into a managed exception; calling further
     // native code before the check could lose or overwrite it.
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_0(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATCrvEvalLocal.getCPtr(ioResult));
+    GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -64,6 +65,7 @@ public class CATCurve : CATGeometry {
   public virtual void Eval(CATCrvLimits iDomainToEvaluate, int iNbOfPoints, CATCrvEvalCommand iCommand, CATCrvEvalResult ioResult) {
     IntPtr pJarg0 = CATCrvLimits.getCPtr(iDomainToEvaluate).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_1(swigCPtr, pJarg0, iNbOfPoints, CATCrvEvalCommand.getCPtr(iCommand), CATCrvEvalResult.getCPtr(ioResult));
+    GC.KeepAlive(iDomainToEvaluate);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -74,24 +76,28 @@ public class CATCurve : CATGeometry {
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv, CATMathVector iSecondDeriv, CATMathVector iThirdDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_2(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv), CATMathVector.getCPtr(iSecondDeriv), CATMathVector.getCPtr(iThirdDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv, CATMathVector iSecondDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_3(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv), CATMathVector.getCPtr(iSecondDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_4(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_5(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -107,6 +113,7 @@ public class CATCurve : CATGeometry {
   public virtual void SetLimits(CATCrvLimits iLimits) {
     IntPtr pJarg0 = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCurve_SetLimits(swigCPtr, pJarg0);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

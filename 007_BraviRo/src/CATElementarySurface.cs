@@ -28,6 +28,7 @@ public class CATElementarySurface : CATSurface {
   public virtual void SetOrigin(CATMathPoint ioNewOrigin) {
     IntPtr t_ioNewOrigin = CATMathPoint.getCPtr(ioNewOrigin).Handle;
     GeometricObjectsPInvoke.CATElementarySurface_SetOrigin(swigCPtr, t_ioNewOrigin);
+    GC.KeepAlive(ioNewOrigin);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

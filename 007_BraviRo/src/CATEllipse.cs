@@ -66,6 +66,7 @@ public class CATEllipse : CATConic {
   public virtual void Set(double iMajorAxis, double iMinorAxis, CATMathPlane iSupport, double iStart, double iEnd) {
     IntPtr t_iSupport = CATMathPlane.getCPtr(iSupport).Handle;
     GeometricObjectsPInvoke.CATEllipse_Set(swigCPtr, iMajorAxis, iMinorAxis, t_iSupport, iStart, iEnd);
+    GC.KeepAlive(iSupport);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -90,6 +90,7 @@ namespace BraviRo
 		{
 			IntPtr iTranfoToApply2 = CATMathTransformation.getCPtr(iTranfoToApply).Handle;
 			GeometricObjectsPInvoke.CATGeometry_ApplyTransformation(this.swigCPtr, iTranfoToApply2);
+			GC.KeepAlive(iTranfoToApply);
 			if (GeometricObjectsPInvoke.SWIGPendingException.Pending)
 			{
 				throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();

@@ -98,6 +98,7 @@ namespace BraviRo
 		{
 			IntPtr iParam2 = CATCrvParam.getCPtr(iParam).Handle;
 			GeometricObjectsPInvoke.CATHelix_GetAngleFromParameter(this.swigCPtr, iParam2, ref oAngle);
+			GC.KeepAlive(iParam);
 			if (GeometricObjectsPInvoke.SWIGPendingException.Pending)
 			{
 				throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
@@ -112,6 +113,7 @@ namespace BraviRo
 		{
 			IntPtr iParam2 = CATCrvParam.getCPtr(iParam).Handle;
 			GeometricObjectsPInvoke.CATHelix_GetZFromParameter(this.swigCPtr, iParam2, ref oZ);
+			GC.KeepAlive(iParam);
 			if (GeometricObjectsPInvoke.SWIGPendingException.Pending)
 			{
 				throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
@@ -127,6 +129,8 @@ namespace BraviRo
 			IntPtr iAxis2 = CATMathLine.getCPtr(iAxis).Handle;
 			IntPtr iStartingPoint2 = CATMathPoint.getCPtr(iStartingPoint).Handle;
 			GeometricObjectsPInvoke.CATHelix_Set__SWIG_0(this.swigCPtr, iAxis2, iStartingPoint2, iStartAngle, iEndAngle, iPitch, iTrigonometricOrientation, iRadiusEvolution);
+			GC.KeepAlive(iAxis);
+			GC.KeepAlive(iStartingPoint);
 			if (GeometricObjectsPInvoke.SWIGPendingException.Pending)
 			{
 				throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
@@ -141,6 +145,8 @@ namespace BraviRo
 			IntPtr iAxis2 = CATMathLine.getCPtr(iAxis).Handle;
 			IntPtr iStartingPoint2 = CATMathPoint.getCPtr(iStartingPoint).Handle;
 			GeometricObjectsPInvoke.CATHelix_Set__SWIG_1(this.swigCPtr, iAxis2, iStartingPoint2, iStartAngle, iEndAngle, iPitch, iTrigonometricOrientation);
+			GC.KeepAlive(iAxis);
+			GC.KeepAlive(iStartingPoint);
 			if (GeometricObjectsPInvoke.SWIGPendingException.Pending)
 			{
 				throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();

@@ -101,6 +101,8 @@ public class CATICGMAlignPointCloudToBody : CATICGMTopOperator {
     IntPtr thisptriPointOnBody = CATMathPoint.getCPtr(iPointOnBody).Handle;
     // Hints narrow the initial match range, so all of them must be added before Run.
     CGMComponentPInvoke.CATICGMAlignPointCloudToBody_AddHintPointPair(swigCPtr, thisptriPointInCloud, thisptriPointOnBody);
+    GC.KeepAlive(iPointInCloud);
+    GC.KeepAlive(iPointOnBody);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
   /// @endcond

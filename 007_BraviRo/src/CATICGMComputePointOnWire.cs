@@ -35,6 +35,7 @@ using System;
     // the native call returns.
     IntPtr cPtr = CATMathPoint.getCPtr(iPoint).Handle;
     GMModelInterfacesPInvoke.CATICGMComputePointOnWire_SetMathPoint(swigCPtr, cPtr);
+    GC.KeepAlive(iPoint);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

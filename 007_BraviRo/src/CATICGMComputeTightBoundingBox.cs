@@ -31,6 +31,7 @@ public class CATICGMComputeTightBoundingBox : CATICGMTopOperator {
 
   public virtual void SetTransformation(CATMathTransformation iTransf) {
     GMModelCmpInterfacesPInvoke.CATICGMComputeTightBoundingBox_SetTransformation(swigCPtr, CATMathTransformation.getCPtr(iTransf).Handle);
+    GC.KeepAlive(iTransf);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

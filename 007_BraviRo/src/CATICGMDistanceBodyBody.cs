@@ -43,6 +43,7 @@ namespace BraviRo {
     public virtual void SetReferencePoint(CATMathPoint iRefPoint) {
       IntPtr tmpiRefPoint = CATMathPoint.getCPtr(iRefPoint).Handle;
       GMOperatorsInterfacePInvoke.CATICGMDistanceBodyBody_SetReferencePoint(swigCPtr, tmpiRefPoint);
+      GC.KeepAlive(iRefPoint);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     }
 

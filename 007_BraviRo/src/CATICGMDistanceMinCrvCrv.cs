@@ -31,6 +31,8 @@ using System;
     IntPtr cPtr = CATCrvLimits.getCPtr(iCrvLim1).Handle;
     IntPtr cPtr_1 = CATCrvLimits.getCPtr(iCrvLim2).Handle;
     GMModelInterfacesPInvoke.CATICGMDistanceMinCrvCrv_SetLimits(swigCPtr, cPtr, cPtr_1);
+    GC.KeepAlive(iCrvLim1);
+    GC.KeepAlive(iCrvLim2);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -51,6 +51,7 @@ using System;
     // Null limits give a zero handle, which is forwarded to native code without any check here.
     IntPtr cPtr = CATCrvLimits.getCPtr(iLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMDistanceMinPtCrv_SetLimits(swigCPtr, cPtr);
+    GC.KeepAlive(iLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -58,6 +59,7 @@ using System;
     // Only the raw handle is passed, so iPoint must remain reachable until this call returns.
     IntPtr cPtr = CATMathPoint.getCPtr(iPoint).Handle;
     GMModelInterfacesPInvoke.CATICGMDistanceMinPtCrv_SetPoint(swigCPtr, cPtr);
+    GC.KeepAlive(iPoint);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

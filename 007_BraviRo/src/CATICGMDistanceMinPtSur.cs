@@ -55,6 +55,7 @@ public class CATICGMDistanceMinPtSur : CATICGMGeoOperator {
     // A null limits argument passes a zero handle to native code.
     global::System.IntPtr cPtr = CATSurLimits.getCPtr(iLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMDistanceMinPtSur_SetLimits(swigCPtr, cPtr);
+    global::System.GC.KeepAlive(iLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -67,6 +68,7 @@ public class CATICGMDistanceMinPtSur : CATICGMGeoOperator {
     // A null initial solution passes a zero handle. The native side decides how that is handled.
     global::System.IntPtr cPtr = CATSurParam.getCPtr(iSolutionInit).Handle;
     GMModelInterfacesPInvoke.CATICGMDistanceMinPtSur_SetPointAndInit__SWIG_0(swigCPtr, CATPoint.getCPtr(iNewPointToOperate), cPtr);
+    global::System.GC.KeepAlive(iSolutionInit);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

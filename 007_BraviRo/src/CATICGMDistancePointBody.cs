@@ -31,6 +31,7 @@ namespace BraviRo {
     public virtual void SetPoint(CATMathPoint iPoint) {
       IntPtr tmpiPoint = CATMathPoint.getCPtr(iPoint).Handle;
       GMOperatorsInterfacePInvoke.CATICGMDistancePointBody_SetPoint(swigCPtr, tmpiPoint);
+      GC.KeepAlive(iPoint);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     }
 

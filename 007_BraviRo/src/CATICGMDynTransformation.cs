@@ -32,9 +32,10 @@ public class CATICGMDynTransformation : CATICGMDynOperator {
 
   public virtual void SetTranslation(CATMathVector iTranslationVector) {
     // Only the raw IntPtr is passed, not the HandleRef, so the argument wrapper is not kept alive
-    // by the call, and the caller has to keep it reachable until the call returns.
+    // by the call; it is kept reachable here until the call returns.
     IntPtr TranslationVectorPtr = CATMathVector.getCPtr(iTranslationVector).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetTranslation(swigCPtr, TranslationVectorPtr);
+    GC.KeepAlive(iTranslationVector);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -44,12 +45,14 @@ public class CATICGMDynTransformation : CATICGMDynOperator {
   public virtual void SetRotation(double iAngle, CATMathLine iAxis) {
     IntPtr AxisPtr = CATMathLine.getCPtr(iAxis).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetRotation(swigCPtr, iAngle, AxisPtr);
+    GC.KeepAlive(iAxis);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetSymmetry(CATMathPlane iSymmetryPlane) {
     IntPtr SymmetryPlanePtr = CATMathPlane.getCPtr(iSymmetryPlane).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetSymmetry(swigCPtr, SymmetryPlanePtr);
+    GC.KeepAlive(iSymmetryPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -59,6 +62,7 @@ public class CATICGMDynTransformation : CATICGMDynOperator {
   public virtual void SetAffinity(CATMathPlane iReflectPlane, double iRatio) {
     IntPtr ReflectPlanePtr = CATMathPlane.getCPtr(iReflectPlane).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetAffinity(swigCPtr, ReflectPlanePtr, iRatio);
+    GC.KeepAlive(iReflectPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -69,12 +73,14 @@ public class CATICGMDynTransformation : CATICGMDynOperator {
   public virtual void SetScaling(CATMathPoint iOrigin, double iRatio) {
     IntPtr OriginPtr = CATMathPoint.getCPtr(iOrigin).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetScaling(swigCPtr, OriginPtr, iRatio);
+    GC.KeepAlive(iOrigin);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetTransformation(CATMathTransformation iTransformation) {
     IntPtr TransformationPtr = CATMathTransformation.getCPtr(iTransformation).Handle ;
     GMOperatorsInterfacePInvoke.CATICGMDynTransformation_SetTransformation(swigCPtr, TransformationPtr);
+    GC.KeepAlive(iTransformation);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 

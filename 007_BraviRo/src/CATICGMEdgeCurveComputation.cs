@@ -37,6 +37,10 @@ public class CATICGMEdgeCurveComputation : CATICGMOperator {
     global::System.IntPtr cPtr3 = CATCrvParam.getCPtr(iStartParam2).Handle;
     global::System.IntPtr cPtr4 = CATCrvParam.getCPtr(iEndParam2).Handle;
     GMModelInterfacesPInvoke.CATICGMEdgeCurveComputation_SetParams(swigCPtr, cPtr, cPtr2, cPtr3, cPtr4);
+    global::System.GC.KeepAlive(iStartParam1);
+    global::System.GC.KeepAlive(iEndParam1);
+    global::System.GC.KeepAlive(iStartParam2);
+    global::System.GC.KeepAlive(iEndParam2);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -48,6 +52,8 @@ public class CATICGMEdgeCurveComputation : CATICGMOperator {
     global::System.IntPtr cPtr = CATCrvLimits.getCPtr(iLimits1).Handle;
     global::System.IntPtr cPtr2 = CATCrvLimits.getCPtr(iLimits2).Handle;
     GMModelInterfacesPInvoke.CATICGMEdgeCurveComputation_SetLimits(swigCPtr, cPtr, cPtr2);
+    global::System.GC.KeepAlive(iLimits1);
+    global::System.GC.KeepAlive(iLimits2);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -44,6 +44,8 @@ public class CATICGMGenerateConeSupports : CATICGMTopMultiResult {
   /// </summary>
   public virtual void AddCone(CATMathPoint iConeCenterBottom, CATMathPoint iConeCenterTop, double iTopOuterRadius, double iConeAngle) {
     GMModelCmpInterfacesPInvoke.CATICGMGenerateConeSupports_AddCone__SWIG_1(swigCPtr, CATMathPoint.getCPtr(iConeCenterBottom).Handle, CATMathPoint.getCPtr(iConeCenterTop).Handle, iTopOuterRadius, iConeAngle);
+    GC.KeepAlive(iConeCenterBottom);
+    GC.KeepAlive(iConeCenterTop);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

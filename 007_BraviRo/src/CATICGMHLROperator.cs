@@ -76,6 +76,7 @@ namespace BraviRo
     public virtual void SetProjectionPlane(CATMathPlane iProjectionPlane) {
       IntPtr cPtr_CATMathPlane = CATMathPlane.getCPtr(iProjectionPlane).Handle;
       GMOperatorsInterfacePInvoke.CATICGMHLROperator_SetProjectionPlane(swigCPtr, cPtr_CATMathPlane);
+      GC.KeepAlive(iProjectionPlane);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     }
 

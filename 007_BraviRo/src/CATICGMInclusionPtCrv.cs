@@ -64,6 +64,7 @@ public class CATICGMInclusionPtCrv : CATICGMOperator {
   public virtual void SetLimits(CATCrvLimits iNewLimits) {
     global::System.IntPtr cPtr = CATCrvLimits.getCPtr(iNewLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMInclusionPtCrv_SetLimits(swigCPtr, cPtr);
+    global::System.GC.KeepAlive(iNewLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

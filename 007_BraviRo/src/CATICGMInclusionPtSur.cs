@@ -78,6 +78,7 @@ public class CATICGMInclusionPtSur : CATICGMGeoOperator {
   public virtual void SetLimits(CATSurLimits iNewLimits) {
     global::System.IntPtr cPtr = CATSurLimits.getCPtr(iNewLimits).Handle;
     GMModelInterfacesPInvoke.CATICGMInclusionPtSur_SetLimits(swigCPtr, cPtr);
+    global::System.GC.KeepAlive(iNewLimits);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

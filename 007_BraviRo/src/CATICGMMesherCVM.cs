@@ -255,6 +255,7 @@ public class CATICGMMesherCVM : CATICGMTopOperator {
   public virtual void AddSphereSizeConstraint(CATMathPoint center, double radius, double size) {
     IntPtr ptrCenter = CATMathPoint.getCPtr(center).Handle;
     CGMCompMesherBridgePInvoke.CATICGMMesherCVM_AddSphereSizeConstraint(swigCPtr, ptrCenter, radius, size);
+    GC.KeepAlive(center);
     if (CGMCompMesherBridgePInvoke.SWIGPendingException.Pending) throw CGMCompMesherBridgePInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -266,6 +267,8 @@ public class CATICGMMesherCVM : CATICGMTopOperator {
     IntPtr ptrP1 = CATMathPoint.getCPtr(p1).Handle;
     IntPtr ptrP2 = CATMathPoint.getCPtr(p2).Handle;
     CGMCompMesherBridgePInvoke.CATICGMMesherCVM_AddCylinderSizeConstraint(swigCPtr, ptrP1, ptrP2, radius, size);
+    GC.KeepAlive(p1);
+    GC.KeepAlive(p2);
     if (CGMCompMesherBridgePInvoke.SWIGPendingException.Pending) throw CGMCompMesherBridgePInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -283,6 +286,14 @@ public class CATICGMMesherCVM : CATICGMTopOperator {
     IntPtr ptrP7 = CATMathPoint.getCPtr(P7).Handle;
     IntPtr ptrP8 = CATMathPoint.getCPtr(P8).Handle;
     CGMCompMesherBridgePInvoke.CATICGMMesherCVM_AddCubeSizeConstraint(swigCPtr, ptrP1, ptrP2, ptrP3, ptrP4, ptrP5, ptrP6, ptrP7, ptrP8, size);
+    GC.KeepAlive(P1);
+    GC.KeepAlive(P2);
+    GC.KeepAlive(P3);
+    GC.KeepAlive(P4);
+    GC.KeepAlive(P5);
+    GC.KeepAlive(P6);
+    GC.KeepAlive(P7);
+    GC.KeepAlive(P8);
     if (CGMCompMesherBridgePInvoke.SWIGPendingException.Pending) throw CGMCompMesherBridgePInvoke.SWIGPendingException.Retrieve();
   }
 

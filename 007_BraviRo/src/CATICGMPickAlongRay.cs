@@ -45,6 +45,7 @@ public class CATICGMPickAlongRay : CATICGMPickOperatorBase {
   public virtual void SetRay(CATMathPoint iViewPoint, CATMathDirection iViewDirection) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iViewPoint).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMPickAlongRay_SetRay(swigCPtr, jarg1, CATMathDirection.getCPtr(iViewDirection));
+    GC.KeepAlive(iViewPoint);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

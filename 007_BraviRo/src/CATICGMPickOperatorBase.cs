@@ -53,6 +53,7 @@ public class CATICGMPickOperatorBase : CATICGMOperator {
   public virtual void AddBody(CATBody ipBody, CATCGMTessellateParam iTessParameters, CATMathTransformation iTransform, IntPtr iPartId) {
     IntPtr jarg3 = CATMathTransformation.getCPtr(iTransform).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMPickOperatorBase_AddBody__SWIG_1(swigCPtr, CATBody.getCPtr(ipBody), CATCGMTessellateParam.getCPtr(iTessParameters), jarg3, iPartId);
+    GC.KeepAlive(iTransform);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -62,6 +63,7 @@ public class CATICGMPickOperatorBase : CATICGMOperator {
   public virtual void AddBodies(CATListPtrCATBody iBodies, CATCGMTessellateParam iTessParameters, CATMathTransformation iTransform, IntPtr iPartId) {
     IntPtr jarg3 = CATMathTransformation.getCPtr(iTransform).Handle;
     GMModelCmpInterfacesPInvoke.CATICGMPickOperatorBase_AddBodies__SWIG_1(swigCPtr, CATListPtrCATBody.getCPtr(iBodies), CATCGMTessellateParam.getCPtr(iTessParameters), jarg3, iPartId);
+    GC.KeepAlive(iTransform);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -37,6 +37,7 @@ public class CATICGMPositionPtFaceOperator : CATICGMVirtual {
     // Only the raw handle is passed, so iPoint must stay alive until the native call returns.
     System.IntPtr intPtr = CATSurParam.getCPtr(iPoint).Handle;
     GMModelInterfacesPInvoke.CATICGMPositionPtFaceOperator_SetSurParam(swigCPtr, intPtr);
+    System.GC.KeepAlive(iPoint);
     // Each native call may leave a pending exception; checking right after the call surfaces
     // native errors as managed exceptions.
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();

@@ -38,16 +38,18 @@ public class CATICGMTopSilhouette : CATICGMTopSilhOperator {
   }
 
   public override void SetProjectionScreenForShadows(CATMathPlane iScreenPlane, bool iLightSourceInFront, bool iFillHoles) {
-    // The plane's pointer is extracted without holding the plane, so the caller must keep it
-    // reachable until the call returns.
+    // The plane's pointer is extracted without holding the plane, so the plane is kept
+    // reachable here until the call returns.
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iScreenPlane).Handle;
     GMOperatorsInterfacePInvoke.CATICGMTopSilhouette_SetProjectionScreenForShadows__SWIG_2(swigCPtr, cPtr, iLightSourceInFront, iFillHoles);
+    global::System.GC.KeepAlive(iScreenPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 
   public override void SetProjectionScreenForShadows(CATMathPlane iScreenPlane, bool iLightSourceInFront) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iScreenPlane).Handle;
     GMOperatorsInterfacePInvoke.CATICGMTopSilhouette_SetProjectionScreenForShadows__SWIG_3(swigCPtr, cPtr, iLightSourceInFront);
+    global::System.GC.KeepAlive(iScreenPlane);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 

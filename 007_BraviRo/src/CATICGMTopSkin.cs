@@ -67,6 +67,7 @@ public class CATICGMTopSkin : CATICGMGeoToTopOperator {
     // A null limits object passes a zero pointer.
     IntPtr cPtr = CATSurLimits.getCPtr(ioSurLim).Handle;
     GMOperatorsInterfacePInvoke.CATICGMTopSkin_SetLimits(swigCPtr, cPtr);
+    GC.KeepAlive(ioSurLim);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 

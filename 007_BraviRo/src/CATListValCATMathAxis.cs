@@ -68,6 +68,7 @@ public class CATListValCATMathAxis : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathAxis_Append(swigCPtr, CATMathAxis.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathAxis : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathAxis iAdd) {
     MathematicsPInvoke.CATListValCATMathAxis_InsertAt(swigCPtr, iPos, CATMathAxis.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -68,6 +68,7 @@ public class CATListValCATMathLine : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathLine_Append(swigCPtr, CATMathLine.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathLine : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathLine iAdd) {
     MathematicsPInvoke.CATListValCATMathLine_InsertAt(swigCPtr, iPos, CATMathLine.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -68,6 +68,7 @@ public class CATListValCATMathPlane : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathPlane_Append(swigCPtr, CATMathPlane.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathPlane : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathPlane iAdd) {
     MathematicsPInvoke.CATListValCATMathPlane_InsertAt(swigCPtr, iPos, CATMathPlane.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -68,6 +68,7 @@ public class CATListValCATMathPoint : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathPoint_Append(swigCPtr, CATMathPoint.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathPoint : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathPoint iAdd) {
     MathematicsPInvoke.CATListValCATMathPoint_InsertAt(swigCPtr, iPos, CATMathPoint.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

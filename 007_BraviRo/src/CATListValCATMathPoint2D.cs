@@ -68,6 +68,7 @@ public class CATListValCATMathPoint2D : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathPoint2D_Append(swigCPtr, CATMathPoint2D.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathPoint2D : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathPoint2D iAdd) {
     MathematicsPInvoke.CATListValCATMathPoint2D_InsertAt(swigCPtr, iPos, CATMathPoint2D.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -68,6 +68,7 @@ public class CATListValCATMathTransformation : CATCollecRoot {
     // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
     // sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathTransformation_Append(swigCPtr, CATMathTransformation.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -104,6 +105,7 @@ public class CATListValCATMathTransformation : CATCollecRoot {
   /// </summary>
   public void InsertAt(int iPos, CATMathTransformation iAdd) {
     MathematicsPInvoke.CATListValCATMathTransformation_InsertAt(swigCPtr, iPos, CATMathTransformation.getCPtr(iAdd).Handle);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -61,9 +61,10 @@ public class CATListValCATMathVector : CATCollecRoot {
   }
 
   public new void Append(CATMathVector iAdd) {
-    // Only the raw handle is passed, so the caller must keep iAdd alive until the call returns.
+    // Only the raw handle is passed, so iAdd is kept alive here until the call returns.
     IntPtr native_iAdd = CATMathVector.getCPtr(iAdd).Handle;
     MathematicsPInvoke.CATListValCATMathVector_Append(swigCPtr, native_iAdd);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -101,6 +102,7 @@ public class CATListValCATMathVector : CATCollecRoot {
   public new void InsertAt(int iPos, CATMathVector iAdd) {
     IntPtr native_iAdd = CATMathVector.getCPtr(iAdd).Handle;
     MathematicsPInvoke.CATListValCATMathVector_InsertAt(swigCPtr, iPos, native_iAdd);
+    GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -215,12 +215,14 @@ namespace BraviRo {
       public void SetFirstColumn(CATMathVector2D iFirstColumn) {
         IntPtr pCLR_iFirstColumn = CATMathVector2D.getCPtr(iFirstColumn).Handle;
         MathematicsPInvoke.CATMath2x2Matrix_SetFirstColumn(swigCPtr, pCLR_iFirstColumn);
+        GC.KeepAlive(iFirstColumn);
         if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       }
 
       public void SetSecondColumn(CATMathVector2D iSecondColumn) {
         IntPtr pCLR_iSecondColumn = CATMathVector2D.getCPtr(iSecondColumn).Handle;
         MathematicsPInvoke.CATMath2x2Matrix_SetSecondColumn(swigCPtr, pCLR_iSecondColumn);
+        GC.KeepAlive(iSecondColumn);
         if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       }
 
@@ -242,6 +244,8 @@ namespace BraviRo {
         IntPtr pCLR_iFirstColumn = CATMathVector2D.getCPtr(iFirstColumn).Handle;
         IntPtr pCLR_iSecondColumn = CATMathVector2D.getCPtr(iSecondColumn).Handle;
         MathematicsPInvoke.CATMath2x2Matrix_SetMatrix(swigCPtr, pCLR_iFirstColumn, pCLR_iSecondColumn);
+        GC.KeepAlive(iFirstColumn);
+        GC.KeepAlive(iSecondColumn);
         if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       }
 

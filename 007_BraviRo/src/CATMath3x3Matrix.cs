@@ -241,18 +241,21 @@ public partial class CATMath3x3Matrix : IDisposable {
   public void SetFirstColumn(CATMathVector iFirstColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iFirstColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetFirstColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iFirstColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondColumn(CATMathVector iSecondColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iSecondColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetSecondColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iSecondColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdColumn(CATMathVector iThirdColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iThirdColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetThirdColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iThirdColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -261,6 +264,9 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondColumn).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetMatrix(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstColumn);
+    GC.KeepAlive(iSecondColumn);
+    GC.KeepAlive(iThirdColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -267,6 +267,7 @@ public partial class CATMathAxis : IDisposable {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr cPtr1 = CATMathPoint.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathAxis_SetOrigin(swigCPtr, cPtr1);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

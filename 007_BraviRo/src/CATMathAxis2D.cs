@@ -179,6 +179,7 @@ public partial class CATMathAxis2D : IDisposable {
   public void SetOrigin(CATMathPoint2D iOrigin) {
     global::System.IntPtr cPtr_iOrigin = CATMathPoint2D.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathAxis2D_SetOrigin(swigCPtr, cPtr_iOrigin);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

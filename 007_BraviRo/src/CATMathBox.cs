@@ -203,12 +203,14 @@ public partial class CATMathBox : IDisposable {
   public void SetLow(CATMathPoint iLowPoint) {
     global::System.IntPtr cPtr_iLowPoint = CATMathPoint.getCPtr(iLowPoint).Handle;
     MathematicsPInvoke.CATMathBox_SetLow(swigCPtr, cPtr_iLowPoint);
+    GC.KeepAlive(iLowPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATMathPoint iHighPoint) {
     global::System.IntPtr cPtr_iHighPoint = CATMathPoint.getCPtr(iHighPoint).Handle;
     MathematicsPInvoke.CATMathBox_SetHigh(swigCPtr, cPtr_iHighPoint);
+    GC.KeepAlive(iHighPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -231,6 +233,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iBox1 = CATMathBox.getCPtr(iBox1).Handle;
     global::System.IntPtr cPtr_iBox2 = CATMathBox.getCPtr(iBox2).Handle;
     MathematicsPInvoke.CATMathBox_SetToIntersection(swigCPtr, cPtr_iBox1, cPtr_iBox2);
+    GC.KeepAlive(iBox1);
+    GC.KeepAlive(iBox2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -238,18 +242,22 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iBox1 = CATMathBox.getCPtr(iBox1).Handle;
     global::System.IntPtr cPtr_iBox2 = CATMathBox.getCPtr(iBox2).Handle;
     MathematicsPInvoke.CATMathBox_SetToUnion(swigCPtr, cPtr_iBox1, cPtr_iBox2);
+    GC.KeepAlive(iBox1);
+    GC.KeepAlive(iBox2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATMathPoint iPointToAdd) {
     global::System.IntPtr cPtr_iPointToAdd = CATMathPoint.getCPtr(iPointToAdd).Handle;
     MathematicsPInvoke.CATMathBox_AddInside__SWIG_0(swigCPtr, cPtr_iPointToAdd);
+    GC.KeepAlive(iPointToAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATMathBox iBoxToAdd) {
     global::System.IntPtr cPtr_iBoxToAdd = CATMathBox.getCPtr(iBoxToAdd).Handle;
     MathematicsPInvoke.CATMathBox_AddInside__SWIG_1(swigCPtr, cPtr_iBoxToAdd);
+    GC.KeepAlive(iBoxToAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -107,6 +107,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public void SetPoint(CATMathPoint iPoint, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iPoint).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_SetPoint__SWIG_0(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -127,6 +128,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public virtual new void ApplyTransformation(CATMathTransformation iTransfo) {
     IntPtr jarg1 = CATMathTransformation.getCPtr(iTransfo).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_ApplyTransformation(swigCPtr, jarg1);
+    GC.KeepAlive(iTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -194,6 +196,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public void SetPoint(CATMathPoint P, int n) {
     IntPtr jarg1 = CATMathPoint.getCPtr(P).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_SetPoint__SWIG_1(swigCPtr, jarg1, n);
+    GC.KeepAlive(P);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

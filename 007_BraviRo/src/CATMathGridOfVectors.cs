@@ -90,6 +90,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public void SetVector(CATMathVector iVector, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathVector.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_SetVector__SWIG_0(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -110,6 +111,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public virtual new void ApplyTransformation(CATMathTransformation iTransfo) {
     IntPtr jarg1 = CATMathTransformation.getCPtr(iTransfo).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_ApplyTransformation(swigCPtr, jarg1);
+    GC.KeepAlive(iTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -125,6 +127,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public void SetVector(CATMathVector P, int n) {
     IntPtr jarg1 = CATMathVector.getCPtr(P).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_SetVector__SWIG_1(swigCPtr, jarg1, n);
+    GC.KeepAlive(P);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

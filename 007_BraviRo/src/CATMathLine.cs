@@ -153,6 +153,7 @@ public class CATMathLine : CATMathCurve {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     MathematicsPInvoke.CATMathLine_SetOrigin(swigCPtr, ptr);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -196,6 +197,7 @@ public class CATMathLine : CATMathCurve {
   public void Project(CATMathPoint iPointToProject, ref double ioParam) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPointToProject ).Handle;
     MathematicsPInvoke.CATMathLine_Project__SWIG_1(swigCPtr, ptr, ref ioParam );
+    GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

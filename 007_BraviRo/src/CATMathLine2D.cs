@@ -179,6 +179,7 @@ public partial class CATMathLine2D : IDisposable {
 
   public void SetOrigin(CATMathPoint2D iOrigin) {
     MathematicsPInvoke.CATMathLine2D_SetOrigin(swigCPtr, CATMathPoint2D.getCPtr(iOrigin).Handle);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -211,6 +212,7 @@ public partial class CATMathLine2D : IDisposable {
 
   public void Project(CATMathPoint2D iPoint, ref double ioParamOnLine) {
     MathematicsPInvoke.CATMathLine2D_Project__SWIG_0(swigCPtr, CATMathPoint2D.getCPtr(iPoint).Handle, ref ioParamOnLine);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

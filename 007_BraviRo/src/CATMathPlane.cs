@@ -245,6 +245,7 @@ public partial class CATMathPlane : IDisposable  {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr p_iOrigin = CATMathPoint.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathPlane_SetOrigin(swigCPtr, p_iOrigin);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
@@ -283,6 +284,7 @@ public partial class CATMathPlane : IDisposable  {
   public void Project(CATMathPoint iPointToProject, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPLane) {
     IntPtr p_iPointToProject = CATMathPoint.getCPtr(iPointToProject).Handle;
     MathematicsPInvoke.CATMathPlane_Project__SWIG_0(swigCPtr, p_iPointToProject, ref ioFirstParamOnPlane, ref ioSecondParamOnPLane);
+    GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }

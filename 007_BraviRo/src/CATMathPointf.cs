@@ -190,11 +190,11 @@ public partial class CATMathPointf : System.IDisposable {
   }
 
   public void GetMinimum(CATMathPointf iOtherPointf) {
-    MathematicsPInvoke.CATMathPointf_GetMinimum(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    MathematicsPInvoke.CATMathPointf_GetMinimum(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);GC.KeepAlive(iOtherPointf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void GetMaximum(CATMathPointf iOtherPointf) {
-    MathematicsPInvoke.CATMathPointf_GetMaximum(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    MathematicsPInvoke.CATMathPointf_GetMaximum(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);GC.KeepAlive(iOtherPointf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -100,6 +100,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
     // A null point yields a zero pointer, which is passed to the native side unchecked.
     IntPtr arg0_fix = CATMathPoint.getCPtr(iPoint).Handle;
     MathematicsPInvoke.CATMathSetOfPoints_SetPoint__SWIG_0(swigCPtr, arg0_fix, iIndex);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -90,6 +90,7 @@ public class CATMathSetOfVectors : CATMathSetOf3DObjects {
     // A null vector turns into a zero pointer and is passed on as is.
     IntPtr arg0_fix = CATMathVector.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathSetOfVectors_SetVector__SWIG_0(swigCPtr, arg0_fix, iIndex);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -338,24 +338,28 @@ public class CATMathStream : CATCGMVirtual {
   public void WriteBox(CATMathBox ioBox, string iReservedLabel) {
     IntPtr cPtr_ioBox = CATMathBox.getCPtr(ioBox).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteBox__SWIG_0(swigCPtr, cPtr_ioBox, iReservedLabel);
+    GC.KeepAlive(ioBox);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteBox(CATMathBox ioBox) {
     IntPtr cPtr_ioBox = CATMathBox.getCPtr(ioBox).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteBox__SWIG_1(swigCPtr, cPtr_ioBox);
+    GC.KeepAlive(ioBox);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteDoubleBox(CATMathBox ioBox, string iReservedLabel) {
     IntPtr cPtr_ioBox = CATMathBox.getCPtr(ioBox).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteDoubleBox__SWIG_0(swigCPtr, cPtr_ioBox, iReservedLabel);
+    GC.KeepAlive(ioBox);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteDoubleBox(CATMathBox ioBox) {
     IntPtr cPtr_ioBox = CATMathBox.getCPtr(ioBox).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteDoubleBox__SWIG_1(swigCPtr, cPtr_ioBox);
+    GC.KeepAlive(ioBox);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -382,96 +386,112 @@ public class CATMathStream : CATCGMVirtual {
   public void WritePoint(CATMathPoint ioPoint, string iReservedLabel) {
     IntPtr cPtr_ioPoint = CATMathPoint.getCPtr(ioPoint).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePoint__SWIG_0(swigCPtr, cPtr_ioPoint, iReservedLabel);
+    GC.KeepAlive(ioPoint);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WritePoint(CATMathPoint ioPoint) {
     IntPtr cPtr_ioPoint = CATMathPoint.getCPtr(ioPoint).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePoint__SWIG_1(swigCPtr, cPtr_ioPoint);
+    GC.KeepAlive(ioPoint);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WritePoint2D(CATMathPoint2D iPoint, string iReservedLabel) {
     IntPtr cPtr_iPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePoint2D__SWIG_0(swigCPtr, cPtr_iPoint, iReservedLabel);
+    GC.KeepAlive(iPoint);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WritePoint2D(CATMathPoint2D iPoint) {
     IntPtr cPtr_iPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePoint2D__SWIG_1(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteVector2D(CATMathVector2D ioVector2D, string iReservedLabel) {
     IntPtr cPtr_ioVector2D = CATMathVector2D.getCPtr(ioVector2D).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteVector2D__SWIG_0(swigCPtr, cPtr_ioVector2D, iReservedLabel);
+    GC.KeepAlive(ioVector2D);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteVector2D(CATMathVector2D ioVector2D) {
     IntPtr cPtr_ioVector2D = CATMathVector2D.getCPtr(ioVector2D).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteVector2D__SWIG_1(swigCPtr, cPtr_ioVector2D);
+    GC.KeepAlive(ioVector2D);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteVector(CATMathVector ioVector, string iReservedLabel) {
     IntPtr cPtr_ioVector = CATMathVector.getCPtr(ioVector).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteVector__SWIG_0(swigCPtr, cPtr_ioVector, iReservedLabel);
+    GC.KeepAlive(ioVector);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteVector(CATMathVector ioVector) {
     IntPtr cPtr_ioVector = CATMathVector.getCPtr(ioVector).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteVector__SWIG_1(swigCPtr, cPtr_ioVector);
+    GC.KeepAlive(ioVector);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void Write2x2Matrix(CATMath2x2Matrix iMatrix, string iReservedLabel) {
     IntPtr cPtr_iMatrix = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     CATMathStreamPInvoke.CATMathStream_Write2x2Matrix__SWIG_0(swigCPtr, cPtr_iMatrix, iReservedLabel);
+    GC.KeepAlive(iMatrix);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void Write2x2Matrix(CATMath2x2Matrix iMatrix) {
     IntPtr cPtr_iMatrix = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     CATMathStreamPInvoke.CATMathStream_Write2x2Matrix__SWIG_1(swigCPtr, cPtr_iMatrix);
+    GC.KeepAlive(iMatrix);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteTransformation2D(CATMathTransformation2D iTransfo, string iReservedLabel) {
     IntPtr cPtr_iTransfo = CATMathTransformation2D.getCPtr(iTransfo).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteTransformation2D__SWIG_0(swigCPtr, cPtr_iTransfo, iReservedLabel);
+    GC.KeepAlive(iTransfo);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteTransformation2D(CATMathTransformation2D iTransfo) {
     IntPtr cPtr_iTransfo = CATMathTransformation2D.getCPtr(iTransfo).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteTransformation2D__SWIG_1(swigCPtr, cPtr_iTransfo);
+    GC.KeepAlive(iTransfo);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void Write3x3Matrix(CATMath3x3Matrix ioMatrix, string iReservedLabel) {
     IntPtr cPtr_ioMatrix = CATMath3x3Matrix.getCPtr(ioMatrix).Handle;
     CATMathStreamPInvoke.CATMathStream_Write3x3Matrix__SWIG_0(swigCPtr, cPtr_ioMatrix, iReservedLabel);
+    GC.KeepAlive(ioMatrix);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void Write3x3Matrix(CATMath3x3Matrix ioMatrix) {
     IntPtr cPtr_ioMatrix = CATMath3x3Matrix.getCPtr(ioMatrix).Handle;
     CATMathStreamPInvoke.CATMathStream_Write3x3Matrix__SWIG_1(swigCPtr, cPtr_ioMatrix);
+    GC.KeepAlive(ioMatrix);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteTransformation(CATMathTransformation ioTransfo, string iReservedLabel) {
     IntPtr cPtr_ioTransfo = CATMathTransformation.getCPtr(ioTransfo).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteTransformation__SWIG_0(swigCPtr, cPtr_ioTransfo, iReservedLabel);
+    GC.KeepAlive(ioTransfo);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteTransformation(CATMathTransformation ioTransfo) {
     IntPtr cPtr_ioTransfo = CATMathTransformation.getCPtr(ioTransfo).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteTransformation__SWIG_1(swigCPtr, cPtr_ioTransfo);
+    GC.KeepAlive(ioTransfo);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -498,12 +518,14 @@ public class CATMathStream : CATCGMVirtual {
   public void WriteLine(CATMathLine iLine, string iLabelReserved) {
     IntPtr cPtr_iLine = CATMathLine.getCPtr(iLine).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteLine__SWIG_0(swigCPtr, cPtr_iLine, iLabelReserved);
+    GC.KeepAlive(iLine);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteLine(CATMathLine iLine) {
     IntPtr cPtr_iLine = CATMathLine.getCPtr(iLine).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteLine__SWIG_1(swigCPtr, cPtr_iLine);
+    GC.KeepAlive(iLine);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -530,12 +552,14 @@ public class CATMathStream : CATCGMVirtual {
   public void WritePlane(CATMathPlane ioPlane, string iReservedLabel) {
     IntPtr cPtr_ioPlane = CATMathPlane.getCPtr(ioPlane).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePlane__SWIG_0(swigCPtr, cPtr_ioPlane, iReservedLabel);
+    GC.KeepAlive(ioPlane);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WritePlane(CATMathPlane ioPlane) {
     IntPtr cPtr_ioPlane = CATMathPlane.getCPtr(ioPlane).Handle;
     CATMathStreamPInvoke.CATMathStream_WritePlane__SWIG_1(swigCPtr, cPtr_ioPlane);
+    GC.KeepAlive(ioPlane);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -562,24 +586,28 @@ public class CATMathStream : CATCGMVirtual {
   public void WriteAxis2D(CATMathAxis2D iAxis, string iReservedLabel) {
     IntPtr cPtr_iAxis = CATMathAxis2D.getCPtr(iAxis).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteAxis2D__SWIG_0(swigCPtr, cPtr_iAxis, iReservedLabel);
+    GC.KeepAlive(iAxis);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteAxis2D(CATMathAxis2D iAxis) {
     IntPtr cPtr_iAxis = CATMathAxis2D.getCPtr(iAxis).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteAxis2D__SWIG_1(swigCPtr, cPtr_iAxis);
+    GC.KeepAlive(iAxis);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteAxis(CATMathAxis ioAxis, string iReservedLabel) {
     IntPtr cPtr_ioAxis = CATMathAxis.getCPtr(ioAxis).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteAxis__SWIG_0(swigCPtr, cPtr_ioAxis, iReservedLabel);
+    GC.KeepAlive(ioAxis);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void WriteAxis(CATMathAxis ioAxis) {
     IntPtr cPtr_ioAxis = CATMathAxis.getCPtr(ioAxis).Handle;
     CATMathStreamPInvoke.CATMathStream_WriteAxis__SWIG_1(swigCPtr, cPtr_ioAxis);
+    GC.KeepAlive(ioAxis);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 

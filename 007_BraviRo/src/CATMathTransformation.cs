@@ -328,12 +328,14 @@ public partial class CATMathTransformation : IDisposable {
   public void SetMatrix(CATMath3x3Matrix iMatrix) {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     MathematicsPInvoke.CATMathTransformation_SetMatrix(swigCPtr, cPtr);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetVector(CATMathVector iVector) {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathTransformation_SetVector(swigCPtr, cPtr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -265,12 +265,14 @@ public partial class CATMathTransformation2D : IDisposable {
   public void SetMatrix(CATMath2x2Matrix iMatrix) {
     IntPtr cPtr_iMatrix = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     MathematicsPInvoke.CATMathTransformation2D_SetMatrix(swigCPtr, cPtr_iMatrix);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetVector(CATMathVector2D iVector) {
     IntPtr cPtr_iVector = CATMathVector2D.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathTransformation2D_SetVector(swigCPtr, cPtr_iVector);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

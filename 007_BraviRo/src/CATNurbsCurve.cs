@@ -29,6 +29,7 @@ public class CATNurbsCurve : CATCurve {
   public virtual void SetOneControlPoint(int iNum, CATMathPoint iNewCoord) {
     IntPtr cPtr_iNewCoord = CATMathPoint.getCPtr(iNewCoord).Handle;
     GeometricObjectsPInvoke.CATNurbsCurve_SetOneControlPoint(swigCPtr, iNum, cPtr_iNewCoord);
+    GC.KeepAlive(iNewCoord);
     // A native error is recorded during the call and rethrown here. This check has to follow each
     // native call directly, before anything else reads the result.
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();

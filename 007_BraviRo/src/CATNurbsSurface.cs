@@ -31,6 +31,7 @@ public class CATNurbsSurface : CATSurface {
   public virtual void SetOneControlPoint(int iUNum, int iVNum, CATMathPoint iNewCoord) {
     IntPtr cPtr_iNewCoord = CATMathPoint.getCPtr(iNewCoord).Handle;
     GeometricObjectsPInvoke.CATNurbsSurface_SetOneControlPoint(swigCPtr, iUNum, iVNum, cPtr_iNewCoord);
+    GC.KeepAlive(iNewCoord);
     // Native failures are held until this check, which turns them into a managed exception.
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }

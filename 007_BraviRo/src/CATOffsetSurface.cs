@@ -41,6 +41,7 @@ public class CATOffsetSurface : CATSurface {
     // arrives natively as a zero pointer.
     IntPtr cPtr_iLimits = CATSurLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATOffsetSurface_Set__SWIG_0(swigCPtr, iOffset, CATSurface.getCPtr(iReference), cPtr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -49,6 +49,7 @@ public class CATPCircle : CATPCurve {
   public virtual void Set(double iRadius, CATSurParam iCenter, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr_iCenter = CATSurParam.getCPtr(iCenter).Handle;
     GeometricObjectsPInvoke.CATPCircle_Set(swigCPtr, iRadius, cPtr_iCenter, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iCenter);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -62,6 +63,7 @@ public class CATPCircle : CATPCurve {
     // The center is sent as a raw pointer; a null center is sent as zero.
     IntPtr cPtr_iNewCenter = CATSurParam.getCPtr(iNewCenter).Handle;
     GeometricObjectsPInvoke.CATPCircle_SetCenter(swigCPtr, cPtr_iNewCenter);
+    GC.KeepAlive(iNewCenter);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -63,24 +63,28 @@ namespace BraviRo {
       // returns.
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       GeometricObjectsPInvoke.CATPCurve_EvalUV__SWIG_0(swigCPtr, intPtr_iParam, CATCrvEvalCommand.getCPtr(iCommand), CATSurParam.getCPtr(iPoint), CATMathVector2D.getCPtr(iFirstDeriv), CATMathVector2D.getCPtr(iSecondDeriv), CATMathVector2D.getCPtr(iThirdDeriv));
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public virtual void EvalUV(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATSurParam iPoint, CATMathVector2D iFirstDeriv, CATMathVector2D iSecondDeriv) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       GeometricObjectsPInvoke.CATPCurve_EvalUV__SWIG_1(swigCPtr, intPtr_iParam, CATCrvEvalCommand.getCPtr(iCommand), CATSurParam.getCPtr(iPoint), CATMathVector2D.getCPtr(iFirstDeriv), CATMathVector2D.getCPtr(iSecondDeriv));
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public virtual void EvalUV(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATSurParam iPoint, CATMathVector2D iFirstDeriv) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       GeometricObjectsPInvoke.CATPCurve_EvalUV__SWIG_2(swigCPtr, intPtr_iParam, CATCrvEvalCommand.getCPtr(iCommand), CATSurParam.getCPtr(iPoint), CATMathVector2D.getCPtr(iFirstDeriv));
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public virtual void EvalUV(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATSurParam iPoint) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       GeometricObjectsPInvoke.CATPCurve_EvalUV__SWIG_3(swigCPtr, intPtr_iParam, CATCrvEvalCommand.getCPtr(iCommand), CATSurParam.getCPtr(iPoint));
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

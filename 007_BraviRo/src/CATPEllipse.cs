@@ -61,6 +61,7 @@ namespace BraviRo {
     public virtual void Set(double iMajorAxis, double iMinorAxis, double iOffsetAngle, CATSurParam iCenter, double iStart, double iEnd, CATSurface iSupport) {
       IntPtr intPtr_iCenter = CATSurParam.getCPtr(iCenter).Handle;
       GeometricObjectsPInvoke.CATPEllipse_Set(swigCPtr, iMajorAxis, iMinorAxis, iOffsetAngle, intPtr_iCenter, iStart, iEnd, CATSurface.getCPtr(iSupport));
+      GC.KeepAlive(iCenter);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -82,6 +83,7 @@ namespace BraviRo {
     public virtual void SetCenter(CATSurParam iNewCenter) {
       IntPtr intPtr_iNewCenter = CATSurParam.getCPtr(iNewCenter).Handle;
       GeometricObjectsPInvoke.CATPEllipse_SetCenter(swigCPtr, intPtr_iNewCenter);
+      GC.KeepAlive(iNewCenter);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

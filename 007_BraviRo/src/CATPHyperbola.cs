@@ -28,6 +28,7 @@ namespace BraviRo {
     public virtual void Set(CATMathAxis2D iAxis2D, double iA, double iB, double[] iLimits, CATSurface iSupport) {
       IntPtr intPtr_iAxis2D = CATMathAxis2D.getCPtr(iAxis2D).Handle;
       GeometricObjectsPInvoke.CATPHyperbola_Set(swigCPtr, intPtr_iAxis2D, iA, iB, iLimits, CATSurface.getCPtr(iSupport));
+      GC.KeepAlive(iAxis2D);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -50,6 +51,7 @@ namespace BraviRo {
     public virtual void SetReferenceAxis(CATMathAxis2D iAxis2D) {
       IntPtr intPtr_iAxis2D = CATMathAxis2D.getCPtr(iAxis2D).Handle;
       GeometricObjectsPInvoke.CATPHyperbola_SetReferenceAxis(swigCPtr, intPtr_iAxis2D);
+      GC.KeepAlive(iAxis2D);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

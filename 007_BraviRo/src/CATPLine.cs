@@ -48,18 +48,22 @@ namespace BraviRo {
       IntPtr intPtr_iStart = CATSurParam.getCPtr(iStart).Handle;
       IntPtr intPtr_iEnd = CATSurParam.getCPtr(iEnd).Handle;
       GeometricObjectsPInvoke.CATPLine_Set(swigCPtr, intPtr_iStart, intPtr_iEnd, CATSurface.getCPtr(iSupport));
+      GC.KeepAlive(iStart);
+      GC.KeepAlive(iEnd);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public virtual void SetStart(CATSurParam iStart) {
       IntPtr intPtr_iStart = CATSurParam.getCPtr(iStart).Handle;
       GeometricObjectsPInvoke.CATPLine_SetStart(swigCPtr, intPtr_iStart);
+      GC.KeepAlive(iStart);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
     public virtual void SetEnd(CATSurParam iEnd) {
       IntPtr intPtr_iEnd = CATSurParam.getCPtr(iEnd).Handle;
       GeometricObjectsPInvoke.CATPLine_SetEnd(swigCPtr, intPtr_iEnd);
+      GC.KeepAlive(iEnd);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

@@ -43,6 +43,7 @@ public class CATPNurbs : CATPCurve {
   public virtual void SetOneControlPoint(int iNum, CATSurParam iNewCoord) {
     IntPtr cPtr_iNewCoord = CATSurParam.getCPtr(iNewCoord).Handle;
     GeometricObjectsPInvoke.CATPNurbs_SetOneControlPoint(swigCPtr, iNum, cPtr_iNewCoord);
+    GC.KeepAlive(iNewCoord);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

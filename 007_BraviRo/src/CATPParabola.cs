@@ -32,6 +32,7 @@ public class CATPParabola : CATPCurve {
   public virtual void Set(CATMathAxis2D iAxis2D, double iFocalParameter, double[] iLimits, CATSurface iSupport) {
     IntPtr cPtr_iAxis2D = CATMathAxis2D.getCPtr(iAxis2D).Handle;
     GeometricObjectsPInvoke.CATPParabola_Set(swigCPtr, cPtr_iAxis2D, iFocalParameter, iLimits, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis2D);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -52,6 +53,7 @@ public class CATPParabola : CATPCurve {
   public virtual void SetReferenceAxis(CATMathAxis2D iAxis2D) {
     IntPtr cPtr_iAxis2D = CATMathAxis2D.getCPtr(iAxis2D).Handle;
     GeometricObjectsPInvoke.CATPParabola_SetReferenceAxis(swigCPtr, cPtr_iAxis2D);
+    GC.KeepAlive(iAxis2D);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -48,30 +48,35 @@ public class CATPSpline : CATPCurve {
   public virtual void ReplaceOnePoint(int iNum, CATSurParam iNewCoord) {
     IntPtr cPtr_iNewCoord = CATSurParam.getCPtr(iNewCoord).Handle;
     GeometricObjectsPInvoke.CATPSpline_ReplaceOnePoint(swigCPtr, iNum, cPtr_iNewCoord);
+    GC.KeepAlive(iNewCoord);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOnePoint(int iNum, CATSurParam iNewCoord) {
     IntPtr cPtr_iNewCoord = CATSurParam.getCPtr(iNewCoord).Handle;
     GeometricObjectsPInvoke.CATPSpline_SetOnePoint(swigCPtr, iNum, cPtr_iNewCoord);
+    GC.KeepAlive(iNewCoord);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void ReplaceOneTangent(int iNum, CATMathVector2D iNewTangent) {
     IntPtr cPtr_iNewTangent = CATMathVector2D.getCPtr(iNewTangent).Handle;
     GeometricObjectsPInvoke.CATPSpline_ReplaceOneTangent(swigCPtr, iNum, cPtr_iNewTangent);
+    GC.KeepAlive(iNewTangent);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOneTangent(int iNum, CATMathVector2D iNewTangent) {
     IntPtr cPtr_iNewTangent = CATMathVector2D.getCPtr(iNewTangent).Handle;
     GeometricObjectsPInvoke.CATPSpline_SetOneTangent(swigCPtr, iNum, cPtr_iNewTangent);
+    GC.KeepAlive(iNewTangent);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOneSecondDerivative(int iNum, CATMathVector2D iSecondDerivativeVector) {
     IntPtr cPtr_iSecondDerivativeVector = CATMathVector2D.getCPtr(iSecondDerivativeVector).Handle;
     GeometricObjectsPInvoke.CATPSpline_SetOneSecondDerivative(swigCPtr, iNum, cPtr_iSecondDerivativeVector);
+    GC.KeepAlive(iSecondDerivativeVector);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

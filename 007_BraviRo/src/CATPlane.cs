@@ -27,6 +27,7 @@ namespace BraviRo {
     public virtual void SetAxis(CATMathPlane iPlaneToCopy) {
       IntPtr intPtr_iPlaneToCopy = CATMathPlane.getCPtr(iPlaneToCopy).Handle;
       GeometricObjectsPInvoke.CATPlane_SetAxis(swigCPtr, intPtr_iPlaneToCopy);
+      GC.KeepAlive(iPlaneToCopy);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

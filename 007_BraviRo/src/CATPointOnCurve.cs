@@ -32,6 +32,7 @@ public class CATPointOnCurve : CATPoint {
   public virtual void SetParam(CATCrvParam iNewParam) {
     IntPtr cPtr_iNewParam = CATCrvParam.getCPtr(iNewParam).Handle;
     GeometricObjectsPInvoke.CATPointOnCurve_SetParam(swigCPtr, cPtr_iNewParam);
+    GC.KeepAlive(iNewParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

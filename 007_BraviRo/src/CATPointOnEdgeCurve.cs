@@ -32,6 +32,7 @@ public class CATPointOnEdgeCurve : CATPointOnCurve {
   public virtual void SetParamOn(CATCurve iCurveInsideEdgeCurve, CATCrvParam iNewParam) {
     IntPtr cPtr_iNewParam = CATCrvParam.getCPtr(iNewParam).Handle;
     GeometricObjectsPInvoke.CATPointOnEdgeCurve_SetParamOn(swigCPtr, CATCurve.getCPtr(iCurveInsideEdgeCurve), cPtr_iNewParam);
+    GC.KeepAlive(iNewParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

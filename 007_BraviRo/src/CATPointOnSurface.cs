@@ -27,6 +27,7 @@ public class CATPointOnSurface : CATPoint {
   public virtual void SetParam(CATSurParam iNewParam) {
     IntPtr cPtr_iNewParam = CATSurParam.getCPtr(iNewParam).Handle;
     GeometricObjectsPInvoke.CATPointOnSurface_SetParam(swigCPtr, cPtr_iNewParam);
+    GC.KeepAlive(iNewParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

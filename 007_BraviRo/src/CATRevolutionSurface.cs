@@ -58,11 +58,13 @@ public class CATRevolutionSurface : CATSurface {
   }
 
   /// <summary>
-  /// The limits and axis go across as raw handles, which does not keep their wrappers alive. The
-  /// caller must hold them until the call returns.
+  /// The limits and axis go across as raw handles, which does not keep their wrappers alive. They
+  /// are kept alive here until the call returns.
   /// </summary>
   public virtual void Set(CATCurve iProfile, CATCrvLimits iProfileLimits, CATMathAxis iRefAxis, double iStart, double iEnd) {
     GeometricObjectsPInvoke.CATRevolutionSurface_Set(swigCPtr, CATCurve.getCPtr(iProfile), CATCrvLimits.getCPtr(iProfileLimits).Handle, CATMathAxis.getCPtr(iRefAxis).Handle, iStart, iEnd);
+    GC.KeepAlive(iProfileLimits);
+    GC.KeepAlive(iRefAxis);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -81,6 +83,7 @@ public class CATRevolutionSurface : CATSurface {
 
   public virtual void SetAxis(CATMathAxis iRefAxis) {
     GeometricObjectsPInvoke.CATRevolutionSurface_SetAxis(swigCPtr, CATMathAxis.getCPtr(iRefAxis).Handle);
+    GC.KeepAlive(iRefAxis);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -158,6 +158,7 @@ public partial class CATSetOfSurParams : IDisposable {
   public void SetPoint(int iPointIndex, CATSurParam iNewPoint) {
     IntPtr swig_handle_iNewPoint = CATSurParam.getCPtr(iNewPoint).Handle;
     GeometricObjectsPInvoke.CATSetOfSurParams_SetPoint__SWIG_0(swigCPtr, iPointIndex, swig_handle_iNewPoint);
+    GC.KeepAlive(iNewPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

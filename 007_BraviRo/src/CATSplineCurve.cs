@@ -47,25 +47,29 @@ public class CATSplineCurve : CATCurve {
   /// </summary>
   public virtual void ReplaceOnePoint(int iNum, CATMathPoint iNewCoord) {
     GeometricObjectsPInvoke.CATSplineCurve_ReplaceOnePoint(swigCPtr, iNum, CATMathPoint.getCPtr(iNewCoord).Handle);
+    GC.KeepAlive(iNewCoord);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOnePoint(int iNum, CATMathPoint iNewCoord) {
     GeometricObjectsPInvoke.CATSplineCurve_SetOnePoint(swigCPtr, iNum, CATMathPoint.getCPtr(iNewCoord).Handle);
+    GC.KeepAlive(iNewCoord);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
-  /// The tangent passes as a raw handle, so the caller must keep the vector alive until the call
+  /// The tangent passes as a raw handle, so the vector is kept alive here until the call
   /// returns.
   /// </summary>
   public virtual void ReplaceOneTangent(int iNum, CATMathVector iNewTangent) {
     GeometricObjectsPInvoke.CATSplineCurve_ReplaceOneTangent(swigCPtr, iNum, CATMathVector.getCPtr(iNewTangent).Handle);
+    GC.KeepAlive(iNewTangent);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void SetOneTangent(int iNum, CATMathVector iNewTangent) {
     GeometricObjectsPInvoke.CATSplineCurve_SetOneTangent(swigCPtr, iNum, CATMathVector.getCPtr(iNewTangent).Handle);
+    GC.KeepAlive(iNewTangent);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

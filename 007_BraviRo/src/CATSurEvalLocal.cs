@@ -162,6 +162,7 @@ public partial class CATSurEvalLocal : IDisposable {
   public void SetPoint(CATMathPoint iPoint) {
     IntPtr cPtr = CATMathPoint.getCPtr(iPoint).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetPoint(swigCPtr, cPtr);
+    GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -172,60 +173,70 @@ public partial class CATSurEvalLocal : IDisposable {
   public void SetFirstDerivU(CATMathVector iDerivU) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivU).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetFirstDerivU(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivU);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetFirstDerivV(CATMathVector iDerivV) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivV).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetFirstDerivV(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivV);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetNormal(CATMathVector iNormal) {
     IntPtr cPtr = CATMathVector.getCPtr(iNormal).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetNormal(swigCPtr, cPtr);
+    GC.KeepAlive(iNormal);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondDerivU2(CATMathVector iDerivU2) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivU2).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetSecondDerivU2(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivU2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondDerivUV(CATMathVector iDerivUV) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivUV).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetSecondDerivUV(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivUV);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondDerivV2(CATMathVector iDerivV2) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivV2).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetSecondDerivV2(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivV2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdDerivU3(CATMathVector iDerivU3) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivU3).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetThirdDerivU3(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivU3);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdDerivU2V(CATMathVector iDerivU2V) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivU2V).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetThirdDerivU2V(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivU2V);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdDerivUV2(CATMathVector iDerivUV2) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivUV2).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetThirdDerivUV2(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivUV2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdDerivV3(CATMathVector iDerivV3) {
     IntPtr cPtr = CATMathVector.getCPtr(iDerivV3).Handle;
     GeometricObjectsPInvoke.CATSurEvalLocal_SetThirdDerivV3(swigCPtr, cPtr);
+    GC.KeepAlive(iDerivV3);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -189,11 +189,13 @@ namespace BraviRo {
 
         public void SetLow(CATSurParam iLowParam) {
             GeometricObjectsPInvoke.CATSurLimits_SetLow(swigCPtr, CATSurParam.getCPtr(iLowParam).Handle);
+            global::System.GC.KeepAlive(iLowParam);
             ThrowPendingException();
         }
 
         public void SetHigh(CATSurParam iHighParam) {
             GeometricObjectsPInvoke.CATSurLimits_SetHigh(swigCPtr, CATSurParam.getCPtr(iHighParam).Handle);
+            global::System.GC.KeepAlive(iHighParam);
             ThrowPendingException();
         }
 
@@ -232,6 +234,8 @@ namespace BraviRo {
             global::System.IntPtr firstPtr = getCPtr(iBox1).Handle;
             global::System.IntPtr secondPtr = getCPtr(iBox2).Handle;
             GeometricObjectsPInvoke.CATSurLimits_SetToIntersection(swigCPtr, firstPtr, secondPtr);
+            global::System.GC.KeepAlive(iBox1);
+            global::System.GC.KeepAlive(iBox2);
             ThrowPendingException();
         }
 
@@ -239,21 +243,26 @@ namespace BraviRo {
             global::System.IntPtr firstPtr = getCPtr(iBox1).Handle;
             global::System.IntPtr secondPtr = getCPtr(iBox2).Handle;
             GeometricObjectsPInvoke.CATSurLimits_SetToUnion(swigCPtr, firstPtr, secondPtr);
+            global::System.GC.KeepAlive(iBox1);
+            global::System.GC.KeepAlive(iBox2);
             ThrowPendingException();
         }
 
         public void AddInside(CATSurParam iPointOnSurface) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_0(swigCPtr, CATSurParam.getCPtr(iPointOnSurface).Handle);
+            global::System.GC.KeepAlive(iPointOnSurface);
             ThrowPendingException();
         }
 
         public void AddInside(CATSurLimits iOtherBox) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_1(swigCPtr, getCPtr(iOtherBox).Handle);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
         }
 
         public void AddInside(CATMathPoint2D iPointUV) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_2(swigCPtr, CATMathPoint2D.getCPtr(iPointUV).Handle);
+            global::System.GC.KeepAlive(iPointUV);
             ThrowPendingException();
         }
 
@@ -329,11 +338,13 @@ namespace BraviRo {
 
         public void SetStartParam(CATSurParam P) {
             GeometricObjectsPInvoke.CATSurLimits_SetStartParam(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
         }
 
         public void SetEndParam(CATSurParam P) {
             GeometricObjectsPInvoke.CATSurLimits_SetEndParam(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
         }
 

@@ -284,6 +284,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public void SetParam(CATSurParam iCopiedSurParam) {
     IntPtr ptr1 = CATSurParam.getCPtr(iCopiedSurParam).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_0(swigCPtr, ptr1);
+    GC.KeepAlive(iCopiedSurParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -298,6 +299,8 @@ public partial class CATSurParam : global::System.IDisposable {
     IntPtr ptr3 = CATSurParam.getCPtr(iP1).Handle;
     IntPtr ptr4 = CATSurParam.getCPtr(iP2).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_1(swigCPtr, iLambdaU, iLambdaV, ptr3, ptr4);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -310,6 +313,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public void SetParam(double iLambdaU, double iLambdaV, CATSurLimits iBoxUV) {
     IntPtr ptr3 = CATSurLimits.getCPtr(iBoxUV).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_2(swigCPtr, iLambdaU, iLambdaV, ptr3);
+    GC.KeepAlive(iBoxUV);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

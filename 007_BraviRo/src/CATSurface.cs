@@ -35,6 +35,7 @@ namespace BraviRo {
     // The normal is written into ioNormal, which the caller supplies. The overload that returns a
     // new direction takes no output argument.
     GeometricObjectsPInvoke.CATSurface_EvalNormal__SWIG_0(swigCPtr, cPtr_iParam, CATMathDirection.getCPtr(ioNormal));
+    global::System.GC.KeepAlive(iParam);
     // This check must follow the native call. It turns the error recorded by native code into a
     // managed exception.
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
@@ -45,12 +46,14 @@ namespace BraviRo {
     // The results go into ioResult, which the caller owns. iNbOfPointsInU and iNbOfPointsInV are
     // passed through unchecked.
     GeometricObjectsPInvoke.CATSurface_EvalMultiple(swigCPtr, cPtr_iBox, iNbOfPointsInU, iNbOfPointsInV, CATSurEvalCommand.getCPtr(iCommand), CATSurEvalResult.getCPtr(ioResult));
+    global::System.GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void EvalLocal(CATSurParam iPoint, CATSurEvalCommand iCommand, CATSurEvalLocal ioResult) {
     global::System.IntPtr cPtr_iPoint = CATSurParam.getCPtr(iPoint).Handle;
     GeometricObjectsPInvoke.CATSurface_EvalLocal(swigCPtr, cPtr_iPoint, CATSurEvalCommand.getCPtr(iCommand), CATSurEvalLocal.getCPtr(ioResult));
+    global::System.GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -128,6 +131,7 @@ namespace BraviRo {
   public virtual void SetLimits(CATSurLimits iNewLimits) {
     global::System.IntPtr cPtr_iNewLimits = CATSurLimits.getCPtr(iNewLimits).Handle;
     GeometricObjectsPInvoke.CATSurface_SetLimits(swigCPtr, cPtr_iNewLimits);
+    global::System.GC.KeepAlive(iNewLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -251,6 +255,7 @@ namespace BraviRo {
   public virtual void Eval(CATSurLimits iBoxToEvaluate, int iCommand, CATMathGridOfPoints iPointm, CATMathGridOfVectors iVectord1, CATMathGridOfVectors iVectord2) {
     global::System.IntPtr cPtr_iBoxToEvaluate = CATSurLimits.getCPtr(iBoxToEvaluate).Handle;
     GeometricObjectsPInvoke.CATSurface_Eval(swigCPtr, cPtr_iBoxToEvaluate, iCommand, CATMathGridOfPoints.getCPtr(iPointm), CATMathGridOfVectors.getCPtr(iVectord1), CATMathGridOfVectors.getCPtr(iVectord2));
+    global::System.GC.KeepAlive(iBoxToEvaluate);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 

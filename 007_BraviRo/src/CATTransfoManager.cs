@@ -163,6 +163,7 @@ public class CATTransfoManager : CATCloneManager
 		// written as this.swigCPtr on the next line.
 		System.IntPtr swigCPtr = CATMathTransformation.getCPtr(iMathTransfo).Handle;
 		GeometricObjectsPInvoke.CATTransfoManager_SetTransformation(this.swigCPtr, swigCPtr);
+		System.GC.KeepAlive(iMathTransfo);
 		if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
 	}
 

@@ -122,6 +122,8 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
     IntPtr cPtr_pointOnCloud = CATMathPoint.getCPtr(pointOnCloud).Handle;
     IntPtr cPtr_pointOnBody = CATMathPoint.getCPtr(pointOnBody).Handle;
     CGMComponentPInvoke.CGMPointCloudAlignOptions_AddHintPointPair(swigCPtr, cPtr_pointOnCloud, cPtr_pointOnBody);
+    GC.KeepAlive(pointOnCloud);
+    GC.KeepAlive(pointOnBody);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -136,6 +138,7 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
   public void AddFavouritePoint(CATMathPoint position) {
     IntPtr cPtr_position = CATMathPoint.getCPtr(position).Handle;
     CGMComponentPInvoke.CGMPointCloudAlignOptions_AddFavouritePoint(swigCPtr, cPtr_position);
+    GC.KeepAlive(position);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -132,6 +132,7 @@ public partial class CGMPointCloudAlignResult : IDisposable {
     // A null transform is passed as a null pointer.
     IntPtr cPtr_transform = CATMathTransformation.getCPtr(transform).Handle;
     CGMComponentPInvoke.CGMPointCloudAlignResult_SetPointsToBodyTransform(swigCPtr, cPtr_transform);
+    GC.KeepAlive(transform);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -108,6 +108,7 @@ public partial class CGMWireSupportFillPolicy : IDisposable {
     // returns. A null plane becomes IntPtr.Zero.
     IntPtr cPtr_iProjectionPlane = CATMathPlane.getCPtr(iProjectionPlane).Handle;
     GMModelCmpInterfacesPInvoke.CGMWireSupportFillPolicy_SetProjectionPlane(swigCPtr, cPtr_iProjectionPlane);
+    GC.KeepAlive(iProjectionPlane);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
   }
 

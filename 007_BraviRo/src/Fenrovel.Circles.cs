@@ -216,12 +216,14 @@ public partial class CATMathBox2D : IDisposable {
   public void SetLow(CATMathPoint2D iLowPoint) {
       global::System.IntPtr __ptriLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_SetLow(swigCPtr, __ptriLowPoint);
+      GC.KeepAlive(iLowPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATMathPoint2D iHighPoint) {
       global::System.IntPtr __ptriHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_SetHigh(swigCPtr, __ptriHighPoint);
+      GC.KeepAlive(iHighPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -254,6 +256,7 @@ public partial class CATMathBox2D : IDisposable {
   public void AddInside(CATMathPoint2D iPoint) {
       global::System.IntPtr __ptriPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_AddInside__SWIG_0(swigCPtr, __ptriPoint);
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

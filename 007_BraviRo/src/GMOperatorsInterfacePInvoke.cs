@@ -528,6 +528,7 @@ public class CATICGMTopPrism : CATICGMTopExtrude {
     // oLengthMin and oLengthMax are passed by reference and hold whatever the native side writes;
     // their values on entry are also visible to it.
     GMOperatorsInterfacePInvoke.CATICGMTopPrism_GetLength(swigCPtr, num, CATMathDirection.getCPtr(iDirection), ref oLengthMin, ref oLengthMax);
+    global::System.GC.KeepAlive(iOrigin);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
   }
 }

@@ -299,6 +299,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iPointToProject).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iOnLine).Handle;
     MathematicsPInvoke.Projection__SWIG_0(cPtr, cPtr2, ref oParamOnLine);
+    GC.KeepAlive(iPointToProject);
+    GC.KeepAlive(iOnLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -335,6 +337,7 @@ public partial class Globals {
 
   public static void Projection(CATMathPoint2D iPoint, CATMathLine2D iLine, ref double oParamOnLine) {
     MathematicsPInvoke.Projection__SWIG_2(CATMathPoint2D.getCPtr(iPoint).Handle, CATMathLine2D.getCPtr(iLine), ref oParamOnLine);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -150,6 +150,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane).Handle;
 
 		  MathematicsPInvoke.Projection__SWIG_4(cPtr1, cPtr2, ref FirstParamOnPlane, ref SecondParamOnPLane);
+		  GC.KeepAlive(iPoint);
+		  GC.KeepAlive(iPlane);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		}
 

@@ -113,6 +113,7 @@ namespace BraviRo {
 		public void Add(CATMathPoint iValue) {
 			IntPtr thisPtr = CATMathPoint.getCPtr(iValue).Handle ;
 			MathematicsPInvoke.InternalMathematicsBufferOfPoints_Add(swigCPtr, thisPtr);
+			GC.KeepAlive(iValue);
 			if (MathematicsPInvoke.SWIGPendingException.Pending) {
 				throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 			}
@@ -121,6 +122,7 @@ namespace BraviRo {
 		public void SetAt(int iIndex, CATMathPoint iValue) {
 			IntPtr thisPtr = CATMathPoint.getCPtr(iValue).Handle;
 			MathematicsPInvoke.InternalMathematicsBufferOfPoints_SetAt(swigCPtr, iIndex, thisPtr);
+			GC.KeepAlive(iValue);
 			if (MathematicsPInvoke.SWIGPendingException.Pending) {
 				throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 			}

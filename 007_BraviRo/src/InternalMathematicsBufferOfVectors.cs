@@ -113,6 +113,7 @@ namespace BraviRo {
 			// A null vector is passed to native code as a zero handle.
 			IntPtr thisPtr = CATMathVector.getCPtr(iValue).Handle ;
 			MathematicsPInvoke.InternalMathematicsBufferOfVectors_Add(swigCPtr, thisPtr);
+			GC.KeepAlive(iValue);
 			if (MathematicsPInvoke.SWIGPendingException.Pending) {
 				throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 			}
@@ -121,6 +122,7 @@ namespace BraviRo {
 		public void SetAt(int iIndex, CATMathVector iValue) {
 			IntPtr thisPtr = CATMathVector.getCPtr(iValue).Handle;
 			MathematicsPInvoke.InternalMathematicsBufferOfVectors_SetAt(swigCPtr, iIndex, thisPtr);
+			GC.KeepAlive(iValue);
 			if (MathematicsPInvoke.SWIGPendingException.Pending) {
 				throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 			}

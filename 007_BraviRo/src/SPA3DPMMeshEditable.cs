@@ -50,6 +50,7 @@ public class SPA3DPMMeshEditable : SPA3DPMMesh {
   public void SetVertexCoords(int iVertex, CATMathPoint P) {
     IntPtr PCPTR = CATMathPoint.getCPtr(P).Handle;
     SPA3dPmCGMPInvoke.SPA3DPMMeshEditable_SetVertexCoords(swigCPtr, iVertex, PCPTR);
+    GC.KeepAlive(P);
     if (SPA3dPmCGMPInvoke.SWIGPendingException.Pending) throw SPA3dPmCGMPInvoke.SWIGPendingException.Retrieve();
   }
 
