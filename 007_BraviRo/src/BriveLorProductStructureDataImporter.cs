@@ -23,10 +23,11 @@ public class BriveLorProductStructureDataImporter : BriveLorConverter {
 
   public BriveLorPSDataImportResult Import(BriveLorInputProductStructure iInputPS) {
     // Only the raw handle is passed, so the HandleRef that keeps the input wrapper alive is
-    // dropped. The caller must keep iInputPS reachable until the call returns.
+    // dropped. iInputPS is kept reachable here until the call returns.
     IntPtr cPtr_iInputPS = BriveLorInputProductStructure.getCPtr(iInputPS).Handle;
     // The result is wrapped with ownership, so the native result is released with this wrapper.
     BriveLorPSDataImportResult ret = new BriveLorPSDataImportResult(BriveLorPInvoke.BriveLorProductStructureDataImporter_Import(swigCPtr, cPtr_iInputPS), true);
+    GC.KeepAlive(iInputPS);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -37,6 +38,7 @@ public class BriveLorProductStructureDataImporter : BriveLorConverter {
   public BriveLorPSDataImportResult ImportWithPolicy(BriveLorPolicy iPolicy, BriveLorInputProductStructure iInputPS) {
     IntPtr cPtr_iInputPS = BriveLorInputProductStructure.getCPtr(iInputPS).Handle;
     BriveLorPSDataImportResult ret = new BriveLorPSDataImportResult(BriveLorPInvoke.BriveLorProductStructureDataImporter_ImportWithPolicy(swigCPtr, BriveLorPolicy.getCPtr(iPolicy), cPtr_iInputPS), true);
+    GC.KeepAlive(iInputPS);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

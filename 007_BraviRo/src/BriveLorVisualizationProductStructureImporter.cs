@@ -32,6 +32,7 @@ public class BriveLorVisualizationProductStructureImporter : BriveLorConverter {
     HandleRef temp_iInputPS = BriveLorInputProductStructure.getCPtr(iInputPS);
     IntPtr temp_iInputPS_value = temp_iInputPS.Handle;
     BriveLorVisuPSImportResult ret = new BriveLorVisuPSImportResult(BriveLorPInvoke.BriveLorVisualizationProductStructureImporter_Import(swigCPtr, temp_iInputPS_value), true);
+    GC.KeepAlive(iInputPS);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -44,6 +45,7 @@ public class BriveLorVisualizationProductStructureImporter : BriveLorConverter {
     HandleRef temp_iInputPS = BriveLorInputProductStructure.getCPtr(iInputPS);
     IntPtr temp_iInputPS_value = temp_iInputPS.Handle;
     BriveLorVisuPSImportResult ret = new BriveLorVisuPSImportResult(BriveLorPInvoke.BriveLorVisualizationProductStructureImporter_ImportWithPolicy(swigCPtr, BriveLorPolicy.getCPtr(iPolicy), temp_iInputPS_value), true);
+    GC.KeepAlive(iInputPS);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -55,6 +57,7 @@ public class BriveLorVisualizationProductStructureImporter : BriveLorConverter {
     HandleRef temp_iInputPS = BriveLorInputProductStructure.getCPtr(iInputPS);
     IntPtr temp_iInputPS_value = temp_iInputPS.Handle;
     BriveLorVisuPSImportResult ret = new BriveLorVisuPSImportResult(BriveLorPInvoke.BriveLorVisualizationProductStructureImporter_ImportSavedVisualization(swigCPtr, BriveLorPolicy.getCPtr(iPolicy), temp_iInputPS_value), true);
+    GC.KeepAlive(iInputPS);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -31,6 +31,7 @@ public class CATCGMPickOperator : CATCGMVirtual {
     // pointer rather than failing here.
     IntPtr cPtrBodyTrans = CATMathTransformation.getCPtr(iTransform).Handle;
     uint ret = GMModelInterfacesPInvoke.CATCGMPickOperator_AddBody__SWIG_0(swigCPtr, CATBody.getCPtr(iPartBody), cPtrBodyTrans, iPartId, iSag, iStep, iMaxAngle);
+    GC.KeepAlive(iTransform);
     // The native result is discarded when an exception is pending, so callers see either a thrown
     // error or a return value, never both.
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
@@ -40,6 +41,7 @@ public class CATCGMPickOperator : CATCGMVirtual {
   public virtual uint AddBody(CATBody iPartBody, CATMathTransformation iTransform, IntPtr iPartId, double iSag, double iStep) {
     IntPtr cPtrBodyTrans = CATMathTransformation.getCPtr(iTransform).Handle;
     uint ret = GMModelInterfacesPInvoke.CATCGMPickOperator_AddBody__SWIG_1(swigCPtr, CATBody.getCPtr(iPartBody), cPtrBodyTrans, iPartId, iSag, iStep);
+    GC.KeepAlive(iTransform);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -47,6 +49,7 @@ public class CATCGMPickOperator : CATCGMVirtual {
   public virtual uint AddBody(CATBody iPartBody, CATMathTransformation iTransform, IntPtr iPartId, double iSag) {
     IntPtr cPtrBodyTrans = CATMathTransformation.getCPtr(iTransform).Handle;
     uint ret = GMModelInterfacesPInvoke.CATCGMPickOperator_AddBody__SWIG_2(swigCPtr, CATBody.getCPtr(iPartBody), cPtrBodyTrans, iPartId, iSag);
+    GC.KeepAlive(iTransform);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -58,6 +61,7 @@ public class CATCGMPickOperator : CATCGMVirtual {
   public virtual uint AddAnotherInstanceOfPreviousBody(CATMathTransformation iTransform, IntPtr iPartId) {
     IntPtr cPtrBodyTrans = CATMathTransformation.getCPtr(iTransform).Handle;
     uint ret = GMModelInterfacesPInvoke.CATCGMPickOperator_AddAnotherInstanceOfPreviousBody(swigCPtr, cPtrBodyTrans, iPartId);
+    GC.KeepAlive(iTransform);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -69,6 +73,7 @@ public class CATCGMPickOperator : CATCGMVirtual {
   public virtual int Run(CATMathPoint iViewPoint, CATMathDirection iViewDirection) {
     IntPtr cPtrViewPoint = CATMathPoint.getCPtr(iViewPoint).Handle;
     int ret = GMModelInterfacesPInvoke.CATCGMPickOperator_Run(swigCPtr, cPtrViewPoint, CATMathDirection.getCPtr(iViewDirection));
+    GC.KeepAlive(iViewPoint);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -264,6 +264,7 @@ public partial class CATCrvLimits : IDisposable {
   public double DistanceTo(CATCrvParam iParam) {
     IntPtr swig_ptr_iParam = CATCrvParam.getCPtr(iParam).Handle;
     double ret = GeometricObjectsPInvoke.CATCrvLimits_DistanceTo(swigCPtr, swig_ptr_iParam);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -350,6 +351,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsIntersecting(CATCrvLimits iBoxToCompare) {
     IntPtr swig_ptr_iBoxToCompare = CATCrvLimits.getCPtr(iBoxToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsIntersecting(swigCPtr, swig_ptr_iBoxToCompare);
+    GC.KeepAlive(iBoxToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -357,6 +359,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvParam iParamToCompare) {
     IntPtr swig_ptr_iParamToCompare = CATCrvParam.getCPtr(iParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_0(swigCPtr, swig_ptr_iParamToCompare);
+    GC.KeepAlive(iParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -364,6 +367,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvParam iParamToCompare, double iTol) {
     IntPtr swig_ptr_iParamToCompare = CATCrvParam.getCPtr(iParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_1(swigCPtr, swig_ptr_iParamToCompare, iTol);
+    GC.KeepAlive(iParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -371,6 +375,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iOtherBox) {
     IntPtr swig_ptr_iOtherBox = CATCrvLimits.getCPtr(iOtherBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_2(swigCPtr, swig_ptr_iOtherBox);
+    GC.KeepAlive(iOtherBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -378,6 +383,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iOtherBox, double iTol) {
     IntPtr swig_ptr_iOtherBox = CATCrvLimits.getCPtr(iOtherBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_3(swigCPtr, swig_ptr_iOtherBox, iTol);
+    GC.KeepAlive(iOtherBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -389,6 +395,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D, double iPeriod, double iTol) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_4(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D), iPeriod, iTol);
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -396,6 +403,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D, double iPeriod) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_5(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D), iPeriod);
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -403,6 +411,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_6(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D));
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -414,6 +423,7 @@ public partial class CATCrvLimits : IDisposable {
   public int operator_equals_equals(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_operator_equals_equals(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -421,6 +431,7 @@ public partial class CATCrvLimits : IDisposable {
   public int operator_not_equals(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_operator_not_equals(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -296,6 +296,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_less_than_or_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_less_than_or_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -303,6 +304,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_less_than(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_less_than(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -310,6 +312,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_greater_than_or_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_greater_than_or_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -317,6 +320,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_greater_than(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_greater_than(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -324,6 +328,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_equals_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_equals_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -331,6 +336,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_not_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_not_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -338,6 +344,7 @@ public partial class CATCrvParam : IDisposable {
   public double operator_minus(CATCrvParam iParamToSubstrct) {
     IntPtr swig_ptr_iParamToSubstrct = CATCrvParam.getCPtr(iParamToSubstrct).Handle;
     double ret = GeometricObjectsPInvoke.CATCrvParam_operator_minus(swigCPtr, swig_ptr_iParamToSubstrct);
+    GC.KeepAlive(iParamToSubstrct);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

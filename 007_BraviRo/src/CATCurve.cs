@@ -140,6 +140,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsInvariant(CATMathTransformation iTransfo, CATMathTransformation1D oTransfo1D) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsInvariant__SWIG_0(swigCPtr, pJarg0, CATMathTransformation1D.getCPtr(oTransfo1D));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -147,6 +148,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsInvariant(CATMathTransformation iTransfo) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsInvariant__SWIG_1(swigCPtr, pJarg0);
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -154,6 +156,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATCurve iTCurve, CATMathTransformation1D oTransfo1D) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsConfused__SWIG_0(swigCPtr, pJarg0, CATCurve.getCPtr(iTCurve), CATMathTransformation1D.getCPtr(oTransfo1D));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -161,6 +164,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATCurve iTCurve) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsConfused__SWIG_1(swigCPtr, pJarg0, CATCurve.getCPtr(iTCurve));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -207,6 +211,7 @@ public class CATCurve : CATGeometry {
     // wrappers are created as owners and free them when released. The same holds for the
     // derivatives, params, limits and boxes below.
     CATMathPoint ret = new CATMathPoint(GeometricObjectsPInvoke.CATCurve_EvalPoint(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -214,6 +219,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalFirstDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalFirstDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -221,6 +227,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalSecondDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalSecondDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -228,6 +235,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalThirdDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalThirdDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -313,6 +321,7 @@ public class CATCurve : CATGeometry {
   public virtual double GetNaturalParamFromParam(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     double ret = GeometricObjectsPInvoke.CATCurve_GetNaturalParamFromParam(swigCPtr, pJarg0);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -335,6 +335,7 @@ public class CATEdge : CATCell {
     // ioSharpness is filled with the sharpness code and oOrientation is overwritten. The return
     // value is the sine of the angle between the surface normals at that parameter.
     double ret = GMModelInterfacesPInvoke.CATEdge_EvalSharpness__SWIG_0(swigCPtr, other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(ioSharpness), ref oOrientation, CATShell.getCPtr(iShellOwningTheTwoFaces));
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -345,6 +346,7 @@ public class CATEdge : CATCell {
   public virtual double EvalSharpness(CATCrvParam iParamOnEdgeCurve, CATFace iFace1, CATFace iFace2, CATTopSharpness ioSharpness, ref short oOrientation) {
     IntPtr other_cPtr = CATCrvParam.getCPtr(iParamOnEdgeCurve).Handle;
     double ret = GMModelInterfacesPInvoke.CATEdge_EvalSharpness__SWIG_1(swigCPtr, other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(ioSharpness), ref oOrientation);
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -355,6 +357,7 @@ public class CATEdge : CATCell {
   public virtual double EvalSharpness(CATCrvParam iParamOnEdgeCurve, CATFace iFace1, CATFace iFace2, CATTopSharpness ioSharpness) {
     IntPtr other_cPtr = CATCrvParam.getCPtr(iParamOnEdgeCurve).Handle;
     double ret = GMModelInterfacesPInvoke.CATEdge_EvalSharpness__SWIG_2(swigCPtr, other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(ioSharpness));
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -495,6 +498,7 @@ public class CATEdge : CATCell {
     // when the normal angle crosses the limit. The return value is the sine of the angle between
     // the face normals.
     double ret = GMModelInterfacesPInvoke.CATEdge_GetLocalSharpness__SWIG_0(swigCPtr, CATTopData.getCPtr(iTopData), other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(oSharpness), ref oOrientation, CATShell.getCPtr(iShellOwningTheTwoFaces), iMinSharpAngle);
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -505,6 +509,7 @@ public class CATEdge : CATCell {
   public virtual double GetLocalSharpness(CATTopData iTopData, CATCrvParam iParamOnEdgeCurve, CATFace iFace1, CATFace iFace2, CATTopSharpness oSharpness, ref short oOrientation, CATShell iShellOwningTheTwoFaces) {
     IntPtr other_cPtr = CATCrvParam.getCPtr(iParamOnEdgeCurve).Handle;
     double ret = GMModelInterfacesPInvoke.CATEdge_GetLocalSharpness__SWIG_1(swigCPtr, CATTopData.getCPtr(iTopData), other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(oSharpness), ref oOrientation, CATShell.getCPtr(iShellOwningTheTwoFaces));
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -515,6 +520,7 @@ public class CATEdge : CATCell {
   public virtual double GetLocalSharpness(CATTopData iTopData, CATCrvParam iParamOnEdgeCurve, CATFace iFace1, CATFace iFace2, CATTopSharpness oSharpness, ref short oOrientation) {
     IntPtr other_cPtr = CATCrvParam.getCPtr(iParamOnEdgeCurve).Handle;
     double ret = GMModelInterfacesPInvoke.CATEdge_GetLocalSharpness__SWIG_2(swigCPtr, CATTopData.getCPtr(iTopData), other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(oSharpness), ref oOrientation);
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -525,6 +531,7 @@ public class CATEdge : CATCell {
   public virtual double GetLocalSharpness(CATTopData iTopData, CATCrvParam iParamOnEdgeCurve, CATFace iFace1, CATFace iFace2, CATTopSharpness oSharpness) {
     IntPtr other_cPtr = CATCrvParam.getCPtr(iParamOnEdgeCurve).Handle;
     double ret = GMModelInterfacesPInvoke.CATEdge_GetLocalSharpness__SWIG_3(swigCPtr, CATTopData.getCPtr(iTopData), other_cPtr, CATFace.getCPtr(iFace1), CATFace.getCPtr(iFace2), CATTopSharpness.getCPtr(oSharpness));
+    GC.KeepAlive(iParamOnEdgeCurve);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

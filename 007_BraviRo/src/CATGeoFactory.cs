@@ -128,6 +128,7 @@ public class CATGeoFactory : CATICGMContainer {
     // Value-type math arguments pass the raw Handle of their HandleRef, so only the pointer
     // crosses. A null argument becomes a zero pointer.
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCartesianPoint__SWIG_1(swigCPtr, CATMathPoint.getCPtr(iMathPointToCopy).Handle);
+    GC.KeepAlive(iMathPointToCopy);
     CATCartesianPoint ret = (cPtr == IntPtr.Zero) ? null : new CATCartesianPoint(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -139,6 +140,7 @@ public class CATGeoFactory : CATICGMContainer {
   /// </summary>
   public virtual CATPointOnCurve CreatePointOnCurve(CATCrvParam iParam, CATCurve iCurve) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePointOnCurve(swigCPtr, CATCrvParam.getCPtr(iParam).Handle, CATCurve.getCPtr(iCurve));
+    GC.KeepAlive(iParam);
     CATPointOnCurve ret = (cPtr == IntPtr.Zero) ? null : CATICGMUnknownFactory.Make(new CATPointOnCurve(cPtr, false)) as CATPointOnCurve;
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -146,6 +148,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPointOnEdgeCurve CreatePointOnEdgeCurve(CATCurve iSpecCurve, CATCrvParam iSpecParam, CATEdgeCurve iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePointOnEdgeCurve__SWIG_0(swigCPtr, CATCurve.getCPtr(iSpecCurve), CATCrvParam.getCPtr(iSpecParam).Handle, CATEdgeCurve.getCPtr(iSupport));
+    GC.KeepAlive(iSpecParam);
     CATPointOnEdgeCurve ret = (cPtr == IntPtr.Zero) ? null : new CATPointOnEdgeCurve(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -153,6 +156,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPointOnEdgeCurve CreatePointOnEdgeCurve(CATCurve iSpecCurve1, CATCrvParam iSpecParam1, CATCurve iSpecCurve2, CATCrvParam iSpecParam2, CATEdgeCurve iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePointOnEdgeCurve__SWIG_1(swigCPtr, CATCurve.getCPtr(iSpecCurve1), CATCrvParam.getCPtr(iSpecParam1).Handle, CATCurve.getCPtr(iSpecCurve2), CATCrvParam.getCPtr(iSpecParam2).Handle, CATEdgeCurve.getCPtr(iSupport));
+    GC.KeepAlive(iSpecParam1);
+    GC.KeepAlive(iSpecParam2);
     CATPointOnEdgeCurve ret = (cPtr == IntPtr.Zero) ? null : new CATPointOnEdgeCurve(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -160,6 +165,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPointOnSurface CreatePointOnSurface(CATSurParam iParam, CATSurface iSurface) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePointOnSurface__SWIG_0(swigCPtr, CATSurParam.getCPtr(iParam).Handle, CATSurface.getCPtr(iSurface));
+    GC.KeepAlive(iParam);
     CATPointOnSurface ret = (cPtr == IntPtr.Zero) ? null : new CATPointOnSurface(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -188,6 +194,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATLine CreateLine(CATMathPoint iStart, CATMathPoint iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateLine__SWIG_1(swigCPtr, CATMathPoint.getCPtr(iStart).Handle, CATMathPoint.getCPtr(iEnd).Handle);
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iEnd);
     CATLine ret = (cPtr == IntPtr.Zero) ? null : new CATLine(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -195,6 +203,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATLine CreateLine(CATMathPoint iPoint, CATMathDirection iDirection) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateLine__SWIG_2(swigCPtr, CATMathPoint.getCPtr(iPoint).Handle, CATMathDirection.getCPtr(iDirection));
+    GC.KeepAlive(iPoint);
     CATLine ret = (cPtr == IntPtr.Zero) ? null : new CATLine(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -202,6 +211,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATCircle CreateCircle(double iRadius, CATMathPlane iMathPlane) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCircle__SWIG_0(swigCPtr, iRadius, CATMathPlane.getCPtr(iMathPlane).Handle);
+    GC.KeepAlive(iMathPlane);
     CATCircle ret = (cPtr == IntPtr.Zero) ? null : new CATCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -209,6 +219,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATCircle CreateCircle(double iRadius, CATMathPlane iMathPlane, double iStart, double iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCircle__SWIG_1(swigCPtr, iRadius, CATMathPlane.getCPtr(iMathPlane).Handle, iStart, iEnd);
+    GC.KeepAlive(iMathPlane);
     CATCircle ret = (cPtr == IntPtr.Zero) ? null : new CATCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -216,6 +227,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATEllipse CreateEllipse(double iMajorAxis, double iMinorAxis, CATMathPlane iMathPlane) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateEllipse__SWIG_0(swigCPtr, iMajorAxis, iMinorAxis, CATMathPlane.getCPtr(iMathPlane).Handle);
+    GC.KeepAlive(iMathPlane);
     CATEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -223,6 +235,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATEllipse CreateEllipse(double iMajorAxis, double iMinorAxis, CATMathPlane iMathPlane, double iStart, double iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateEllipse__SWIG_1(swigCPtr, iMajorAxis, iMinorAxis, CATMathPlane.getCPtr(iMathPlane).Handle, iStart, iEnd);
+    GC.KeepAlive(iMathPlane);
     CATEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -282,6 +295,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPLine CreatePLine(CATSurParam iStart, CATSurParam iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePLine__SWIG_0(swigCPtr, CATSurParam.getCPtr(iStart).Handle, CATSurParam.getCPtr(iEnd).Handle, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iEnd);
     CATPLine ret = (cPtr == IntPtr.Zero) ? null : new CATPLine(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -289,6 +304,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPCircle CreatePCircle(double iRadius, CATSurParam iCenter, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePCircle__SWIG_0(swigCPtr, iRadius, CATSurParam.getCPtr(iCenter).Handle, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iCenter);
     CATPCircle ret = (cPtr == IntPtr.Zero) ? null : new CATPCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -296,6 +312,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPCircle CreatePCircle(double iRadius, CATSurParam iCenter, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePCircle__SWIG_1(swigCPtr, iRadius, CATSurParam.getCPtr(iCenter).Handle, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iCenter);
     CATPCircle ret = (cPtr == IntPtr.Zero) ? null : new CATPCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -303,6 +320,9 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPCircle CreatePCircle(CATSurParam iStart, CATSurParam iMiddle, CATSurParam iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePCircle__SWIG_2(swigCPtr, CATSurParam.getCPtr(iStart).Handle, CATSurParam.getCPtr(iMiddle).Handle, CATSurParam.getCPtr(iEnd).Handle, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iMiddle);
+    GC.KeepAlive(iEnd);
     CATPCircle ret = (cPtr == IntPtr.Zero) ? null : new CATPCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -310,6 +330,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPEllipse CreatePEllipse(double iMajorAxis, double iMinorAxis, double iOffsetAngle, CATSurParam iCenter, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePEllipse__SWIG_0(swigCPtr, iMajorAxis, iMinorAxis, iOffsetAngle, CATSurParam.getCPtr(iCenter).Handle, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iCenter);
     CATPEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATPEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -317,6 +338,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPEllipse CreatePEllipse(double iMajorAxis, double iMinorAxis, double iOffsetAngle, CATSurParam iCenter, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePEllipse__SWIG_1(swigCPtr, iMajorAxis, iMinorAxis, iOffsetAngle, CATSurParam.getCPtr(iCenter).Handle, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iCenter);
     CATPEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATPEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -324,6 +346,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPEllipse CreatePEllipse(CATMathAxis2D iAxis, double iMajorAxis, double iMinorAxis, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePEllipse__SWIG_2(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, iMajorAxis, iMinorAxis, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATPEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -331,6 +354,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPEllipse CreatePEllipse(CATMathAxis2D iAxis, double iMajorAxis, double iMinorAxis, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePEllipse__SWIG_3(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, iMajorAxis, iMinorAxis, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPEllipse ret = (cPtr == IntPtr.Zero) ? null : new CATPEllipse(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -338,6 +362,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPParabola CreatePParabola(CATMathAxis2D iAxis, double iP, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePParabola__SWIG_0(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, iP, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPParabola ret = (cPtr == IntPtr.Zero) ? null : new CATPParabola(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -345,6 +370,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPParabola CreatePParabola(CATMathAxis2D iAxis, double ip, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePParabola__SWIG_1(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, ip, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPParabola ret = (cPtr == IntPtr.Zero) ? null : new CATPParabola(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -352,6 +378,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPHyperbola CreatePHyperbola(CATMathAxis2D iAxis, double iA, double iB, double iStart, double iEnd, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePHyperbola__SWIG_0(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, iA, iB, iStart, iEnd, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPHyperbola ret = (cPtr == IntPtr.Zero) ? null : new CATPHyperbola(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -359,6 +386,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPHyperbola CreatePHyperbola(CATMathAxis2D iAxis, double iA, double iB, CATSurface iSupport) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePHyperbola__SWIG_1(swigCPtr, CATMathAxis2D.getCPtr(iAxis).Handle, iA, iB, CATSurface.getCPtr(iSupport));
+    GC.KeepAlive(iAxis);
     CATPHyperbola ret = (cPtr == IntPtr.Zero) ? null : new CATPHyperbola(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -412,6 +440,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPlane CreatePlane(CATMathPlane iMathPlane) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePlane__SWIG_0(swigCPtr, CATMathPlane.getCPtr(iMathPlane).Handle);
+    GC.KeepAlive(iMathPlane);
     CATPlane ret = (cPtr == IntPtr.Zero) ? null : new CATPlane(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -454,6 +483,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATSphere CreateSphere(CATMathAxis iAxis, double iRadius) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateSphere__SWIG_0(swigCPtr, CATMathAxis.getCPtr(iAxis).Handle, iRadius);
+    GC.KeepAlive(iAxis);
     CATSphere ret = (cPtr == IntPtr.Zero) ? null : new CATSphere(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -461,6 +491,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATCylinder CreateCylinder(CATMathAxis iAxis, double iRadius, double iAxisStart, double iAxisEnd, double iAngleStart, double iAngleEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCylinder(swigCPtr, CATMathAxis.getCPtr(iAxis).Handle, iRadius, iAxisStart, iAxisEnd, iAngleStart, iAngleEnd);
+    GC.KeepAlive(iAxis);
     CATCylinder ret = (cPtr == IntPtr.Zero) ? null : new CATCylinder(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -468,6 +499,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATCone CreateCone(CATMathAxis iConeAxis, double iStartRadius, double iConeAngle, double iStartAngle, double iEndAngle, double iStartRuleLength, double iEndRuleLength) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCone(swigCPtr, CATMathAxis.getCPtr(iConeAxis).Handle, iStartRadius, iConeAngle, iStartAngle, iEndAngle, iStartRuleLength, iEndRuleLength);
+    GC.KeepAlive(iConeAxis);
     CATCone ret = (cPtr == IntPtr.Zero) ? null : new CATCone(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -475,6 +507,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATTorus CreateTorus(CATMathAxis iTorusAxis, double iMajorRadius, double iMajorStartAngle, double iMajorEndAngle, double iMinorRadius, double iMinorStartAngle, double iMinorEndAngle) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateTorus__SWIG_0(swigCPtr, CATMathAxis.getCPtr(iTorusAxis).Handle, iMajorRadius, iMajorStartAngle, iMajorEndAngle, iMinorRadius, iMinorStartAngle, iMinorEndAngle);
+    GC.KeepAlive(iTorusAxis);
     CATTorus ret = (cPtr == IntPtr.Zero) ? null : new CATTorus(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -482,6 +515,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATTorus CreateTorus(CATMathAxis iTorusAxis, double iMajorRadius, double iMajorStartAngle, double iMajorEndAngle, double iMinorRadius, bool iCoreSide) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateTorus__SWIG_1(swigCPtr, CATMathAxis.getCPtr(iTorusAxis).Handle, iMajorRadius, iMajorStartAngle, iMajorEndAngle, iMinorRadius, iCoreSide);
+    GC.KeepAlive(iTorusAxis);
     CATTorus ret = (cPtr == IntPtr.Zero) ? null : new CATTorus(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -500,6 +534,7 @@ public class CATGeoFactory : CATICGMContainer {
   /// </summary>
   public virtual CATTabulatedCylinder CreateTabulatedCylinder(CATCurve iProfile, CATCrvLimits iProfileLimits, CATMathDirection iDirection, double iStart, double iEnd, ref bool ioIsOrientationChanged) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateTabulatedCylinder__SWIG_1(swigCPtr, CATCurve.getCPtr(iProfile), CATCrvLimits.getCPtr(iProfileLimits).Handle, CATMathDirection.getCPtr(iDirection), iStart, iEnd, ref ioIsOrientationChanged);
+    GC.KeepAlive(iProfileLimits);
     CATTabulatedCylinder ret = (cPtr == IntPtr.Zero) ? null : new CATTabulatedCylinder(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -507,6 +542,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATRevolutionSurface CreateRevolutionSurface(CATCurve iProfile, CATMathAxis iRefAxis, double iStart, double iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateRevolutionSurface__SWIG_0(swigCPtr, CATCurve.getCPtr(iProfile), CATMathAxis.getCPtr(iRefAxis).Handle, iStart, iEnd);
+    GC.KeepAlive(iRefAxis);
     CATRevolutionSurface ret = (cPtr == IntPtr.Zero) ? null : new CATRevolutionSurface(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -518,6 +554,8 @@ public class CATGeoFactory : CATICGMContainer {
   /// </summary>
   public virtual CATRevolutionSurface CreateRevolutionSurface(CATCurve iProfile, CATCrvLimits iProfileLimits, CATMathAxis iRefAxis, double iStart, double iEnd, ref bool ioIsOrientationChanged) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateRevolutionSurface__SWIG_1(swigCPtr, CATCurve.getCPtr(iProfile), CATCrvLimits.getCPtr(iProfileLimits).Handle, CATMathAxis.getCPtr(iRefAxis).Handle, iStart, iEnd, ref ioIsOrientationChanged);
+    GC.KeepAlive(iProfileLimits);
+    GC.KeepAlive(iRefAxis);
     CATRevolutionSurface ret = (cPtr == IntPtr.Zero) ? null : new CATRevolutionSurface(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -525,6 +563,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATOffsetSurface CreateOffsetSurface(double iOffset, CATSurface iReference, CATSurLimits iLimits) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateOffsetSurface__SWIG_0(swigCPtr, iOffset, CATSurface.getCPtr(iReference), CATSurLimits.getCPtr(iLimits).Handle);
+    GC.KeepAlive(iLimits);
     CATOffsetSurface ret = (cPtr == IntPtr.Zero) ? null : new CATOffsetSurface(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -683,6 +722,8 @@ public class CATGeoFactory : CATICGMContainer {
     IntPtr native_iPoint1 = CATMathPoint.getCPtr(iPoint1).Handle;
     IntPtr native_iPoint2 = CATMathPoint.getCPtr(iPoint2).Handle;
     bool ret = GeometricObjectsPInvoke.CATGeoFactory_Compare(swigCPtr, native_iPoint1, native_iPoint2);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -700,6 +741,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPointOnSurface CreatePointOnSurface(CATMathPoint2D iMathPoint) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePointOnSurface__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iMathPoint).Handle);
+    GC.KeepAlive(iMathPoint);
     CATPointOnSurface ret = (cPtr == IntPtr.Zero) ? null : new CATPointOnSurface(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -710,6 +752,8 @@ public class CATGeoFactory : CATICGMContainer {
   /// </summary>
   public virtual CATHelix CreateHelix(CATMathLine iAxis, CATMathPoint iStartingPoint, double iStart, double iEnd, double iPitch, int iTrigonometricOrientation, double iRadiusEvolution) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateHelix__SWIG_0(swigCPtr, CATMathLine.getCPtr(iAxis).Handle, CATMathPoint.getCPtr(iStartingPoint).Handle, iStart, iEnd, iPitch, iTrigonometricOrientation, iRadiusEvolution);
+    GC.KeepAlive(iAxis);
+    GC.KeepAlive(iStartingPoint);
     CATHelix ret = (cPtr == IntPtr.Zero) ? null : new CATHelix(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -717,6 +761,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATHelix CreateHelix(CATMathLine iAxis, CATMathPoint iStartingPoint, double iStart, double iEnd, double iPitch, int iTrigonometricOrientation) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateHelix__SWIG_1(swigCPtr, CATMathLine.getCPtr(iAxis).Handle, CATMathPoint.getCPtr(iStartingPoint).Handle, iStart, iEnd, iPitch, iTrigonometricOrientation);
+    GC.KeepAlive(iAxis);
+    GC.KeepAlive(iStartingPoint);
     CATHelix ret = (cPtr == IntPtr.Zero) ? null : new CATHelix(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -731,6 +777,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPLine CreatePLine(CATMathPoint2D iStart, CATMathPoint2D iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePLine__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iStart).Handle, CATMathPoint2D.getCPtr(iEnd).Handle);
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iEnd);
     CATPLine ret = (cPtr == IntPtr.Zero) ? null : new CATPLine(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -745,6 +793,8 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPLine CreatePLine(CATSurface iSupport, CATSurParam iStart, CATSurParam iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePLine__SWIG_3(swigCPtr, CATSurface.getCPtr(iSupport), CATSurParam.getCPtr(iStart).Handle, CATSurParam.getCPtr(iEnd).Handle);
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iEnd);
     CATPLine ret = (cPtr == IntPtr.Zero) ? null : new CATPLine(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -752,6 +802,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPCircle CreatePCircle(double iRadius, CATMathPoint2D iCenter, double iStart, double iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePCircle__SWIG_3(swigCPtr, iRadius, CATMathPoint2D.getCPtr(iCenter).Handle, iStart, iEnd);
+    GC.KeepAlive(iCenter);
     CATPCircle ret = (cPtr == IntPtr.Zero) ? null : new CATPCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -759,6 +810,9 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPCircle CreatePCircle(CATMathPoint2D iStart, CATMathPoint2D iMiddle, CATMathPoint2D iEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePCircle__SWIG_4(swigCPtr, CATMathPoint2D.getCPtr(iStart).Handle, CATMathPoint2D.getCPtr(iMiddle).Handle, CATMathPoint2D.getCPtr(iEnd).Handle);
+    GC.KeepAlive(iStart);
+    GC.KeepAlive(iMiddle);
+    GC.KeepAlive(iEnd);
     CATPCircle ret = (cPtr == IntPtr.Zero) ? null : new CATPCircle(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -773,6 +827,9 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATPlane CreatePlane(CATMathPoint iMathOrigin, CATMathPoint iFirstDirection, CATMathPoint iSeconddirection) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreatePlane__SWIG_2(swigCPtr, CATMathPoint.getCPtr(iMathOrigin).Handle, CATMathPoint.getCPtr(iFirstDirection).Handle, CATMathPoint.getCPtr(iSeconddirection).Handle);
+    GC.KeepAlive(iMathOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSeconddirection);
     CATPlane ret = (cPtr == IntPtr.Zero) ? null : new CATPlane(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -787,6 +844,7 @@ public class CATGeoFactory : CATICGMContainer {
 
   public virtual CATSphere CreateSphere(CATMathAxis iAxis, double iRadius, double iMeridianStart, double iMeridianEnd, double iParallelStart, double iParallelEnd) {
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateSphere__SWIG_1(swigCPtr, CATMathAxis.getCPtr(iAxis).Handle, iRadius, iMeridianStart, iMeridianEnd, iParallelStart, iParallelEnd);
+    GC.KeepAlive(iAxis);
     CATSphere ret = (cPtr == IntPtr.Zero) ? null : new CATSphere(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -117,6 +117,7 @@ namespace BraviRo {
     public virtual CATCrvParam ComputeNewParameter(CATCrvParam iParamOnCurve) {
       IntPtr tmpiParamOnCurve = CATCrvParam.getCPtr(iParamOnCurve).Handle;
       CATCrvParam retVal = new CATCrvParam(GMOperatorsInterfacePInvoke.CATICGMCrvFittingToNurbsCrv_ComputeNewParameter(swigCPtr, tmpiParamOnCurve), true);
+      GC.KeepAlive(iParamOnCurve);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
       return retVal;
     }

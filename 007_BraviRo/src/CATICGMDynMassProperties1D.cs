@@ -26,6 +26,7 @@ public class CATICGMDynMassProperties1D : CATICGMOperator {
     // The native return pointer goes straight into an owning wrapper, so the managed object frees
     // it.
     CATCrvParam ret = new CATCrvParam(GMModelInterfacesPInvoke.CATICGMDynMassProperties1D_GetParamFromLength(swigCPtr, cPtr, iLength), true);
+    global::System.GC.KeepAlive(iParam);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -37,6 +38,8 @@ public class CATICGMDynMassProperties1D : CATICGMOperator {
     global::System.IntPtr cPtr = CATCrvParam.getCPtr(iParam1).Handle;
     global::System.IntPtr cPtr2 = CATCrvParam.getCPtr(iParam2).Handle;
     double ret = GMModelInterfacesPInvoke.CATICGMDynMassProperties1D_GetLengthFromParams(swigCPtr, cPtr, cPtr2);
+    global::System.GC.KeepAlive(iParam1);
+    global::System.GC.KeepAlive(iParam2);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

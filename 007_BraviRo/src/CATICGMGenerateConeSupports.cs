@@ -34,6 +34,7 @@ public class CATICGMGenerateConeSupports : CATICGMTopMultiResult {
   /// </summary>
   public virtual bool AddCone(CATMathPoint2D iConeCenter, double iTopOuterRadius, double iConeAngle) {
     bool ret = GMModelCmpInterfacesPInvoke.CATICGMGenerateConeSupports_AddCone__SWIG_0(swigCPtr, CATMathPoint2D.getCPtr(iConeCenter).Handle, iTopOuterRadius, iConeAngle);
+    GC.KeepAlive(iConeCenter);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -54,6 +54,7 @@ namespace BraviRo
     public virtual uint AddBodyInstance(CATBody iBody, CATMathTransformation iTransformation) {
       IntPtr cPtr_CATMathTransformation = CATMathTransformation.getCPtr(iTransformation).Handle;
       uint ret = GMOperatorsInterfacePInvoke.CATICGMHLROperator_AddBodyInstance(swigCPtr, CATBody.getCPtr(iBody), cPtr_CATMathTransformation);
+      GC.KeepAlive(iTransformation);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
       return ret;
     }

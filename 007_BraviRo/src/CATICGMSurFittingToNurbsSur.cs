@@ -106,6 +106,7 @@ public class CATICGMSurFittingToNurbsSur : CATICGMVirtual {
     IntPtr cPtr = CATSurParam.getCPtr(iParamOnSurface).Handle;
     // Wrapped with ownership set, so this managed object owns the returned native parameter.
     CATSurParam ret = new CATSurParam(GMOperatorsInterfacePInvoke.CATICGMSurFittingToNurbsSur_ComputeNewParameter(swigCPtr, cPtr), true);
+    GC.KeepAlive(iParamOnSurface);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

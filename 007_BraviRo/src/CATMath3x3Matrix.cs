@@ -382,6 +382,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_plus(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -390,6 +392,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_minus(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -397,6 +401,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_slash(CATMath3x3Matrix iMatrix, double iScalar) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_slash(cPtr1, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -405,6 +410,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_0(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -416,6 +423,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_star(double iScalar, CATMath3x3Matrix iMatrix) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_1(iScalar, cPtr1), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -423,6 +431,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_star(CATMath3x3Matrix iMatrix, double iScalar) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_2(cPtr1, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -435,6 +444,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(iVector).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_3(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

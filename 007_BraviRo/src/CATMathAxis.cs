@@ -202,6 +202,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_0(swigCPtr, cPtr1, cPtr2);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -211,6 +213,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(DV1).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(DV2).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_1(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(P);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -221,6 +226,10 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr3 = CATMathVector.getCPtr(DV2).Handle;
     IntPtr cPtr4 = CATMathVector.getCPtr(DV3).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_2(swigCPtr, cPtr1, cPtr2, cPtr3, cPtr4);
+    GC.KeepAlive(P);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
+    GC.KeepAlive(DV3);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -232,6 +241,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(iP).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(i3x3Matrix).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_3(swigCPtr, cPtr1, cPtr2);
+    GC.KeepAlive(iP);
+    GC.KeepAlive(i3x3Matrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -244,6 +255,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondDirection).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathAxis_SetDirections(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
+    GC.KeepAlive(iThirdDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -253,6 +267,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(DV2).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(DV3).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_SetVectors__SWIG_0(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
+    GC.KeepAlive(DV3);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -260,6 +277,7 @@ public partial class CATMathAxis : IDisposable {
   public uint SetVectors(CATMath3x3Matrix i3x3Matrix) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(i3x3Matrix).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_SetVectors__SWIG_1(swigCPtr, cPtr1);
+    GC.KeepAlive(i3x3Matrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -163,6 +163,8 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathAxis2D_SetDirections(swigCPtr, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -172,6 +174,9 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis2D_Set(swigCPtr, cPtr_iOrigin, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

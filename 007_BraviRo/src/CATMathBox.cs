@@ -278,6 +278,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathBox iBox, double iTol) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_0(swigCPtr, cPtr_iBox, iTol);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -285,6 +286,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_1(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -297,6 +299,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iP1 = CATMathPoint.getCPtr(iP1).Handle;
     global::System.IntPtr cPtr_iP2 = CATMathPoint.getCPtr(iP2).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_2(swigCPtr, cPtr_iP1, cPtr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -304,6 +308,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathLine iLine) {
     global::System.IntPtr cPtr_iLine = CATMathLine.getCPtr(iLine).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_3(swigCPtr, cPtr_iLine);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -311,6 +316,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathPlane iPlane) {
     global::System.IntPtr cPtr_iPlane = CATMathPlane.getCPtr(iPlane).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_4(swigCPtr, cPtr_iPlane);
+    GC.KeepAlive(iPlane);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -318,6 +324,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathPoint iPoint, double iTol) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_0(swigCPtr, cPtr_iPoint, iTol);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -325,6 +332,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_1(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -332,6 +340,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathBox iOtherBox) {
     global::System.IntPtr cPtr_iOtherBox = CATMathBox.getCPtr(iOtherBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_2(swigCPtr, cPtr_iOtherBox);
+    GC.KeepAlive(iOtherBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -348,6 +357,7 @@ public partial class CATMathBox : IDisposable {
   public double DistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_DistanceTo(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -359,6 +369,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceTo__SWIG_0(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -366,6 +377,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareMaxDistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareMaxDistanceTo(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -377,6 +389,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceTo(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceTo__SWIG_1(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -384,6 +397,7 @@ public partial class CATMathBox : IDisposable {
   public double DistanceToPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_DistanceToPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -391,6 +405,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceToPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceToPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -420,6 +435,7 @@ public partial class CATMathBox : IDisposable {
   public int ContainsPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     int ret = MathematicsPInvoke.CATMathBox_ContainsPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

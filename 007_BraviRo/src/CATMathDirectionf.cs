@@ -222,6 +222,7 @@ public partial class CATMathDirectionf : IDisposable {
     // Cross product with a vector, e.g. (1, 0, 0) with (0, 1, 0) gives (0, 0, 1). The result is a
     // new owning vector wrapper.
     CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.CATMathDirectionf_operator_caret__SWIG_0(swigCPtr, ptrVector), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -117,6 +117,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public uint SetOnePoint(CATMathPoint iPoint, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iPoint).Handle;
     uint ret = MathematicsPInvoke.CATMathGridOfPoints_SetOnePoint(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -139,6 +140,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public double DistanceTo(CATMathPoint iP, ref int iRow, ref int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathGridOfPoints_DistanceTo__SWIG_0(swigCPtr, jarg1, ref iRow, ref iColumn);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,6 +152,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public double SquareDistanceTo(CATMathPoint iP, ref int iRow, ref int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathGridOfPoints_SquareDistanceTo__SWIG_0(swigCPtr, jarg1, ref iRow, ref iColumn);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -100,6 +100,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public uint SetOneVector(CATMathVector iVector, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathVector.getCPtr(iVector).Handle;
     uint ret = MathematicsPInvoke.CATMathGridOfVectors_SetOneVector(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -113,6 +113,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_Set__SWIG_0(swigCPtr, ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -121,6 +123,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathPoint.getCPtr((CATMathPoint)iSecondPoint ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_Set__SWIG_1(swigCPtr, ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -132,6 +136,7 @@ public class CATMathLine : CATMathCurve {
   public bool SetDirection(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     bool ret = MathematicsPInvoke.CATMathLine_SetDirection__SWIG_0(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -139,6 +144,7 @@ public class CATMathLine : CATMathCurve {
   public uint SetVector(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_SetVector(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -146,6 +152,7 @@ public class CATMathLine : CATMathCurve {
   public uint SetLineDirection(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_SetLineDirection(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -187,6 +194,7 @@ public class CATMathLine : CATMathCurve {
   public int GetParam(CATMathPoint iPoint, double[] ioParam, double iTol, double iStartParam, double iEndParam) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     int ret = MathematicsPInvoke.CATMathLine_GetParam(swigCPtr, ptr, ioParam, iTol, iStartParam, iEndParam);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -208,6 +216,7 @@ public class CATMathLine : CATMathCurve {
   public double DistanceTo(CATMathLine iOtherLine, ref double ioParamOnOtherLine, ref double ioParamOnThisLine, ref int ioDiagnosis) {
     IntPtr intPtr = CATMathLine.getCPtr(iOtherLine).Handle;
     double ret = MathematicsPInvoke.CATMathLine_DistanceTo__SWIG_0(swigCPtr, intPtr,ref ioParamOnOtherLine, ref ioParamOnThisLine, ref ioDiagnosis);
+    GC.KeepAlive(iOtherLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -219,6 +228,7 @@ public class CATMathLine : CATMathCurve {
   public double SquareDistanceTo(CATMathPoint iPoint) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     double ret = MathematicsPInvoke.CATMathLine_SquareDistanceTo(swigCPtr, ptr);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -226,6 +236,7 @@ public class CATMathLine : CATMathCurve {
   public double DistanceTo(CATMathPoint iPoint) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     double ret = MathematicsPInvoke.CATMathLine_DistanceTo__SWIG_1(swigCPtr, ptr);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -237,6 +248,7 @@ public class CATMathLine : CATMathCurve {
   public int Intersect(CATMathLine iOtherLine, double iStartParamOnOtherLine, double iEndParamOnOtherLine, double iStartParamOnThis, double iEndParamOnThis, double iTol, ref double ioParamOnOtherLine, ref double ioParamOnThisLine) {
     IntPtr intPtr = CATMathLine.getCPtr(iOtherLine).Handle;
     int ret = MathematicsPInvoke.CATMathLine_Intersect(swigCPtr, intPtr,iStartParamOnOtherLine, iEndParamOnOtherLine, iStartParamOnThis, iEndParamOnThis, iTol, ref ioParamOnOtherLine, ref ioParamOnThisLine);
+    GC.KeepAlive(iOtherLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -244,6 +256,7 @@ public class CATMathLine : CATMathCurve {
   public int Cross(CATMathBox iBox) {
     IntPtr ptr = CATMathBox.getCPtr((CATMathBox)iBox ).Handle;
     int ret = MathematicsPInvoke.CATMathLine_Cross(swigCPtr, ptr);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -302,6 +315,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPointToProject ).Handle;
     IntPtr ptr2 = CATMathLine.getCPtr((CATMathLine)iOnLine ).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathLine_Proj(swigCPtr, ptr, ptr2), true);
+    GC.KeepAlive(iPointToProject);
+    GC.KeepAlive(iOnLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

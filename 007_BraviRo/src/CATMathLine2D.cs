@@ -155,24 +155,29 @@ public partial class CATMathLine2D : IDisposable {
 
   public uint Set(CATMathPoint2D iOrigin, CATMathPoint2D iSecondPoint) {
     uint ret = MathematicsPInvoke.CATMathLine2D_Set__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iOrigin).Handle, CATMathPoint2D.getCPtr(iSecondPoint).Handle);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool SetDirection(CATMathVector2D iVector) {
     bool ret = MathematicsPInvoke.CATMathLine2D_SetDirection__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint SetVector(CATMathVector2D iVector) {
     uint ret = MathematicsPInvoke.CATMathLine2D_SetVector(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint SetLineDirection(CATMathVector2D iVector) {
     uint ret = MathematicsPInvoke.CATMathLine2D_SetLineDirection(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -206,6 +211,7 @@ public partial class CATMathLine2D : IDisposable {
 
   public double DistanceTo(CATMathPoint2D iPoint) {
     double ret = MathematicsPInvoke.CATMathLine2D_DistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iPoint).Handle);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

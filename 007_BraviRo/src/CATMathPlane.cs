@@ -209,6 +209,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_Set__SWIG_0(swigCPtr, p_iOrigin, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -219,6 +222,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iSecondPoint = CATMathPoint.getCPtr(iSecondPoint).Handle;
     IntPtr p_iThirdPoint = CATMathPoint.getCPtr(iThirdPoint).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_Set__SWIG_1(swigCPtr, p_iOrigin, p_iSecondPoint, p_iThirdPoint);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
+    GC.KeepAlive(iThirdPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -228,6 +234,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathPlane_SetDirections(swigCPtr, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -237,6 +245,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_SetVectors(swigCPtr, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -257,6 +267,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Intersect(CATMathLine iLine, ref double ioParamOnLine, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPlane, double iTol) {
     IntPtr p_iLine = CATMathLine.getCPtr(iLine).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Intersect__SWIG_0(swigCPtr, p_iLine, ref ioParamOnLine, ref ioFirstParamOnPlane, ref ioSecondParamOnPlane, iTol);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -268,6 +279,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Intersect(CATMathLine iLine, ref double ioParamOnLine, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPlane) {
     IntPtr p_iLine = CATMathLine.getCPtr(iLine).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Intersect__SWIG_1(swigCPtr, p_iLine, ref ioParamOnLine, ref ioFirstParamOnPlane, ref ioSecondParamOnPlane);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -276,6 +288,7 @@ public partial class CATMathPlane : IDisposable  {
   public double DistanceTo(CATMathPoint iPoint) {
     IntPtr p_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathPlane_DistanceTo(swigCPtr, p_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -292,6 +305,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Cross(CATMathBox iBox) {
     IntPtr p_iBox = CATMathBox.getCPtr(iBox).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Cross(swigCPtr, p_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;

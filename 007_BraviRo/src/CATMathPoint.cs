@@ -291,6 +291,7 @@ public partial class CATMathPoint : IDisposable  {
   public double DistanceTo(CATMathPoint iOtherPoint) {
     IntPtr p_iOtherPoint = CATMathPoint.getCPtr(iOtherPoint).Handle;
     double ret = MathematicsPInvoke.CATMathPoint_DistanceTo__SWIG_0(swigCPtr, p_iOtherPoint);
+    GC.KeepAlive(iOtherPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -299,6 +300,7 @@ public partial class CATMathPoint : IDisposable  {
   public double SquareDistanceTo(CATMathPoint iOtherPoint) {
     IntPtr p_iOtherPoint = CATMathPoint.getCPtr(iOtherPoint).Handle;
     double ret = MathematicsPInvoke.CATMathPoint_SquareDistanceTo(swigCPtr, p_iOtherPoint);
+    GC.KeepAlive(iOtherPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -312,6 +314,8 @@ public partial class CATMathPoint : IDisposable  {
     IntPtr p_iPoint1 = CATMathPoint.getCPtr(iPoint1).Handle;
     IntPtr p_iPoint2 = CATMathPoint.getCPtr(iPoint2).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_plus__SWIG_0(p_iPoint1, p_iPoint2), true);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -321,6 +325,8 @@ public partial class CATMathPoint : IDisposable  {
     IntPtr p_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     IntPtr p_iVector = CATMathVector.getCPtr(iVector).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_plus__SWIG_1(p_iPoint, p_iVector), true);
+    GC.KeepAlive(iPoint);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -330,6 +336,8 @@ public partial class CATMathPoint : IDisposable  {
     IntPtr p_iPoint1 = CATMathPoint.getCPtr(iPoint1).Handle;
     IntPtr p_iPoint2 = CATMathPoint.getCPtr(iPoint2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathPoint_operator_minus__SWIG_0(p_iPoint1, p_iPoint2), true);
+    GC.KeepAlive(iPoint1);
+    GC.KeepAlive(iPoint2);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -339,6 +347,8 @@ public partial class CATMathPoint : IDisposable  {
     IntPtr p_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     IntPtr p_iVector = CATMathVector.getCPtr(iVector).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_minus__SWIG_1(p_iPoint, p_iVector), true);
+    GC.KeepAlive(iPoint);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -346,6 +356,7 @@ public partial class CATMathPoint : IDisposable  {
 
   public static CATMathPoint operator_slash(CATMathPoint iPoint, double iScalar) {
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_slash(CATMathPoint.getCPtr(iPoint).Handle, iScalar), true);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -353,6 +364,7 @@ public partial class CATMathPoint : IDisposable  {
 
   public static CATMathPoint operator_start(CATMathPoint iPoint, double iScalar) {
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_start__SWIG_0(CATMathPoint.getCPtr(iPoint).Handle, iScalar), true);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -361,6 +373,7 @@ public partial class CATMathPoint : IDisposable  {
   public static CATMathPoint operator_start(double iScalar, CATMathPoint iPoint) {
     IntPtr p_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathPoint_operator_start__SWIG_1(iScalar, p_iPoint), true);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -192,12 +192,12 @@ public partial class CATMathPoint2D : System.IDisposable {
   /// Skips the square root. From (0,0) to (3,4) this gives 25, where DistanceTo gives 5.
   /// </summary>
   public double SquareDistanceTo(CATMathPoint2D iOtherPoint) {
-    double ret = MathematicsPInvoke.CATMathPoint2D_SquareDistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iOtherPoint).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    double ret = MathematicsPInvoke.CATMathPoint2D_SquareDistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iOtherPoint).Handle);GC.KeepAlive(iOtherPoint);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double DistanceTo(CATMathPoint2D iOtherPoint) {
-    double ret = MathematicsPInvoke.CATMathPoint2D_DistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iOtherPoint).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    double ret = MathematicsPInvoke.CATMathPoint2D_DistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iOtherPoint).Handle);GC.KeepAlive(iOtherPoint);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -216,12 +216,12 @@ public partial class CATMathPoint2D : System.IDisposable {
   }
 
   public CATMathPoint2D operator_plus(CATMathVector2D iTranslationVector) {
-    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_plus__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iTranslationVector).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_plus__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iTranslationVector).Handle), true);GC.KeepAlive(iTranslationVector);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathPoint2D operator_minus(CATMathVector2D iTranslationVector) {
-    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_minus__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iTranslationVector).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_minus__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iTranslationVector).Handle), true);GC.KeepAlive(iTranslationVector);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -229,12 +229,12 @@ public partial class CATMathPoint2D : System.IDisposable {
   /// Point minus point gives the vector between them, so (5,7) minus (2,3) is (3,4).
   /// </summary>
   public CATMathVector2D operator_minus(CATMathPoint2D iPoint2) {
-    CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.CATMathPoint2D_operator_minus__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iPoint2).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.CATMathPoint2D_operator_minus__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iPoint2).Handle), true);GC.KeepAlive(iPoint2);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathPoint2D operator_plus(CATMathPoint2D iPointToAdd) {
-    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_plus__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iPointToAdd).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.CATMathPoint2D_operator_plus__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iPointToAdd).Handle), true);GC.KeepAlive(iPointToAdd);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -176,7 +176,7 @@ public partial class CATMathPointf : System.IDisposable {
   }
 
   public float DistanceTo(CATMathPointf iOtherPointf) {
-    float ret = MathematicsPInvoke.CATMathPointf_DistanceTo(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    float ret = MathematicsPInvoke.CATMathPointf_DistanceTo(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);GC.KeepAlive(iOtherPointf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -185,7 +185,7 @@ public partial class CATMathPointf : System.IDisposable {
   /// gives 3.
   /// </summary>
   public float DistanceL1To(CATMathPointf iOtherPointf) {
-    float ret = MathematicsPInvoke.CATMathPointf_DistanceL1To(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    float ret = MathematicsPInvoke.CATMathPointf_DistanceL1To(swigCPtr, CATMathPointf.getCPtr(iOtherPointf).Handle);GC.KeepAlive(iOtherPointf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -202,12 +202,12 @@ public partial class CATMathPointf : System.IDisposable {
   /// this point.
   /// </summary>
   public CATMathPointf operator_plus(CATMathVectorf iVectorf) {
-    CATMathPointf ret = new CATMathPointf(MathematicsPInvoke.CATMathPointf_operator_plus(swigCPtr, CATMathVectorf.getCPtr(iVectorf).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathPointf ret = new CATMathPointf(MathematicsPInvoke.CATMathPointf_operator_plus(swigCPtr, CATMathVectorf.getCPtr(iVectorf).Handle), true);GC.KeepAlive(iVectorf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathPointf operator_minus(CATMathVectorf iVectorf) {
-    CATMathPointf ret = new CATMathPointf(MathematicsPInvoke.CATMathPointf_operator_minus__SWIG_0(swigCPtr, CATMathVectorf.getCPtr(iVectorf).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathPointf ret = new CATMathPointf(MathematicsPInvoke.CATMathPointf_operator_minus__SWIG_0(swigCPtr, CATMathVectorf.getCPtr(iVectorf).Handle), true);GC.KeepAlive(iVectorf);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -215,7 +215,7 @@ public partial class CATMathPointf : System.IDisposable {
   /// Point minus point gives a vector, so (4,5,6) minus (1,1,1) is (3,4,5).
   /// </summary>
   public CATMathVectorf operator_minus(CATMathPointf iPoint2) {
-    CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.CATMathPointf_operator_minus__SWIG_1(swigCPtr, CATMathPointf.getCPtr(iPoint2).Handle), true);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
+    CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.CATMathPointf_operator_minus__SWIG_1(swigCPtr, CATMathPointf.getCPtr(iPoint2).Handle), true);GC.KeepAlive(iPoint2);if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -116,6 +116,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
   public double DistanceTo(CATMathPoint iP, ref int ioIndex) {
     IntPtr arg0_fix = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathSetOfPoints_DistanceTo__SWIG_0(swigCPtr, arg0_fix, ref ioIndex);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -123,6 +124,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
   public double SquareDistanceTo(CATMathPoint iP, ref int ioIndex) {
     IntPtr arg0_fix = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathSetOfPoints_SquareDistanceTo__SWIG_0(swigCPtr, arg0_fix, ref ioIndex);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

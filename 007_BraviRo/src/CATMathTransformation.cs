@@ -299,6 +299,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iFromTansfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iToTransfo).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_Set__SWIG_0(swigCPtr, iFactor, cPtr, cPtr_1);
+    GC.KeepAlive(iFromTansfo);
+    GC.KeepAlive(iToTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -307,6 +309,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     global::System.IntPtr cPtr_1 = CATMathAxis.getCPtr(iToAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_Set__SWIG_1(swigCPtr, cPtr, cPtr_1);
+    GC.KeepAlive(iFromAxis);
+    GC.KeepAlive(iToAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -314,6 +318,7 @@ public partial class CATMathTransformation : IDisposable {
   public uint SetFromAxisToOIJK(CATMathAxis iFromAxis) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_SetFromAxisToOIJK(swigCPtr, cPtr);
+    GC.KeepAlive(iFromAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -321,6 +326,7 @@ public partial class CATMathTransformation : IDisposable {
   public uint SetFromOIJKToAxis(CATMathAxis iToAxis) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iToAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_SetFromOIJKToAxis(swigCPtr, cPtr);
+    GC.KeepAlive(iToAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -481,6 +487,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iTransfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathPoint.getCPtr(iPointToTransfo).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathTransformation_operator_star1(cPtr, cPtr_1), true);
+    GC.KeepAlive(iTransfo);
+    GC.KeepAlive(iPointToTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   } 
@@ -490,6 +498,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iLhs).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iRhs).Handle;
     CATMathTransformation ret = new CATMathTransformation(MathematicsPInvoke.CATMathTransformation_operator_star2(cPtr, cPtr_1), true);
+    GC.KeepAlive(iLhs);
+    GC.KeepAlive(iRhs);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   } 

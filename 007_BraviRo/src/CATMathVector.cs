@@ -313,6 +313,7 @@ public partial class CATMathVector : IDisposable {
   public double GetAngleTo(CATMathVector iOtherVector) {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     double ret = MathematicsPInvoke.CATMathVector_GetAngleTo__SWIG_0(swigCPtr, cPtr_iOtherVector);
+    GC.KeepAlive(iOtherVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -324,6 +325,8 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     IntPtr cPtr_iRefVector = CATMathVector.getCPtr(iRefVector).Handle;
     double ret = MathematicsPInvoke.CATMathVector_GetAngleTo__SWIG_1(swigCPtr, cPtr_iOtherVector, cPtr_iRefVector);
+    GC.KeepAlive(iOtherVector);
+    GC.KeepAlive(iRefVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -331,6 +334,7 @@ public partial class CATMathVector : IDisposable {
   public bool IsParallel(CATMathVector iOtherVector) {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     bool ret = MathematicsPInvoke.CATMathVector_IsParallel(swigCPtr, cPtr_iOtherVector);
+    GC.KeepAlive(iOtherVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -338,6 +342,7 @@ public partial class CATMathVector : IDisposable {
   public bool IsOrthogonal(CATMathVector iOtherVector) {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     bool ret = MathematicsPInvoke.CATMathVector_IsOrthogonal(swigCPtr, cPtr_iOtherVector);
+    GC.KeepAlive(iOtherVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -345,6 +350,7 @@ public partial class CATMathVector : IDisposable {
   public double AngleTo(CATMathVector iOtherVector) {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     double ret = MathematicsPInvoke.CATMathVector_AngleTo__SWIG_0(swigCPtr, cPtr_iOtherVector);
+    GC.KeepAlive(iOtherVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -353,6 +359,8 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iOtherVector = CATMathVector.getCPtr(iOtherVector).Handle;
     IntPtr cPtr_iRefVector = CATMathVector.getCPtr(iRefVector).Handle;
     double ret = MathematicsPInvoke.CATMathVector_AngleTo__SWIG_1(swigCPtr, cPtr_iOtherVector, cPtr_iRefVector);
+    GC.KeepAlive(iOtherVector);
+    GC.KeepAlive(iRefVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -375,6 +383,8 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iVector1 = CATMathVector.getCPtr(iVector1).Handle;
     IntPtr cPtr_iVector2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_minus(cPtr_iVector1, cPtr_iVector2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -384,6 +394,7 @@ public partial class CATMathVector : IDisposable {
   /// </summary>
   public static CATMathVector operator_slash(CATMathVector iVector, double iScalar) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_slash(CATMathVector.getCPtr(iVector).Handle, iScalar), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -392,18 +403,22 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iVector1 = CATMathVector.getCPtr(iVector1).Handle;
     IntPtr cPtr_iVector2 = CATMathVector.getCPtr(iVector2).Handle;
     double ret = MathematicsPInvoke.CATMathVector_operator_start__SWIG_0(cPtr_iVector1, cPtr_iVector2);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathVector operator_start(CATMathVector iVector, double iScalar) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_start__SWIG_1(CATMathVector.getCPtr(iVector).Handle, iScalar), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathVector operator_start(double iScalar, CATMathVector iVector) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_start__SWIG_2(iScalar, CATMathVector.getCPtr(iVector).Handle), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -412,6 +427,8 @@ public partial class CATMathVector : IDisposable {
     IntPtr cPtr_iVector1 = CATMathVector.getCPtr(iVector1).Handle;
     IntPtr cPtr_iVector2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_caret(cPtr_iVector1, cPtr_iVector2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -421,6 +438,7 @@ public partial class CATMathVector : IDisposable {
   /// </summary>
   public static CATMathVector operator_negate(CATMathVector iVector) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMathVector_operator_negate(CATMathVector.getCPtr(iVector).Handle), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

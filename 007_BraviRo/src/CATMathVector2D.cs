@@ -262,18 +262,21 @@ private static IntPtr SwigConstructCATMathVector2D(CATMathVector2D iVectorToCopy
   /// </summary>
   public double GetAngleTo(CATMathVector2D iOtherVector) {
     double ret = MathematicsPInvoke.CATMathVector2D_GetAngleTo(swigCPtr, CATMathVector2D.getCPtr(iOtherVector).Handle);
+    GC.KeepAlive(iOtherVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsParallel(CATMathVector2D iOtherVector) {
     bool ret = MathematicsPInvoke.CATMathVector2D_IsParallel(swigCPtr, CATMathVector2D.getCPtr(iOtherVector).Handle);
+    GC.KeepAlive(iOtherVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool IsOrthogonal(CATMathVector2D iOtherVector) {
     bool ret = MathematicsPInvoke.CATMathVector2D_IsOrthogonal(swigCPtr, CATMathVector2D.getCPtr(iOtherVector).Handle);
+    GC.KeepAlive(iOtherVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -283,12 +286,14 @@ private static IntPtr SwigConstructCATMathVector2D(CATMathVector2D iVectorToCopy
   /// </summary>
   public CATMathVector2D operator_plus(CATMathVector2D iAddedVector) {
     CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.CATMathVector2D_operator_plus(swigCPtr, CATMathVector2D.getCPtr(iAddedVector).Handle), true);
+    GC.KeepAlive(iAddedVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathVector2D operator_minus(CATMathVector2D iVector) {
     CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.CATMathVector2D_operator_minus__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle), true);
+    GC.KeepAlive(iVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -313,18 +318,21 @@ private static IntPtr SwigConstructCATMathVector2D(CATMathVector2D iVectorToCopy
 
   public double operator_star(CATMathVector2D iVector) {
     double ret = MathematicsPInvoke.CATMathVector2D_operator_star__SWIG_1(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double operator_caret(CATMathVector2D iVector) {
     double ret = MathematicsPInvoke.CATMathVector2D_operator_caret(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double AngleTo(CATMathVector2D iOtherVector) {
     double ret = MathematicsPInvoke.CATMathVector2D_AngleTo(swigCPtr, CATMathVector2D.getCPtr(iOtherVector).Handle);
+    GC.KeepAlive(iOtherVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

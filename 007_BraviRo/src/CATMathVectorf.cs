@@ -238,18 +238,21 @@ public partial class CATMathVectorf : IDisposable {
   /// </summary>
   public CATMathVectorf operator_plus(CATMathVectorf iVectorToAdd) {
     CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.CATMathVectorf_operator_plus__SWIG_0(swigCPtr, CATMathVectorf.getCPtr(iVectorToAdd).Handle), true);
+    GC.KeepAlive(iVectorToAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathPointf operator_plus(CATMathPointf iPointToTranslate) {
     CATMathPointf ret = new CATMathPointf(MathematicsPInvoke.CATMathVectorf_operator_plus__SWIG_1(swigCPtr, CATMathPointf.getCPtr(iPointToTranslate).Handle), true);
+    GC.KeepAlive(iPointToTranslate);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public CATMathVectorf operator_minus(CATMathVectorf iVectorToSubstract) {
     CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.CATMathVectorf_operator_minus__SWIG_0(swigCPtr, CATMathVectorf.getCPtr(iVectorToSubstract).Handle), true);
+    GC.KeepAlive(iVectorToSubstract);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -280,12 +283,15 @@ public partial class CATMathVectorf : IDisposable {
 
   public double AngleTo(CATMathVectorf iOtherVector) {
     double ret = MathematicsPInvoke.CATMathVectorf_AngleTo__SWIG_0(swigCPtr, CATMathVectorf.getCPtr(iOtherVector).Handle);
+    GC.KeepAlive(iOtherVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public double AngleTo(CATMathVectorf iOtherVector, CATMathVectorf iRefVector) {
     double ret = MathematicsPInvoke.CATMathVectorf_AngleTo__SWIG_1(swigCPtr, CATMathVectorf.getCPtr(iOtherVector).Handle, CATMathVectorf.getCPtr(iRefVector).Handle);
+    GC.KeepAlive(iOtherVector);
+    GC.KeepAlive(iRefVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -94,6 +94,7 @@ namespace BraviRo {
     public virtual double GetPrecisionUV(CATCrvLimits iLimits) {
       IntPtr intPtr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
       double ret = GeometricObjectsPInvoke.CATPCurve_GetPrecisionUV(swigCPtr, intPtr_iLimits);
+      GC.KeepAlive(iLimits);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -119,6 +120,7 @@ namespace BraviRo {
     public virtual bool IsInvariantUV(CATMathTransformation2D iTransfo2D, CATMathTransformation1D oTransfo1D) {
       IntPtr intPtr_iTransfo2D = CATMathTransformation2D.getCPtr(iTransfo2D).Handle;
       bool ret = GeometricObjectsPInvoke.CATPCurve_IsInvariantUV__SWIG_0(swigCPtr, intPtr_iTransfo2D, CATMathTransformation1D.getCPtr(oTransfo1D));
+      GC.KeepAlive(iTransfo2D);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -126,6 +128,7 @@ namespace BraviRo {
     public virtual bool IsInvariantUV(CATMathTransformation2D iTransfo2D) {
       IntPtr intPtr_iTransfo2D = CATMathTransformation2D.getCPtr(iTransfo2D).Handle;
       bool ret = GeometricObjectsPInvoke.CATPCurve_IsInvariantUV__SWIG_1(swigCPtr, intPtr_iTransfo2D);
+      GC.KeepAlive(iTransfo2D);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -144,6 +147,7 @@ namespace BraviRo {
       // The value is returned as a new native object owned by this wrapper (owned flag true), so
       // it stays valid independently of the curve.
       CATSurParam ret = new CATSurParam(GeometricObjectsPInvoke.CATPCurve_EvalPointUV(swigCPtr, intPtr_iParam), true);
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -151,6 +155,7 @@ namespace BraviRo {
     public virtual CATMathVector2D EvalFirstDerivUV(CATCrvParam iParam) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       CATMathVector2D ret = new CATMathVector2D(GeometricObjectsPInvoke.CATPCurve_EvalFirstDerivUV(swigCPtr, intPtr_iParam), true);
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -158,6 +163,7 @@ namespace BraviRo {
     public virtual CATMathVector2D EvalSecondDerivUV(CATCrvParam iParam) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       CATMathVector2D ret = new CATMathVector2D(GeometricObjectsPInvoke.CATPCurve_EvalSecondDerivUV(swigCPtr, intPtr_iParam), true);
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -165,6 +171,7 @@ namespace BraviRo {
     public virtual CATMathVector2D EvalThirdDerivUV(CATCrvParam iParam) {
       IntPtr intPtr_iParam = CATCrvParam.getCPtr(iParam).Handle;
       CATMathVector2D ret = new CATMathVector2D(GeometricObjectsPInvoke.CATPCurve_EvalThirdDerivUV(swigCPtr, intPtr_iParam), true);
+      GC.KeepAlive(iParam);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -180,6 +187,7 @@ namespace BraviRo {
     public virtual CATSurLimits GetBoundingBoxUV(CATCrvLimits iSubset) {
       IntPtr intPtr_iSubset = CATCrvLimits.getCPtr(iSubset).Handle;
       CATSurLimits ret = new CATSurLimits(GeometricObjectsPInvoke.CATPCurve_GetBoundingBoxUV__SWIG_3(swigCPtr, intPtr_iSubset), true);
+      GC.KeepAlive(iSubset);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -98,6 +98,7 @@ public class CATPNurbs : CATPCurve {
   public virtual bool Unextrapol(CATCrvLimits iNewLimits, int iSplitMode) {
     IntPtr cPtr_iNewLimits = CATCrvLimits.getCPtr(iNewLimits).Handle;
     bool ret = GeometricObjectsPInvoke.CATPNurbs_Unextrapol(swigCPtr, cPtr_iNewLimits, iSplitMode);
+    GC.KeepAlive(iNewLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

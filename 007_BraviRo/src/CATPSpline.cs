@@ -135,6 +135,7 @@ public class CATPSpline : CATPCurve {
     // Returns the native result, so false reports that the limits were not applied, without an
     // exception.
     bool ret = GeometricObjectsPInvoke.CATPSpline_Unextrapol(swigCPtr, cPtr_iNewLimits, iSplitMode);
+    GC.KeepAlive(iNewLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

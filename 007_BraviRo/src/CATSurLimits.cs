@@ -268,48 +268,56 @@ namespace BraviRo {
 
         public int IsIntersecting(CATSurLimits iBoxToCompare) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsIntersecting__SWIG_0(swigCPtr, getCPtr(iBoxToCompare).Handle);
+            global::System.GC.KeepAlive(iBoxToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsIntersecting(CATSurLimits iBoxToCompare, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsIntersecting__SWIG_1(swigCPtr, getCPtr(iBoxToCompare).Handle, iTol);
+            global::System.GC.KeepAlive(iBoxToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurParam iPointToCompare) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_0(swigCPtr, CATSurParam.getCPtr(iPointToCompare).Handle);
+            global::System.GC.KeepAlive(iPointToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurParam iPointToCompare, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_1(swigCPtr, CATSurParam.getCPtr(iPointToCompare).Handle, iTol);
+            global::System.GC.KeepAlive(iPointToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurLimits iOtherBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_2(swigCPtr, getCPtr(iOtherBox).Handle);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurLimits iOtherBox, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_3(swigCPtr, getCPtr(iOtherBox).Handle, iTol);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
             return result;
         }
 
         public bool IsEqualU(CATSurLimits iComparedBox) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_IsEqualU(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public bool IsEqualV(CATSurLimits iComparedBox) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_IsEqualV(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
@@ -320,18 +328,21 @@ namespace BraviRo {
         /// </summary>
         public int operator_equals_equals(CATSurLimits iComparedBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_operator_equals_equals(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public int operator_not_equals(CATSurLimits iComparedBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_operator_not_equals(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public bool Contains(CATSurParam P) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_Contains(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
             return result;
         }

@@ -371,6 +371,7 @@ public partial class CATSurParam : global::System.IDisposable {
 	public double SquareDistanceTo (CATSurParam iOtherParam) {
     IntPtr ptr2 = CATSurParam.getCPtr(iOtherParam).Handle;
     double ret = GeometricObjectsPInvoke.CATSurParam_SquareDistanceTo(swigCPtr, ptr2);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -383,6 +384,7 @@ public partial class CATSurParam : global::System.IDisposable {
 	public double DistanceTo (CATSurParam iOtherParam) {
     IntPtr ptr2 = CATSurParam.getCPtr(iOtherParam).Handle;
     double ret = GeometricObjectsPInvoke.CATSurParam_DistanceTo(swigCPtr, ptr2);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -395,6 +397,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public int operator_equals_equals(CATSurParam iSurParamToCompare) {
     IntPtr ptr1 = CATSurParam.getCPtr(iSurParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATSurParam_operator_equals_equals(swigCPtr, ptr1);
+    GC.KeepAlive(iSurParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -407,6 +410,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public int operator_not_equals(CATSurParam iSurParamToCompare) {
     IntPtr ptr1 = CATSurParam.getCPtr(iSurParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATSurParam_operator_not_equals(swigCPtr, ptr1);
+    GC.KeepAlive(iSurParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -419,6 +423,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATMathVector2D operator_minus(CATSurParam iOtherParam) {
     IntPtr ptr1 = CATSurParam.getCPtr(iOtherParam).Handle;
     CATMathVector2D ret = new CATMathVector2D(GeometricObjectsPInvoke.CATSurParam_operator_minus(swigCPtr, ptr1), true);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -431,6 +436,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATSurParam operator_plus(CATMathVector2D iGlobalVector) {
     IntPtr ptr1 = CATMathVector2D.getCPtr(iGlobalVector).Handle;
     CATSurParam ret = new CATSurParam(GeometricObjectsPInvoke.CATSurParam_operator_plus(swigCPtr, ptr1), true);
+    GC.KeepAlive(iGlobalVector);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -443,6 +449,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATSurParam operator_star(CATMathTransformation2D iTransfo2D) {
     IntPtr ptr1 = CATMathTransformation2D.getCPtr(iTransfo2D).Handle;
     CATSurParam ret = new CATSurParam(GeometricObjectsPInvoke.CATSurParam_operator_star(swigCPtr, ptr1), true);
+    GC.KeepAlive(iTransfo2D);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

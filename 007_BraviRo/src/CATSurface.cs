@@ -60,6 +60,7 @@ namespace BraviRo {
   public virtual CATCurve ExtractIsoParametricCurve(CATIsoParameter iIsoParameter, CATSurParam iParam, CATGeoFactory iWhere) {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     global::System.IntPtr cPtr = GeometricObjectsPInvoke.CATSurface_ExtractIsoParametricCurve(swigCPtr, (int)iIsoParameter, cPtr_iParam, CATGeoFactory.getCPtr(iWhere));
+    global::System.GC.KeepAlive(iParam);
     // A zero pointer becomes null. Otherwise the wrapper is created with cMemoryOwn false, so this
     // wrapper does not take ownership, and the factory may return a more specific subclass. The
     // "as" cast yields null if the factory returns something that is not a CATCurve.
@@ -86,6 +87,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     // This overload also fills ioTransfo2D, while the overload below only reports invariance.
     bool ret = GeometricObjectsPInvoke.CATSurface_IsInvariant__SWIG_0(swigCPtr, cPtr_iTransfo, CATMathTransformation2D.getCPtr(ioTransfo2D));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -93,6 +95,7 @@ namespace BraviRo {
   public virtual bool IsInvariant(CATMathTransformation iTransfo) {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_IsInvariant__SWIG_1(swigCPtr, cPtr_iTransfo);
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -101,6 +104,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     // This overload also fills ioTransfo2D, while the overload below only returns the comparison.
     bool ret = GeometricObjectsPInvoke.CATSurface_IsConfused__SWIG_0(swigCPtr, cPtr_iTransfo, CATSurface.getCPtr(iTSurface), CATMathTransformation2D.getCPtr(ioTransfo2D));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -108,6 +112,7 @@ namespace BraviRo {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATSurface iTSurface) {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_IsConfused__SWIG_1(swigCPtr, cPtr_iTransfo, CATSurface.getCPtr(iTSurface));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -150,6 +155,7 @@ namespace BraviRo {
   public virtual CATMathCurve GetMathCurve(CATIsoParameter iIsoParameter, CATSurParam iLocation) {
     global::System.IntPtr cPtr_iLocation = CATSurParam.getCPtr(iLocation).Handle;
     global::System.IntPtr cPtr = GeometricObjectsPInvoke.CATSurface_GetMathCurve(swigCPtr, (int)iIsoParameter, cPtr_iLocation);
+    global::System.GC.KeepAlive(iLocation);
     // The result is built through the virtual factory, unlike ExtractIsoParametricCurve, which
     // uses the unknown factory. Both are created with cMemoryOwn false.
     CATMathCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : CATCGMVirtualFactory.Make(new CATMathCurve(cPtr, false)) as CATMathCurve;
@@ -160,6 +166,7 @@ namespace BraviRo {
   public virtual bool HasMathCurve(CATIsoParameter iIsoParameter, CATSurParam iLocation) {
     global::System.IntPtr cPtr_iLocation = CATSurParam.getCPtr(iLocation).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_HasMathCurve(swigCPtr, (int)iIsoParameter, cPtr_iLocation);
+    global::System.GC.KeepAlive(iLocation);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -171,6 +178,9 @@ namespace BraviRo {
     // ioLambdaOnIsopar is both read and written by native code. The int the native call returns is
     // cast to CATSolutionDiagnostic with no range check.
     int ret = GeometricObjectsPInvoke.CATSurface_GetParamOnIsopar(swigCPtr, cPtr_iPoint, (int)iIsoparam, cPtr_iStart, cPtr_iEnd, ref ioLambdaOnIsopar);
+    global::System.GC.KeepAlive(iPoint);
+    global::System.GC.KeepAlive(iStart);
+    global::System.GC.KeepAlive(iEnd);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return (CATSolutionDiagnostic)ret;
   }
@@ -190,6 +200,8 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iW1 = CATSurParam.getCPtr(iW1).Handle;
     global::System.IntPtr cPtr_iW2 = CATSurParam.getCPtr(iW2).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_Compare(swigCPtr, cPtr_iW1, cPtr_iW2);
+    global::System.GC.KeepAlive(iW1);
+    global::System.GC.KeepAlive(iW2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -263,6 +275,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     // The returned value is wrapped with cMemoryOwn true, so this wrapper owns the native copy.
     CATMathDirection ret = new CATMathDirection(GeometricObjectsPInvoke.CATSurface_EvalNormal__SWIG_1(swigCPtr, cPtr_iParam), true);
+    global::System.GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -270,6 +283,7 @@ namespace BraviRo {
   public virtual CATMathPoint EvalPoint(CATSurParam iParam) {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     CATMathPoint ret = new CATMathPoint(GeometricObjectsPInvoke.CATSurface_EvalPoint__SWIG_1(swigCPtr, cPtr_iParam), true);
+    global::System.GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -39,6 +39,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     // oRadius is written through the ref parameter. Read it only after checking the returned bool.
     bool ret = GeometricObjectsPInvoke.CATSurfaceTools_GetRadiusAtPoint(swigCPtr, cPtr_iParam, ref oRadius);
+    System.GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

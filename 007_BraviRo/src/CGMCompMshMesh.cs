@@ -90,6 +90,7 @@ namespace BraviRo
 			// The returned index wrapper owns its native memory, so the result comes back already
 			// wrapped with ownership set.
 			CATMshVertexIndex ret = new CATMshVertexIndex(CGMCompMesherBridgePInvoke.CGMCompMshMesh_AddVertex__SWIG_0(swigCPtr, cPtr, tag), true);
+			GC.KeepAlive(P);
 			if (CGMCompMesherBridgePInvoke.SWIGPendingException.Pending) throw CGMCompMesherBridgePInvoke.SWIGPendingException.Retrieve();
 			return ret;
 		}
@@ -98,6 +99,7 @@ namespace BraviRo
 		{
 			IntPtr cPtr = CATMathPoint.getCPtr(P).Handle;
 			CATMshVertexIndex ret = new CATMshVertexIndex(CGMCompMesherBridgePInvoke.CGMCompMshMesh_AddVertex__SWIG_1(swigCPtr, cPtr), true);
+			GC.KeepAlive(P);
 			if (CGMCompMesherBridgePInvoke.SWIGPendingException.Pending) throw CGMCompMesherBridgePInvoke.SWIGPendingException.Retrieve();
 			return ret;
 		}

@@ -201,6 +201,7 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
   public CGMPointCloudAlignOptions CreateTransformedOptions(CATMathTransformation pointCloudTransform) {
     IntPtr cPtr_pointCloudTransform = CATMathTransformation.getCPtr(pointCloudTransform).Handle;
     IntPtr cPtr = CGMComponentPInvoke.CGMPointCloudAlignOptions_CreateTransformedOptions(swigCPtr, cPtr_pointCloudTransform);
+    GC.KeepAlive(pointCloudTransform);
     // A zero pointer from native code becomes null. The returned wrapper does not own its native
     // object, so disposing it does not release that object.
     CGMPointCloudAlignOptions ret = (cPtr == IntPtr.Zero) ? null : new CGMPointCloudAlignOptions(cPtr, false);

@@ -122,6 +122,7 @@ public partial class CGMPointCloudFilterBase : IDisposable {
   public virtual CGMPointCloudFilterBase.CGMBoxClassification ClassifyBox(CATMathBox iBox) {
     IntPtr cPtr = CATMathBox.getCPtr(iBox).Handle;
     int ret = CGMComponentPInvoke.CGMPointCloudFilterBase_ClassifyBox(swigCPtr, cPtr);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     // The cast does not reject an integer outside 0 to 2. Such a value yields an enum value that
     // matches none of the named members.
@@ -134,6 +135,7 @@ public partial class CGMPointCloudFilterBase : IDisposable {
   public virtual bool PointInFilter(CATMathPoint iPoint) {
     IntPtr cPtr = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterBase_PointInFilter(swigCPtr, cPtr);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -46,6 +46,7 @@ public class CGMPointCloudFilterBox : CGMPointCloudFilterBase {
   public override CGMBoxClassification ClassifyBox(CATMathBox iBox) {
     IntPtr swig_base_iBox = CATMathBox.getCPtr(iBox).Handle;
     int ret = CGMComponentPInvoke.CGMPointCloudFilterBox_ClassifyBox(swigCPtr, swig_base_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     // The native result arrives as an int and is cast straight to the enum with no range check.
     return (CGMBoxClassification)ret;
@@ -54,6 +55,7 @@ public class CGMPointCloudFilterBox : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     IntPtr swig_base_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterBox_PointInFilter(swigCPtr, swig_base_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

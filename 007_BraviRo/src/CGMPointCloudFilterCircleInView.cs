@@ -46,6 +46,7 @@ public class CGMPointCloudFilterCircleInView : CGMPointCloudFilterBase {
   public override CGMBoxClassification ClassifyBox(CATMathBox iBox) {
     IntPtr swig_base_iBox = CATMathBox.getCPtr(iBox).Handle;
     int ret = CGMComponentPInvoke.CGMPointCloudFilterCircleInView_ClassifyBox(swigCPtr, swig_base_iBox);
+    GC.KeepAlive(iBox);
     // Errors raised inside the native call are stored as pending and must be rethrown before the
     // result is used.
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
@@ -55,6 +56,7 @@ public class CGMPointCloudFilterCircleInView : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     IntPtr swig_base_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterCircleInView_PointInFilter(swigCPtr, swig_base_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -47,6 +47,7 @@ public class CGMPointCloudFilterRectangleInView : CGMPointCloudFilterBase {
     // The native int is cast without a range check. An unknown value becomes an unnamed enum
     // member, not an exception.
     CGMPointCloudFilterBase.CGMBoxClassification ret = (CGMPointCloudFilterBase.CGMBoxClassification)CGMComponentPInvoke.CGMPointCloudFilterRectangleInView_ClassifyBox(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -54,6 +55,7 @@ public class CGMPointCloudFilterRectangleInView : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterRectangleInView_PointInFilter(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,6 +43,7 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
     // The value is cast to the shared enum, so the native numbering must match
     // CGMBoxClassification.
     CGMPointCloudFilterBase.CGMBoxClassification ret = (CGMPointCloudFilterBase.CGMBoxClassification)CGMComponentPInvoke.CGMPointCloudFilterSlice_ClassifyBox(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -50,6 +51,7 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterSlice_PointInFilter(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

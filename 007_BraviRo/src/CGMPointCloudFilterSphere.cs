@@ -40,6 +40,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
   public override CGMPointCloudFilterBase.CGMBoxClassification ClassifyBox(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     CGMPointCloudFilterBase.CGMBoxClassification ret = (CGMPointCloudFilterBase.CGMBoxClassification)CGMComponentPInvoke.CGMPointCloudFilterSphere_ClassifyBox(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -47,6 +48,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterSphere_PointInFilter(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -288,6 +288,8 @@ public partial class CATMathBox2D : IDisposable {
       bool ret = MathematicsPInvoke.CATMathBox2D_IsIntersecting__SWIG_2(swigCPtr, __ptriP1
 , __ptriP2)
     ;
+      GC.KeepAlive(iP1);
+      GC.KeepAlive(iP2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -295,6 +297,7 @@ public partial class CATMathBox2D : IDisposable {
   public bool IsContaining(CATMathPoint2D iPoint) {
       global::System.IntPtr __ptriPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
       bool ret = MathematicsPInvoke.CATMathBox2D_IsContaining(swigCPtr, __ptriPoint);
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -419,6 +422,9 @@ public class CATMathCircle : CATMathCurve {
 , iScale
 , iShift)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -433,6 +439,9 @@ public class CATMathCircle : CATMathCurve {
 , iRadius
 , iScale)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -446,6 +455,9 @@ public class CATMathCircle : CATMathCurve {
 , __ptriSecondAxis
 , iRadius)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -508,6 +520,7 @@ public class CATMathCircle : CATMathCurve {
 , CATTolerance.getCPtr(iTolObject)
 , oParam)
     ;
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -524,6 +537,7 @@ public class CATMathCircle : CATMathCurve {
 , iStartParam
 , iEndParam)
     ;
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -537,6 +551,7 @@ public class CATMathCircle : CATMathCurve {
       bool ret = MathematicsPInvoke.CATMathCircle_Project__SWIG_0(swigCPtr, __ptriPointToProject
 , ref ioParamAtProjection)
     ;
+      GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -574,6 +589,7 @@ public class CATMathCircle : CATMathCurve {
 , ioParamOnLine
 , ioParamOnThisCircle)
     ;
+      GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -589,6 +605,7 @@ public class CATMathCircle : CATMathCurve {
 , ioParamOnLine
 , ioParamOnThisCircle)
     ;
+      GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -780,6 +797,9 @@ public partial class CATMathCircleArc2D : IDisposable {
 , __ptriMiddle
 , __ptriOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -792,6 +812,9 @@ public partial class CATMathCircleArc2D : IDisposable {
 , __ptriMiddle
 , __ptriOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

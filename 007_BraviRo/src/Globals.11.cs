@@ -10,6 +10,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMLocalAnalysis2D CATCGMCreateLocalAnalysis2D(CATSoftwareConfiguration iConfig, CATSurface iSurface, CATSurParam iPointToAnalyze) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis2D__SWIG_0(CATSoftwareConfiguration.getCPtr(iConfig), CATSurface.getCPtr(iSurface), CATSurParam.getCPtr(iPointToAnalyze).Handle);
+    GC.KeepAlive(iPointToAnalyze);
     // A null native pointer becomes a null result rather than an exception, so callers must test
     // for null even when no exception is raised. The wrapper is built with ownership false:
     // disposing it does not free the native operator.
@@ -27,6 +28,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMLocalAnalysis2D CATCGMCreateLocalAnalysis2D(CATSurface iSurface, CATSurParam iPointToAnalyze) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis2D__SWIG_1(CATSurface.getCPtr(iSurface), CATSurParam.getCPtr(iPointToAnalyze).Handle);
+    GC.KeepAlive(iPointToAnalyze);
     CATICGMLocalAnalysis2D ret = (cPtr == IntPtr.Zero) ? null : new CATICGMLocalAnalysis2D(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -331,6 +333,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMTopPolarExtremumOperator CATCGMCreateTopPolarExtremumOperator(CATGeoFactory iFactory, CATTopData iTopData, CATBody iWireBody, CATBody iPlanarShellBody, CATBody iPolarOriginVertexBody, CATMathVector iPolarAxis, CatTopPolarExtremum iPolarExtremumExpected) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateTopPolarExtremumOperator(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iWireBody), CATBody.getCPtr(iPlanarShellBody), CATBody.getCPtr(iPolarOriginVertexBody), CATMathVector.getCPtr(iPolarAxis).Handle, (int)iPolarExtremumExpected);
+    GC.KeepAlive(iPolarAxis);
     CATICGMTopPolarExtremumOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopPolarExtremumOperator(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -97,6 +97,7 @@ namespace BraviRo
     // The direction is passed as the raw Handle, not the HandleRef wrapper used for the other
     // arguments. That differs from how every other object argument here is passed.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopGeodesicLineOperatorFromDirection__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iSupport), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iFirstLength, iSecondLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopGeodesicLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopGeodesicLineOperator(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -109,6 +110,7 @@ namespace BraviRo
     public static CATICGMTopGeodesicLineOperator CATCGMCreateTopGeodesicLineOperatorFromDirection(CATGeoFactory iFactory, CATTopData iTopData, CATBody iSupport, CATBody iOriginPoint, CATMathVector iDirection, 
       double iFirstLength) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopGeodesicLineOperatorFromDirection__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iSupport), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iFirstLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopGeodesicLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopGeodesicLineOperator(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -220,6 +222,7 @@ namespace BraviRo
   /// </summary>
   public static CATICGMTopLineOperator CATCGMCreateTopLineOperatorFromDirection(CATGeoFactory iFactory, CATTopData iTopData, CATBody iOriginPoint, CATMathVector iDirection, double iLength) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopLineOperatorFromDirection(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iLength);
+    GC.KeepAlive(iDirection);
     CATICGMTopLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopLineOperator(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -230,6 +233,7 @@ namespace BraviRo
   /// </summary>
   public static CATBody CATCGMCreateTopLineFromDirection(CATGeoFactory iFactory, CATTopData iTopData, CATBody iOriginPoint, CATMathVector iDirection, double iLength) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopLineFromDirection(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iLength);
+    GC.KeepAlive(iDirection);
     CATBody ret = (cPtr == IntPtr.Zero) ? null : new CATBody(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -308,6 +312,7 @@ namespace BraviRo
   /// </summary>
   public static CATICGMTopLineOperator CATCGMCreateTopLineInfiniteOperatorFromDirection(CATGeoFactory iFactory, CATTopData iTopData, CATBody iOriginPoint, CATMathVector iDirection, bool iIsSemiInfinite) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopLineInfiniteOperatorFromDirection(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iIsSemiInfinite);
+    GC.KeepAlive(iDirection);
     CATICGMTopLineOperator ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopLineOperator(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -318,6 +323,7 @@ namespace BraviRo
   /// </summary>
   public static CATBody CATCGMCreateTopInfiniteLineFromDirection(CATGeoFactory iFactory, CATTopData iTopData, CATBody iOriginPoint, CATMathVector iDirection, bool iIsSemiInfinite) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopInfiniteLineFromDirection(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iOriginPoint), CATMathVector.getCPtr(iDirection).Handle, iIsSemiInfinite);
+    GC.KeepAlive(iDirection);
     CATBody ret = (cPtr == IntPtr.Zero) ? null : new CATBody(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -457,6 +463,7 @@ namespace BraviRo
   /// </summary>
   public static CATBody CATCGMCreateTopPointsTgtOnWire(CATGeoFactory ioFactory, CATTopData iTopData, CATBody iWire, CATMathVector iTangent) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopPointsTgtOnWire(CATGeoFactory.getCPtr(ioFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iWire), CATMathVector.getCPtr(iTangent).Handle);
+    GC.KeepAlive(iTangent);
     CATBody ret = (cPtr == IntPtr.Zero) ? null : new CATBody(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;

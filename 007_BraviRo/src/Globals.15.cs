@@ -11,6 +11,7 @@ public partial class Globals {
     // CATMathVector.getCPtr is followed by .Handle, so the raw pointer is passed rather than the
     // wrapper reference. The other arguments are passed as they come from getCPtr.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopPointOnSurface(CATGeoFactory.getCPtr(ioFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iSurface), CATMathVector.getCPtr(iDirection).Handle, iGeodesicLength, CATBody.getCPtr(iReferencePointOnSurface));
+    GC.KeepAlive(iDirection);
     // The wrapper is created with ownership false, so disposing or finalizing it never frees the
     // native body. Its lifetime stays with the native side, and the wrapper must not outlive that
     // object.
@@ -147,6 +148,7 @@ public partial class Globals {
     // iMode is passed as int, so any value the enum can hold reaches native code unchecked.
     // iRationalAllowed is an int flag, not a bool.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_3(CATGeoFactory.getCPtr(iFactory), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed, (int)iMode);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -157,6 +159,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMCrvFittingToNurbsCrv CATCGMCreateCrvFittingToNurbsCrv(CATGeoFactory iFactory, CATCurve iCurve, CATCrvLimits iLimits, double iMaxDeviation, int iRationalAllowed) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_4(CATGeoFactory.getCPtr(iFactory), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -167,6 +170,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMCrvFittingToNurbsCrv CATCGMCreateCrvFittingToNurbsCrv(CATGeoFactory iFactory, CATCurve iCurve, CATCrvLimits iLimits, double iMaxDeviation) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_5(CATGeoFactory.getCPtr(iFactory), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -178,6 +182,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMCrvFittingToNurbsCrv CATCGMCreateCrvFittingToNurbsCrv(CATGeoFactory iFactory, CATSoftwareConfiguration iSoftwareConfiguration, CATCurve iCurve, CATCrvLimits iLimits, double iMaxDeviation, int iRationalAllowed, CATSkillValue iMode) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_6(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed, (int)iMode);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -188,6 +193,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMCrvFittingToNurbsCrv CATCGMCreateCrvFittingToNurbsCrv(CATGeoFactory iFactory, CATSoftwareConfiguration iSoftwareConfiguration, CATCurve iCurve, CATCrvLimits iLimits, double iMaxDeviation, int iRationalAllowed) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_7(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -198,6 +204,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMCrvFittingToNurbsCrv CATCGMCreateCrvFittingToNurbsCrv(CATGeoFactory iFactory, CATSoftwareConfiguration iSoftwareConfiguration, CATCurve iCurve, CATCrvLimits iLimits, double iMaxDeviation) {
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateCrvFittingToNurbsCrv__SWIG_8(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iMaxDeviation);
+    GC.KeepAlive(iLimits);
     CATICGMCrvFittingToNurbsCrv ret = (cPtr == IntPtr.Zero) ? null : new CATICGMCrvFittingToNurbsCrv(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -331,6 +331,10 @@ public partial class Globals {
     // Handle instead of being passed whole. The four points keep their order: iPt1 through iPt4 go
     // to the native side in the same sequence.
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidCuboid(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iPt1.Handle, swig_iPt2.Handle, swig_iPt3.Handle, swig_iPt4.Handle);
+    GC.KeepAlive(iPt1);
+    GC.KeepAlive(iPt2);
+    GC.KeepAlive(iPt3);
+    GC.KeepAlive(iPt4);
     CATICGMSolidCuboid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCuboid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -346,6 +350,10 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iPt3 = CATMathPoint.getCPtr(iPt3);
     global::System.Runtime.InteropServices.HandleRef swig_iPt4 = CATMathPoint.getCPtr(iPt4);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidCuboid(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iPt1.Handle, swig_iPt2.Handle, swig_iPt3.Handle, swig_iPt4.Handle);
+    GC.KeepAlive(iPt1);
+    GC.KeepAlive(iPt2);
+    GC.KeepAlive(iPt3);
+    GC.KeepAlive(iPt4);
     CATICGMSolidCuboid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCuboid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -374,6 +382,9 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iSecondPointOnAxis = CATMathPoint.getCPtr(iSecondPointOnAxis);
     global::System.Runtime.InteropServices.HandleRef swig_iPointOnSurface = CATMathPoint.getCPtr(iPointOnSurface);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidCylinder__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iFirstPointOnAxis.Handle, swig_iSecondPointOnAxis.Handle, swig_iPointOnSurface.Handle);
+    GC.KeepAlive(iFirstPointOnAxis);
+    GC.KeepAlive(iSecondPointOnAxis);
+    GC.KeepAlive(iPointOnSurface);
     CATICGMSolidCylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCylinder(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -387,6 +398,8 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iFirstPointOnAxis = CATMathPoint.getCPtr(iFirstPointOnAxis);
     global::System.Runtime.InteropServices.HandleRef swig_iSecondPointOnAxis = CATMathPoint.getCPtr(iSecondPointOnAxis);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidCylinder__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iFirstPointOnAxis.Handle, swig_iSecondPointOnAxis.Handle, iRadius);
+    GC.KeepAlive(iFirstPointOnAxis);
+    GC.KeepAlive(iSecondPointOnAxis);
     CATICGMSolidCylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCylinder(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -401,6 +414,9 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iSecondPointOnAxis = CATMathPoint.getCPtr(iSecondPointOnAxis);
     global::System.Runtime.InteropServices.HandleRef swig_iPointOnSurface = CATMathPoint.getCPtr(iPointOnSurface);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidCylinder__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iFirstPointOnAxis.Handle, swig_iSecondPointOnAxis.Handle, swig_iPointOnSurface.Handle);
+    GC.KeepAlive(iFirstPointOnAxis);
+    GC.KeepAlive(iSecondPointOnAxis);
+    GC.KeepAlive(iPointOnSurface);
     CATICGMSolidCylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCylinder(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -414,6 +430,8 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iFirstPointOnAxis = CATMathPoint.getCPtr(iFirstPointOnAxis);
     global::System.Runtime.InteropServices.HandleRef swig_iSecondPointOnAxis = CATMathPoint.getCPtr(iSecondPointOnAxis);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidCylinder__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iFirstPointOnAxis.Handle, swig_iSecondPointOnAxis.Handle, iRadius);
+    GC.KeepAlive(iFirstPointOnAxis);
+    GC.KeepAlive(iSecondPointOnAxis);
     CATICGMSolidCylinder ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidCylinder(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -442,6 +460,10 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iPt3 = CATMathPoint.getCPtr(iPt3);
     global::System.Runtime.InteropServices.HandleRef swig_iTop = CATMathPoint.getCPtr(iTop);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidPyramid__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iPt1.Handle, swig_iPt2.Handle, swig_iPt3.Handle, swig_iTop.Handle);
+    GC.KeepAlive(iPt1);
+    GC.KeepAlive(iPt2);
+    GC.KeepAlive(iPt3);
+    GC.KeepAlive(iTop);
     CATICGMSolidPyramid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidPyramid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -454,6 +476,7 @@ public partial class Globals {
   public static CATICGMSolidPyramid CATCGMTopCreateSolidPyramid(CATGeoFactory iFactory, CATTopData iData, CATFace iBase, CATMathPoint iTop) {
     global::System.Runtime.InteropServices.HandleRef swig_iTop = CATMathPoint.getCPtr(iTop);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidPyramid__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), CATFace.getCPtr(iBase), swig_iTop.Handle);
+    GC.KeepAlive(iTop);
     CATICGMSolidPyramid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidPyramid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -469,6 +492,10 @@ public partial class Globals {
     global::System.Runtime.InteropServices.HandleRef swig_iPt3 = CATMathPoint.getCPtr(iPt3);
     global::System.Runtime.InteropServices.HandleRef swig_iTop = CATMathPoint.getCPtr(iTop);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidPyramid__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iPt1.Handle, swig_iPt2.Handle, swig_iPt3.Handle, swig_iTop.Handle);
+    GC.KeepAlive(iPt1);
+    GC.KeepAlive(iPt2);
+    GC.KeepAlive(iPt3);
+    GC.KeepAlive(iTop);
     CATICGMSolidPyramid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidPyramid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -480,6 +507,7 @@ public partial class Globals {
   public static CATICGMSolidPyramid CATCGMCreateSolidPyramid(CATGeoFactory iFactory, CATTopData iData, CATFace iBase, CATMathPoint iTop) {
     global::System.Runtime.InteropServices.HandleRef swig_iTop = CATMathPoint.getCPtr(iTop);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidPyramid__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), CATFace.getCPtr(iBase), swig_iTop.Handle);
+    GC.KeepAlive(iTop);
     CATICGMSolidPyramid ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidPyramid(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -505,6 +533,7 @@ public partial class Globals {
   public static CATICGMSolidSphere CATCGMTopCreateSolidSphere(CATGeoFactory iFactory, CATTopData iData, CATMathPoint iCenter, double iRadius) {
     global::System.Runtime.InteropServices.HandleRef swig_iCenter = CATMathPoint.getCPtr(iCenter);
     global::System.IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidSphere(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), swig_iCenter.Handle, iRadius);
+    GC.KeepAlive(iCenter);
     CATICGMSolidSphere ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATICGMSolidSphere(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;

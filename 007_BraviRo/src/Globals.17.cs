@@ -22,6 +22,7 @@ namespace BraviRo
     // passed as returned by getCPtr. The radius goes across unchanged, with no sign or zero check
     // on this side.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidSphere(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), CATMathPoint.getCPtr(iCenter).Handle, iRadius);
+    GC.KeepAlive(iCenter);
     // The second constructor argument false is SWIG's memory-ownership flag. Disposing or
     // finalizing this wrapper therefore does not release the native sphere operator. A zero
     // pointer from the kernel becomes null rather than a wrapper around address zero.
@@ -63,6 +64,9 @@ namespace BraviRo
     // The axis and both points are passed as raw pointers through .Handle. Their order is major
     // point, then minor point, matching the parameter order.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMTopCreateSolidTorus(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), CATMathAxis.getCPtr(iAxis).Handle, CATMathPoint.getCPtr(iMajor).Handle, CATMathPoint.getCPtr(iMinor).Handle);
+    GC.KeepAlive(iAxis);
+    GC.KeepAlive(iMajor);
+    GC.KeepAlive(iMinor);
     CATICGMSolidTorus ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSolidTorus(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -72,6 +76,9 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSolidTorus(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iData), CATMathAxis.getCPtr(iAxis).Handle, CATMathPoint.getCPtr(iMajor).Handle, CATMathPoint.getCPtr(iMinor).Handle);
+    GC.KeepAlive(iAxis);
+    GC.KeepAlive(iMajor);
+    GC.KeepAlive(iMinor);
     CATICGMSolidTorus ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSolidTorus(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -98,6 +105,7 @@ namespace BraviRo
     // The enum is cast to its underlying int, so the native side receives the numeric value.
     // Renumbering CATSkillValue members would change the mode the kernel applies.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_3(CATGeoFactory.getCPtr(iFactory), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed, (int)iMode);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -111,6 +119,7 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_4(CATGeoFactory.getCPtr(iFactory), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -124,6 +133,7 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_5(CATGeoFactory.getCPtr(iFactory), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -137,6 +147,7 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_6(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed, (int)iMode);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -146,6 +157,7 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_7(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation, iRationalAllowed);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -155,6 +167,7 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateSurFittingToNurbsSur__SWIG_8(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATSurface.getCPtr(iSurface), CATSurLimits.getCPtr(iLimits).Handle, iMaxDeviation);
+    GC.KeepAlive(iLimits);
     CATICGMSurFittingToNurbsSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMSurFittingToNurbsSur(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -222,6 +235,8 @@ namespace BraviRo
     // CATMinMax is cast to int, and the direction and origin are passed as raw pointers through
     // .Handle.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateDirBodyExtremum(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iBody), (int)iTypeOfExtremum, CATMathVector.getCPtr(iDirection).Handle, CATMathPoint.getCPtr(iPtOrig).Handle);
+    GC.KeepAlive(iDirection);
+    GC.KeepAlive(iPtOrig);
     CATICGMTopBodyExtremum ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopBodyExtremum(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -231,6 +246,8 @@ namespace BraviRo
         {
 
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateDirNewBodyExtremum(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), CATBody.getCPtr(iBody), (int)iTypeOfExtremum, CATMathVector.getCPtr(iDirection).Handle, CATMathPoint.getCPtr(iPtOrig).Handle);
+    GC.KeepAlive(iDirection);
+    GC.KeepAlive(iPtOrig);
     CATICGMTopBodyExtremum ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopBodyExtremum(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -622,18 +622,21 @@ namespace BraviRo {
       // The true flag means the product is a new native point owned by this wrapper and released
       // when the wrapper is disposed. All the point and vector operators below follow this rule.
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_star__SWIG_0(iScalar, CATMathPoint.getCPtr(iPoint).Handle), true);
+      global::System.GC.KeepAlive(iPoint);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static CATMathPoint operator_star(CATMathPoint iPoint, double iScalar) {
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_star__SWIG_1(CATMathPoint.getCPtr(iPoint).Handle, iScalar), true);
+      global::System.GC.KeepAlive(iPoint);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static CATMathPoint operator_slash(CATMathPoint iPoint, double iScalar) {
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_slash__SWIG_0(CATMathPoint.getCPtr(iPoint).Handle, iScalar), true);
+      global::System.GC.KeepAlive(iPoint);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -644,12 +647,16 @@ namespace BraviRo {
     /// </summary>
     public static CATMathVector operator_minus(CATMathPoint iPoint1, CATMathPoint iPoint2) {
       CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_minus__SWIG_0(CATMathPoint.getCPtr(iPoint1).Handle, CATMathPoint.getCPtr(iPoint2).Handle), true);
+      global::System.GC.KeepAlive(iPoint1);
+      global::System.GC.KeepAlive(iPoint2);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static CATMathPoint operator_plus(CATMathPoint iPoint, CATMathVector iVector) {
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_plus__SWIG_2(CATMathPoint.getCPtr(iPoint).Handle, CATMathVector.getCPtr(iVector).Handle), true);
+      global::System.GC.KeepAlive(iPoint);
+      global::System.GC.KeepAlive(iVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -659,12 +666,16 @@ namespace BraviRo {
     /// </summary>
     public static CATMathPoint operator_minus(CATMathPoint iPoint, CATMathVector iVector) {
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_minus__SWIG_1(CATMathPoint.getCPtr(iPoint).Handle, CATMathVector.getCPtr(iVector).Handle), true);
+      global::System.GC.KeepAlive(iPoint);
+      global::System.GC.KeepAlive(iVector);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
 
     public static CATMathPoint operator_plus(CATMathPoint iPoint1, CATMathPoint iPoint2) {
       CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_plus__SWIG_3(CATMathPoint.getCPtr(iPoint1).Handle, CATMathPoint.getCPtr(iPoint2).Handle), true);
+      global::System.GC.KeepAlive(iPoint1);
+      global::System.GC.KeepAlive(iPoint2);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -681,6 +692,7 @@ namespace BraviRo {
     
     public static CATMathPoint2D operator_star(double iScalar, CATMathPoint2D iPoint) {
       CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.operator_star__SWIG_2(iScalar, CATMathPoint2D.getCPtr(iPoint).Handle), true);
+      global::System.GC.KeepAlive(iPoint);
       if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -15,6 +15,8 @@ public partial class Globals {
     // The native result is a newly allocated vector. Passing true gives the managed wrapper
     // ownership of it, so each call yields an independent object that callers may keep or modify.
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_plus__SWIG_4(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     // Errors raised in native code cannot cross into managed code directly. They are recorded as
     // pending and rethrown here as managed exceptions, so the check must come straight after the
     // native call and before the result is returned.
@@ -26,6 +28,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_minus__SWIG_2(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -36,6 +40,7 @@ public partial class Globals {
   /// </summary>
   public static CATMathVector operator_minus(CATMathVector iVector) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_minus__SWIG_3(CATMathVector.getCPtr(iVector).Handle), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -47,18 +52,21 @@ public partial class Globals {
   public static CATMathVector operator_star(double iScalar, CATMathVector iVector) {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_star__SWIG_3(iScalar, cPtr), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathVector operator_star(CATMathVector iVector, double iScalar) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_star__SWIG_4(CATMathVector.getCPtr(iVector).Handle, iScalar), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathVector operator_slash(CATMathVector iVector, double iScalar) {
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_slash__SWIG_1(CATMathVector.getCPtr(iVector).Handle, iScalar), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -71,6 +79,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
     double ret = MathematicsPInvoke.operator_star__SWIG_5(cPtr, cPtr2);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -79,6 +89,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_caret__SWIG_0(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -91,6 +103,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_percent__SWIG_0(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -98,6 +112,7 @@ public partial class Globals {
   public static CATMathVector2D operator_star(double iScalar, CATMathVector2D iVector) {
     global::System.IntPtr cPtr = CATMathVector2D.getCPtr(iVector).Handle;
     CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.operator_star__SWIG_6(iScalar, cPtr), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -106,6 +121,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVector2D.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVector2D.getCPtr(iVector2).Handle;
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_percent__SWIG_1(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -137,6 +154,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVectorf.getCPtr(Vector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVectorf.getCPtr(Vector2).Handle;
     float ret = MathematicsPInvoke.operator_star__SWIG_8(cPtr, cPtr2);
+    GC.KeepAlive(Vector1);
+    GC.KeepAlive(Vector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -144,6 +163,7 @@ public partial class Globals {
   public static CATMathVectorf operator_star(float iScalar, CATMathVectorf iVector) {
     global::System.IntPtr cPtr = CATMathVectorf.getCPtr(iVector).Handle;
     CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.operator_star__SWIG_9(iScalar, cPtr), true);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -152,6 +172,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathVectorf.getCPtr(iVector1).Handle;
     global::System.IntPtr cPtr2 = CATMathVectorf.getCPtr(iVector2).Handle;
     CATMathVectorf ret = new CATMathVectorf(MathematicsPInvoke.operator_caret__SWIG_1(cPtr, cPtr2), true);
+    GC.KeepAlive(iVector1);
+    GC.KeepAlive(iVector2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -237,6 +259,7 @@ public partial class Globals {
   /// </summary>
   public static int Intersect(CATMathLine iLine, CATMathCircle iCircle, double iStartParam1, double iEndParam1, double iStartParam2, double iEndParam2, double iTol, double[] oParamOnLine, double[] oParamOnCircle) {
     int ret = MathematicsPInvoke.Intersect__SWIG_0(CATMathLine.getCPtr(iLine).Handle, CATMathCircle.getCPtr(iCircle), iStartParam1, iEndParam1, iStartParam2, iEndParam2, iTol, oParamOnLine, oParamOnCircle);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -267,6 +290,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iLine1).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iLine2).Handle;
     double ret = MathematicsPInvoke.Distance__SWIG_0(cPtr, cPtr2, ref oParamOnLine1, ref oParamOnLine2, ref oDiagnosis);
+    GC.KeepAlive(iLine1);
+    GC.KeepAlive(iLine2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -275,6 +300,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iPoint).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iLine).Handle;
     double ret = MathematicsPInvoke.Distance__SWIG_1(cPtr, cPtr2);
+    GC.KeepAlive(iPoint);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -287,6 +314,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iLine1).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iLine2).Handle;
     int ret = MathematicsPInvoke.Intersect__SWIG_2(cPtr, cPtr2, iStartParam1, iEndParam1, iStartParam2, iEndParam2, iTol, ref oParamOnLine1, ref oParamOnLine2);
+    GC.KeepAlive(iLine1);
+    GC.KeepAlive(iLine2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -311,6 +340,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iPointToProject).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iOnLine).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.Projection__SWIG_1(cPtr, cPtr2), true);
+    GC.KeepAlive(iPointToProject);
+    GC.KeepAlive(iOnLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -331,6 +362,7 @@ public partial class Globals {
   /// </summary>
   public static double Distance(CATMathPoint2D iPoint, CATMathLine2D iLine) {
     double ret = MathematicsPInvoke.Distance__SWIG_2(CATMathPoint2D.getCPtr(iPoint).Handle, CATMathLine2D.getCPtr(iLine));
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -343,6 +375,7 @@ public partial class Globals {
 
   public static CATMathPoint2D Projection(CATMathPoint2D iPoint, CATMathLine2D iLine) {
     CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.Projection__SWIG_3(CATMathPoint2D.getCPtr(iPoint).Handle, CATMathLine2D.getCPtr(iLine)), true);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -355,6 +388,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath2x2Matrix.getCPtr(iMatrix2).Handle;
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_plus__SWIG_5(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -366,6 +401,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath2x2Matrix.getCPtr(iMatrixToSubstract).Handle;
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_minus__SWIG_5(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrixToSubstract);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -377,12 +414,14 @@ public partial class Globals {
   public static CATMath2x2Matrix operator_star(double iScalar, CATMath2x2Matrix iMatrix) {
     global::System.IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_star__SWIG_13(iScalar, cPtr), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMath2x2Matrix operator_star(CATMath2x2Matrix iMatrix, double iScalar) {
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_star__SWIG_14(CATMath2x2Matrix.getCPtr(iMatrix).Handle, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -393,6 +432,7 @@ public partial class Globals {
   /// </summary>
   public static CATMath2x2Matrix operator_slash(CATMath2x2Matrix iMatrix, double iScalar) {
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_slash__SWIG_2(CATMath2x2Matrix.getCPtr(iMatrix).Handle, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -405,6 +445,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath2x2Matrix.getCPtr(iMatrix2).Handle;
     CATMath2x2Matrix ret = new CATMath2x2Matrix(MathematicsPInvoke.operator_star__SWIG_15(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -416,6 +458,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath2x2Matrix.getCPtr(iMatrix).Handle;
     global::System.IntPtr cPtr2 = CATMathVector2D.getCPtr(iVector).Handle;
     CATMathVector2D ret = new CATMathVector2D(MathematicsPInvoke.operator_star__SWIG_16(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -428,6 +472,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathTransformation2D.getCPtr(t).Handle;
     global::System.IntPtr cPtr2 = CATMathPoint2D.getCPtr(p).Handle;
     CATMathPoint2D ret = new CATMathPoint2D(MathematicsPInvoke.operator_star__SWIG_17(cPtr, cPtr2), true);
+    GC.KeepAlive(t);
+    GC.KeepAlive(p);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -439,6 +485,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_plus__SWIG_6(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -447,6 +495,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrixToSubstract).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_minus__SWIG_6(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrixToSubstract);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -454,18 +504,21 @@ public partial class Globals {
   public static CATMath3x3Matrix operator_star(double iScalar, CATMath3x3Matrix iMatrix) {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_star__SWIG_18(iScalar, cPtr), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMath3x3Matrix operator_star(CATMath3x3Matrix iMatrix, double iScalar) {
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_star__SWIG_19(CATMath3x3Matrix.getCPtr(iMatrix).Handle, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMath3x3Matrix operator_slash(CATMath3x3Matrix iMatrix, double iScalar) {
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_slash__SWIG_3(CATMath3x3Matrix.getCPtr(iMatrix).Handle, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -478,6 +531,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     global::System.IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.operator_star__SWIG_20(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -486,6 +541,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(iVector).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_star__SWIG_21(cPtr, cPtr2), true);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -498,6 +555,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(t).Handle;
     global::System.IntPtr cPtr2 = CATMathPoint.getCPtr(p).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.operator_star__SWIG_22(cPtr, cPtr2), true);
+    GC.KeepAlive(t);
+    GC.KeepAlive(p);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -506,6 +565,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(t).Handle;
     global::System.IntPtr cPtr2 = CATMathVector.getCPtr(v).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.operator_star__SWIG_23(cPtr, cPtr2), true);
+    GC.KeepAlive(t);
+    GC.KeepAlive(v);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -518,6 +579,8 @@ public partial class Globals {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iTransfo).Handle;
     global::System.IntPtr cPtr2 = CATMathLine.getCPtr(iLineToTransfo).Handle;
     CATMathLine ret = new CATMathLine(MathematicsPInvoke.operator_star__SWIG_24(cPtr, cPtr2), true);
+    GC.KeepAlive(iTransfo);
+    GC.KeepAlive(iLineToTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

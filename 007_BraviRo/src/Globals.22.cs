@@ -11,6 +11,8 @@ namespace BraviRo
 		/// </summary>
 		public static CATMathPlane operator_star(CATMathTransformation iTransfo, CATMathPlane iPlaneToTransfo) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_25(CATMathTransformation.getCPtr(iTransfo).Handle, CATMathPlane.getCPtr(iPlaneToTransfo).Handle);
+		  GC.KeepAlive(iTransfo);
+		  GC.KeepAlive(iPlaneToTransfo);
 		  // Passing true gives this wrapper ownership of the new native plane, so releasing the
 		  // wrapper frees it. The other operator_star overloads below do the same.
 		  CATMathPlane ret = new CATMathPlane(cPtr, true);
@@ -24,6 +26,8 @@ namespace BraviRo
 
 		public static CATMathAxis operator_star(CATMathTransformation iTransfo, CATMathAxis iAxisToTransfo) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_26(CATMathTransformation.getCPtr(iTransfo).Handle, CATMathAxis.getCPtr(iAxisToTransfo).Handle);
+		  GC.KeepAlive(iTransfo);
+		  GC.KeepAlive(iAxisToTransfo);
 		  CATMathAxis ret = new CATMathAxis(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
@@ -35,6 +39,8 @@ namespace BraviRo
 		/// </summary>
 		public static CATMathTransformation operator_star(CATMathTransformation iTransfo1, CATMathTransformation iTransfo2) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_27(CATMathTransformation.getCPtr(iTransfo1).Handle, CATMathTransformation.getCPtr(iTransfo2).Handle);
+		  GC.KeepAlive(iTransfo1);
+		  GC.KeepAlive(iTransfo2);
 		  CATMathTransformation ret = new CATMathTransformation(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
@@ -50,6 +56,8 @@ namespace BraviRo
 
 		public static CATMathTransformation2D operator_star(CATMathTransformation2D iTransfo1, CATMathTransformation2D iTransfo2) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_29(CATMathTransformation2D.getCPtr(iTransfo1).Handle, CATMathTransformation2D.getCPtr(iTransfo2).Handle);
+		  GC.KeepAlive(iTransfo1);
+		  GC.KeepAlive(iTransfo2);
 		  CATMathTransformation2D ret = new CATMathTransformation2D(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
@@ -57,6 +65,8 @@ namespace BraviRo
 
 		public static CATMathVector2D operator_star(CATMathTransformation2D iTransfo, CATMathVector2D iVectorToTransfo) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_30(CATMathTransformation2D.getCPtr(iTransfo).Handle, CATMathVector2D.getCPtr(iVectorToTransfo).Handle);
+		  GC.KeepAlive(iTransfo);
+		  GC.KeepAlive(iVectorToTransfo);
 		  CATMathVector2D ret = new CATMathVector2D(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
@@ -68,12 +78,15 @@ namespace BraviRo
 		/// </summary>
 		public static CATMathLine2D operator_star(CATMathTransformation2D arg0, CATMathLine2D arg1) {
 		  CATMathLine2D ret = new CATMathLine2D(MathematicsPInvoke.operator_star__SWIG_31(CATMathTransformation2D.getCPtr(arg0).Handle, CATMathLine2D.getCPtr(arg1)), true);
+		  GC.KeepAlive(arg0);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
 
 		public static CATMathAxis2D operator_star(CATMathTransformation2D arg0, CATMathAxis2D arg1) {
 		  nint cPtr = MathematicsPInvoke.operator_star__SWIG_32(CATMathTransformation2D.getCPtr(arg0).Handle, CATMathAxis2D.getCPtr(arg1).Handle);
+		  GC.KeepAlive(arg0);
+		  GC.KeepAlive(arg1);
 		  CATMathAxis2D ret = new CATMathAxis2D(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
@@ -89,6 +102,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane).Handle;
 
 		  int ret = MathematicsPInvoke.Intersect__SWIG_5(cPtr1, cPtr2, ref oParamOnLine, ref oFirstParamOnPlane, ref oSecondParamOnPlane, iTol);
+		  GC.KeepAlive(iLine);
+		  GC.KeepAlive(iPlane);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -102,6 +117,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane).Handle;
 
 		  int ret = MathematicsPInvoke.Intersect__SWIG_6(cPtr1, cPtr2, ref oParamOnLine, ref oFirstParamOnPlane, ref oSecondParamOnPlane);
+		  GC.KeepAlive(iLine);
+		  GC.KeepAlive(iPlane);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -116,6 +133,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathLine.getCPtr(iLine).Handle;
 
 		  int ret = MathematicsPInvoke.Intersect__SWIG_7(cPtr1, cPtr2, ref oFirstParamOnPlane, ref oSecondParamOnPlane, ref oParamOnLine, iTol);
+		  GC.KeepAlive(iPlane);
+		  GC.KeepAlive(iLine);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -125,6 +144,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathLine.getCPtr(iLine).Handle;
 
 		  int ret = MathematicsPInvoke.Intersect__SWIG_8(cPtr1, cPtr2, ref oFirstParamOnPlane, ref oSecondParamOnPlane, ref oParamOnLine);
+		  GC.KeepAlive(iPlane);
+		  GC.KeepAlive(iLine);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -137,6 +158,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane).Handle;
 
 		  double ret = MathematicsPInvoke.Distance__SWIG_3(cPtr1, cPtr2);
+		  GC.KeepAlive(iPoint);
+		  GC.KeepAlive(iPlane);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -157,6 +180,8 @@ namespace BraviRo
 
 		public static CATMathPoint Projection(CATMathPoint iPoint, CATMathPlane iPlane) {
 		  nint cPtr = MathematicsPInvoke.Projection__SWIG_5(CATMathPoint.getCPtr(iPoint).Handle, CATMathPlane.getCPtr(iPlane).Handle);
+		  GC.KeepAlive(iPoint);
+		  GC.KeepAlive(iPlane);
 		  // The returned point is a new native object owned by this wrapper.
 		  CATMathPoint ret = new CATMathPoint(cPtr, true);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
@@ -211,6 +236,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathTransformation.getCPtr(iTransformation2).Handle;
 
 		  int ret = MathematicsPInvoke.operator_not_equals__SWIG_1(cPtr1, cPtr2);
+		  GC.KeepAlive(iTransformation1);
+		  GC.KeepAlive(iTransformation2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -224,6 +251,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathLine.getCPtr(iLine2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_equals_equals__SWIG_1(cPtr1, cPtr2);
+		  GC.KeepAlive(iLine1);
+		  GC.KeepAlive(iLine2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -233,6 +262,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathLine.getCPtr(iLine2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_not_equals__SWIG_2(cPtr1, cPtr2);
+		  GC.KeepAlive(iLine1);
+		  GC.KeepAlive(iLine2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -245,6 +276,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPoint.getCPtr(iPoint2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_equals_equals__SWIG_2(cPtr1, cPtr2);
+		  GC.KeepAlive(iPoint1);
+		  GC.KeepAlive(iPoint2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -254,6 +287,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPoint.getCPtr(iPoint2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_not_equals__SWIG_3(cPtr1, cPtr2);
+		  GC.KeepAlive(iPoint1);
+		  GC.KeepAlive(iPoint2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -263,6 +298,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPoint2D.getCPtr(iPoint2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_equals_equals__SWIG_3(cPtr1, cPtr2);
+		  GC.KeepAlive(iPoint1);
+		  GC.KeepAlive(iPoint2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -272,6 +309,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPoint2D.getCPtr(iPoint2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_not_equals__SWIG_4(cPtr1, cPtr2);
+		  GC.KeepAlive(iPoint1);
+		  GC.KeepAlive(iPoint2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -281,6 +320,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_equals_equals__SWIG_4(cPtr1, cPtr2);
+		  GC.KeepAlive(iPlane1);
+		  GC.KeepAlive(iPlane2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -290,6 +331,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathPlane.getCPtr(iPlane2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_not_equals__SWIG_5(cPtr1, cPtr2);
+		  GC.KeepAlive(iPlane1);
+		  GC.KeepAlive(iPlane2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -299,6 +342,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_equals_equals__SWIG_5(cPtr1, cPtr2);
+		  GC.KeepAlive(iVector1);
+		  GC.KeepAlive(iVector2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -308,6 +353,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathVector.getCPtr(iVector2).Handle;
 
 		  bool ret = MathematicsPInvoke.operator_not_equals__SWIG_6(cPtr1, cPtr2);
+		  GC.KeepAlive(iVector1);
+		  GC.KeepAlive(iVector2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -320,6 +367,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathAxis.getCPtr(iAxis2).Handle;
 
 		  int ret = MathematicsPInvoke.operator_equals_equals__SWIG_6(cPtr1, cPtr2);
+		  GC.KeepAlive(iAxis1);
+		  GC.KeepAlive(iAxis2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}
@@ -329,6 +378,8 @@ namespace BraviRo
 		  nint cPtr2 = CATMathAxis.getCPtr(iAxis2).Handle;
 
 		  int ret = MathematicsPInvoke.operator_not_equals__SWIG_7(cPtr1, cPtr2);
+		  GC.KeepAlive(iAxis1);
+		  GC.KeepAlive(iAxis2);
 		  if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
 		  return ret;
 		}

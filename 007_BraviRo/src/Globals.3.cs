@@ -375,6 +375,8 @@ public partial class Globals {
     IntPtr ppoint = CATMathPoint.getCPtr(iPoint).Handle;
     IntPtr pdir = CATMathVector.getCPtr(iDirection).Handle;
     PointOnTriangleContainer ret = new PointOnTriangleContainer(CGMCompPolyPInvoke.RayFire__SWIG_0(Part.getCPtr(iPart), ppoint, pdir, iIncludeAll), true);
+    GC.KeepAlive(iPoint);
+    GC.KeepAlive(iDirection);
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -387,6 +389,8 @@ public partial class Globals {
     IntPtr ppoint = CATMathPoint.getCPtr(iPoint).Handle;
     IntPtr pdir = CATMathVector.getCPtr(iDirection).Handle;
     PointOnTriangleContainer ret = new PointOnTriangleContainer(CGMCompPolyPInvoke.RayFire__SWIG_1(Part.getCPtr(iPart), ppoint, pdir), true);
+    GC.KeepAlive(iPoint);
+    GC.KeepAlive(iDirection);
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -398,6 +402,7 @@ public partial class Globals {
   public static TriangleContainer PickTrianglesInSphere(Mesh iMesh, CATMathPoint iCenter, double iRadius) {
     IntPtr pcenter = CATMathPoint.getCPtr(iCenter).Handle;
     TriangleContainer ret = new TriangleContainer(CGMCompPolyPInvoke.PickTrianglesInSphere(Mesh.getCPtr(iMesh), pcenter, iRadius), true);
+    GC.KeepAlive(iCenter);
     if (CGMCompPolyPInvoke.SWIGPendingException.Pending) throw CGMCompPolyPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

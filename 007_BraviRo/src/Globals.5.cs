@@ -135,6 +135,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMPickAlongRay CATCGMCreatePickAlongRay(CATSoftwareConfiguration ipConfig, CATMathPoint iViewPoint, CATMathDirection iViewDirection, double iTolerance) {
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreatePickAlongRay__SWIG_0(CATSoftwareConfiguration.getCPtr(ipConfig), CATMathPoint.getCPtr(iViewPoint).Handle, CATMathDirection.getCPtr(iViewDirection), iTolerance);
+    GC.KeepAlive(iViewPoint);
     CATICGMPickAlongRay ret = (cPtr == IntPtr.Zero) ? null : new CATICGMPickAlongRay(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -146,6 +147,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMPickAlongRay CATCGMCreatePickAlongRay(CATSoftwareConfiguration ipConfig, CATMathPoint iViewPoint, CATMathDirection iViewDirection, double iTolerance, CATBody ipBody, CATCGMTessellateParam iTessParameters) {
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreatePickAlongRay__SWIG_1(CATSoftwareConfiguration.getCPtr(ipConfig), CATMathPoint.getCPtr(iViewPoint).Handle, CATMathDirection.getCPtr(iViewDirection), iTolerance, CATBody.getCPtr(ipBody), CATCGMTessellateParam.getCPtr(iTessParameters));
+    GC.KeepAlive(iViewPoint);
     CATICGMPickAlongRay ret = (cPtr == IntPtr.Zero) ? null : new CATICGMPickAlongRay(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -157,6 +159,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMPickAlongRay CATCGMCreatePickAlongRay(CATSoftwareConfiguration ipConfig, CATMathPoint iViewPoint, CATMathDirection iViewDirection, double iTolerance, CATListPtrCATBody iBodies, CATCGMTessellateParam iTessParameters) {
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreatePickAlongRay__SWIG_2(CATSoftwareConfiguration.getCPtr(ipConfig), CATMathPoint.getCPtr(iViewPoint).Handle, CATMathDirection.getCPtr(iViewDirection), iTolerance, CATListPtrCATBody.getCPtr(iBodies), CATCGMTessellateParam.getCPtr(iTessParameters));
+    GC.KeepAlive(iViewPoint);
     CATICGMPickAlongRay ret = (cPtr == IntPtr.Zero) ? null : new CATICGMPickAlongRay(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -389,6 +392,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMTopDirectTransformFace CATCGMCreateTopDirectTransformFace(CATGeoFactory ipFactory, CATTopData ipTopData, CATBody ipBody, CATListPtrCATFace iFacesToTransform, CATMathTransformation iTransform) {
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreateTopDirectTransformFace__SWIG_0(CATGeoFactory.getCPtr(ipFactory), CATTopData.getCPtr(ipTopData), CATBody.getCPtr(ipBody), CATListPtrCATFace.getCPtr(iFacesToTransform), CATMathTransformation.getCPtr(iTransform).Handle);
+    GC.KeepAlive(iTransform);
     CATICGMTopDirectTransformFace ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopDirectTransformFace(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -399,6 +403,7 @@ public partial class Globals {
   /// </summary>
   public static CATICGMTopDirectTransformFace CATCGMCreateTopDirectTransformFace(CATGeoFactory ipFactory, CATTopData ipTopData, CATBody ipBody, CATListPtrCATFace iFacesToTransform, CATMathTransformation iTransform, CATFeatureBrowser ipFeatureBrowser) {
     IntPtr cPtr = GMModelCmpInterfacesPInvoke.CATCGMCreateTopDirectTransformFace__SWIG_1(CATGeoFactory.getCPtr(ipFactory), CATTopData.getCPtr(ipTopData), CATBody.getCPtr(ipBody), CATListPtrCATFace.getCPtr(iFacesToTransform), CATMathTransformation.getCPtr(iTransform).Handle, CATFeatureBrowser.getCPtr(ipFeatureBrowser));
+    GC.KeepAlive(iTransform);
     CATICGMTopDirectTransformFace ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopDirectTransformFace(cPtr, false);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -43,6 +43,8 @@ public partial class Globals
     // The remaining objects go through getCPtr, so a null factory, topData or body reaches the
     // native call as a zero handle.
     global::System.IntPtr cPtr8 = GMModelCmpInterfacesPInvoke.CATCGMCreateTopMultiPlanarSlice(CATGeoFactory.getCPtr(factory), CATTopData.getCPtr(topData), CATBody.getCPtr(inputBody), cPtr6, cPtr7, thickness, numberOfPlanes);
+    global::System.GC.KeepAlive(origin);
+    global::System.GC.KeepAlive(direction);
     // A zero pointer from the native factory becomes null, so callers must null-check. A non-zero
     // one is wrapped with ownership false, so the wrapper never deletes the operator.
     CATICGMTopMultiPlanarSlice ret = (cPtr8 == global::System.IntPtr.Zero) ? null : new CATICGMTopMultiPlanarSlice(cPtr8, false);
@@ -459,6 +461,7 @@ public partial class Globals
     // The 2D normal is passed as a raw handle. A null vector becomes a zero pointer, which is not
     // checked here.
     global::System.IntPtr cPtr = GMModelCmpInterfacesPInvoke.CreateParallelLinesFill(CATMathVector2D.getCPtr(iNormalToPlanes).Handle, iSpacing, iCreateBoundarySupport);
+    global::System.GC.KeepAlive(iNormalToPlanes);
     // Owned wrapper with no zero check, as with the other fill policies.
     CGMWireSupportFillPolicy ret = new CGMWireSupportFillPolicy(cPtr, true);
     if (GMModelCmpInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelCmpInterfacesPInvoke.SWIGPendingException.Retrieve();

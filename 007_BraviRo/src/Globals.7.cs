@@ -587,6 +587,8 @@ public partial class Globals {
     // The CATSurParam arguments are passed as raw handles, as the extern expects IntPtr for them,
     // while the other arguments stay as HandleRef.
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateConfusion__SWIG_2(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iConfig), CATSurParam.getCPtr(iParam1).Handle, CATSurParam.getCPtr(iParam2).Handle, CATSurface.getCPtr(iSurface), iTol, (int)iMode);
+    GC.KeepAlive(iParam1);
+    GC.KeepAlive(iParam2);
     CATICGMConfusionPtOnSurPtOnSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMConfusionPtOnSurPtOnSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -598,6 +600,8 @@ public partial class Globals {
   /// </summary>
   public static CATICGMConfusionPtOnSurPtOnSur CATCGMCreateConfusion(CATGeoFactory iFactory, CATSoftwareConfiguration iConfig, CATSurParam iParam1, CATSurParam iParam2, CATSurface iSurface, double iTol) {
     IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateConfusion__SWIG_3(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iConfig), CATSurParam.getCPtr(iParam1).Handle, CATSurParam.getCPtr(iParam2).Handle, CATSurface.getCPtr(iSurface), iTol);
+    GC.KeepAlive(iParam1);
+    GC.KeepAlive(iParam2);
     CATICGMConfusionPtOnSurPtOnSur ret = (cPtr == IntPtr.Zero) ? null : new CATICGMConfusionPtOnSurPtOnSur(cPtr, false);
     if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
     return ret;

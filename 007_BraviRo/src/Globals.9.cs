@@ -69,6 +69,7 @@ namespace BraviRo {
       // arguments, because the native signature takes it in a different form. Keep this conversion
       // if the argument type changes.
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis__SWIG_1(CATSoftwareConfiguration.getCPtr(iConfig), CATSurface.getCPtr(iSurface), CATSurParam.getCPtr(iPointToAnalyze).Handle);
+      GC.KeepAlive(iPointToAnalyze);
       CATICGMLocalAnalysis2D ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMLocalAnalysis2D(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
@@ -89,6 +90,7 @@ namespace BraviRo {
       // The curve parameter is passed through its Handle, as the surface parameter is in the 2D
       // overload.
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateLocalAnalysis__SWIG_3(CATSoftwareConfiguration.getCPtr(iConfig), CATCurve.getCPtr(iSupport), CATCrvParam.getCPtr(iPointToAnalyze).Handle);
+      GC.KeepAlive(iPointToAnalyze);
       CATICGMLocalAnalysis1D ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMLocalAnalysis1D(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
@@ -217,6 +219,7 @@ namespace BraviRo {
       // The axis is passed through its Handle, as the parameter types are, and not as a bare
       // pointer.
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreatePlanarMapping__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATMathAxis.getCPtr(iAxis).Handle);
+      GC.KeepAlive(iAxis);
       CATICGMSurTo2DGlobalPlanarMapping ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMSurTo2DGlobalPlanarMapping(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
@@ -227,6 +230,7 @@ namespace BraviRo {
     /// </summary>
     public static CATICGMSurTo2DGlobalPlanarMapping CATCGMCreatePlanarMapping(CATGeoFactory iFactory, CATSoftwareConfiguration iConfig, CATMathAxis iAxis) {
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreatePlanarMapping__SWIG_1(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iConfig), CATMathAxis.getCPtr(iAxis).Handle);
+      GC.KeepAlive(iAxis);
       CATICGMSurTo2DGlobalPlanarMapping ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMSurTo2DGlobalPlanarMapping(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
@@ -345,6 +349,7 @@ namespace BraviRo {
       // The limits are passed through their Handle, and the tolerance is passed unchanged, with no
       // validation on the managed side.
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateCurveCurvilinearParameterization(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, iTolerance);
+      GC.KeepAlive(iLimits);
       CATICGMCurveCurvilinearParameterization ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMCurveCurvilinearParameterization(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;
@@ -367,6 +372,7 @@ namespace BraviRo {
       // The reparameterization function is passed as a raw pointer. The returned tool does not own
       // it, so the caller must keep that function alive for as long as the tool may use it.
       System.IntPtr cPtr = GMModelInterfacesPInvoke.CATCGMCreateCurveUserParameterization(CATGeoFactory.getCPtr(iFactory), CATSoftwareConfiguration.getCPtr(iSoftwareConfiguration), CATCurve.getCPtr(iCurve), CATCrvLimits.getCPtr(iLimits).Handle, CATMathFunctionX.getCPtr(iReparametrizationFunction), iTolerance);
+      GC.KeepAlive(iLimits);
       CATICGMCurveUserParameterization ret = (cPtr == System.IntPtr.Zero) ? null : new CATICGMCurveUserParameterization(cPtr, false);
       if (GMModelInterfacesPInvoke.SWIGPendingException.Pending) throw GMModelInterfacesPInvoke.SWIGPendingException.Retrieve();
       return ret;

@@ -283,6 +283,7 @@ public partial class Globals {
   /// </summary>
   public static CATMathInterval2D operator_plus(CATMathPoint2D d, CATMathInterval2D i) {
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_plus__SWIG_11(CATMathPoint2D.getCPtr(d).Handle, CATMathInterval2D.getCPtr(i)), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -292,12 +293,14 @@ public partial class Globals {
     // pointer; this order matches the parameter order of the native export.
     global::System.IntPtr tmp_d = CATMathPoint2D.getCPtr(d).Handle;
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_plus__SWIG_12(CATMathInterval2D.getCPtr(i), tmp_d), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathInterval2D operator_minus(CATMathPoint2D d, CATMathInterval2D i) {
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_minus__SWIG_13(CATMathPoint2D.getCPtr(d).Handle, CATMathInterval2D.getCPtr(i)), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -307,12 +310,14 @@ public partial class Globals {
     // the call.
     global::System.IntPtr tmp_d = CATMathPoint2D.getCPtr(d).Handle;
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_minus__SWIG_14(CATMathInterval2D.getCPtr(i), tmp_d), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathInterval2D operator_star(CATMathPoint2D d, CATMathInterval2D i) {
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_star__SWIG_37(CATMathPoint2D.getCPtr(d).Handle, CATMathInterval2D.getCPtr(i)), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -321,12 +326,14 @@ public partial class Globals {
     // Same handle-first step as the other interval-then-point overloads.
     global::System.IntPtr tmp_d = CATMathPoint2D.getCPtr(d).Handle;
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_star__SWIG_38(CATMathInterval2D.getCPtr(i), tmp_d), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static CATMathInterval2D operator_slash(CATMathPoint2D d, CATMathInterval2D i) {
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_slash__SWIG_8(CATMathPoint2D.getCPtr(d).Handle, CATMathInterval2D.getCPtr(i)), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -335,6 +342,7 @@ public partial class Globals {
     // Same handle-first step; the interval is the dividend and the point the divisor here.
     global::System.IntPtr tmp_d = CATMathPoint2D.getCPtr(d).Handle;
     CATMathInterval2D ret = new CATMathInterval2D(AdvancedMathematicsPInvoke.operator_slash__SWIG_9(CATMathInterval2D.getCPtr(i), tmp_d), true);
+    GC.KeepAlive(d);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

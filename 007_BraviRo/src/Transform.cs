@@ -36,6 +36,7 @@ public class Transform : Operator {
     ptr = handleref_iTrans.Handle;
 
     IntPtr ret = CGMCompPolyPInvoke.Transform_Create(Mesh.getCPtr(iMesh), ptr);
+    GC.KeepAlive(iTrans);
     // A zero result yields null. As in Stitch.Create, the returned operator is not owned by its
     // wrapper.
     Transform b = (ret == IntPtr.Zero) ? null : new Transform(ret, false);
