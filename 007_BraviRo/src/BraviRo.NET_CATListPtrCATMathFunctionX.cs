@@ -175,6 +175,7 @@ public partial class CATListPtrCATMathFunctionX : global::System.IDisposable, gl
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATMathFunctionX.getCPtr(iArray[i]).Handle;
     return GeometricObjectsPInvoke.new_CATListPtrCATMathFunctionX__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATMathFunctionX(CATMathFunctionX[] iArray, int iSize) : this(SwigConstructCATListPtrCATMathFunctionX(iArray, iSize), true) {

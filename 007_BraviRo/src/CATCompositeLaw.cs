@@ -71,13 +71,14 @@ public class CATCompositeLaw : CATLaw {
         native_functions = new IntPtr[__size_functions];
       }
       for (int i=0; i<__size_functions; i++) {
-        // A null entry becomes a zero pointer. The function objects are not kept alive by this
-        // call.
+        // A null entry becomes a zero pointer. The function objects are kept alive until the call
+        // returns.
         native_functions[i] = ((CATCGMVirtual)functions[i] == null) ? IntPtr.Zero : functions[i].Handle;
       }
       // borders is expected to hold iNbrOfFunction + 1 values, for example 0, 0.3 and 1 for two
       // units. The arrays are not checked against iNbrOfFunction here.
       GeometricObjectsPInvoke.CATCompositeLaw_InsertFunction(swigCPtr, iNbrOfFunction, borders, native_functions);
+      GC.KeepAlive(functions);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

@@ -625,6 +625,7 @@ public class CATGeoFactory : CATICGMContainer {
     // iNbrOfFunctions is passed as given and is never checked against iFunctions.Length or
     // iBorders.Length, so the caller must keep the three consistent.
     IntPtr cPtr = GeometricObjectsPInvoke.CATGeoFactory_CreateCompositeLaw(swigCPtr, iNbrOfFunctions, iBorders, iFunctionsNative);
+    GC.KeepAlive(iFunctions);
     CATCompositeLaw ret = (cPtr == IntPtr.Zero) ? null : new CATCompositeLaw(cPtr, false);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -45,6 +45,7 @@ public class CATICGMTopSplineOperator : CATICGMTopCurveOperator {
     // The imposition array is passed as given; nothing here checks that its length matches the
     // vectors.
     int ret = GMOperatorsInterfacePInvoke.CATICGMTopSplineOperator_SetTangents(swigCPtr, cPtrArray, iImposition);
+    GC.KeepAlive(iTangents);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -61,6 +62,7 @@ public class CATICGMTopSplineOperator : CATICGMTopCurveOperator {
     }
     
     int ret = GMOperatorsInterfacePInvoke.CATICGMTopSplineOperator_SetCurvatureVectors(swigCPtr, cPtrArray, iImposition);
+    GC.KeepAlive(iCurvatures);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -137,6 +137,7 @@ public CATCGMVirtualItf this[int i] {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATCGMVirtualItf.getCPtr(iArray[i]).Handle;
     return MathematicsPInvoke.new_CATListPtrCATCGMVirtualItf__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATCGMVirtualItf(CATCGMVirtualItf[] iArray, int iSize) : this(SwigConstructCATListPtrCATCGMVirtualItf(iArray, iSize), true) {

@@ -166,6 +166,7 @@ public partial class CATListPtrCATDynChamferRibbon : IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynChamferRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynChamferRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   /// <summary>

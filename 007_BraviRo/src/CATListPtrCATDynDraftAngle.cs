@@ -159,6 +159,7 @@ public partial class CATListPtrCATDynDraftAngle : System.IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynDraftAngle.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftAngle__SWIG_3(ptrs, iSize);
+    global::System.GC.KeepAlive(iArray);
   }
 
   /// <summary>Constructor with an array and its size</summary>

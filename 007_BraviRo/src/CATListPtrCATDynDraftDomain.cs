@@ -160,6 +160,7 @@ public partial class CATListPtrCATDynDraftDomain : System.IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynDraftDomain.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftDomain__SWIG_3(ptrs, iSize);
+    global::System.GC.KeepAlive(iArray);
   }
 
   /// <summary>Constructor with an array and its size</summary>

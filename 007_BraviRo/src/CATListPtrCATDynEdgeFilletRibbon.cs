@@ -150,6 +150,7 @@ public partial class CATListPtrCATDynEdgeFilletRibbon : IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynEdgeFilletRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynEdgeFilletRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynEdgeFilletRibbon(CATDynEdgeFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynEdgeFilletRibbon(iArray, iSize), true) {

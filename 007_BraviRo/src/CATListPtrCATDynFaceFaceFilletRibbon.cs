@@ -147,6 +147,7 @@ public partial class CATListPtrCATDynFaceFaceFilletRibbon : IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynFaceFaceFilletRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFaceFaceFilletRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynFaceFaceFilletRibbon(CATDynFaceFaceFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynFaceFaceFilletRibbon(iArray, iSize), true) {

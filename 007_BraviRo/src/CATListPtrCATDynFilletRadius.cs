@@ -137,6 +137,7 @@ public partial class CATListPtrCATDynFilletRadius : global::System.IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynFilletRadius.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRadius__SWIG_3(ptrs, iSize);
+    global::System.GC.KeepAlive(iArray);
   }
 
   /// <summary>

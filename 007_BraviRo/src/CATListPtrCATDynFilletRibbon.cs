@@ -166,6 +166,7 @@ public partial class CATListPtrCATDynFilletRibbon : IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynFilletRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynFilletRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynFilletRibbon(CATDynFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynFilletRibbon(iArray, iSize), true) {

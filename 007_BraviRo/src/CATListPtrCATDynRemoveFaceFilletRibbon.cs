@@ -166,6 +166,7 @@ public partial class CATListPtrCATDynRemoveFaceFilletRibbon : IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynRemoveFaceFilletRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynRemoveFaceFilletRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynRemoveFaceFilletRibbon(CATDynRemoveFaceFilletRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynRemoveFaceFilletRibbon(iArray, iSize), true) {

@@ -171,6 +171,7 @@ namespace BraviRo {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CGMTessBody.getCPtr(iArray[i]).Handle;
     return GMModelCmpInterfacesPInvoke.new_CATListPtrCGMTessBody__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCGMTessBody(CGMTessBody[] iArray, int iSize) : this(SwigConstructCATListPtrCGMTessBody(iArray, iSize), true) {

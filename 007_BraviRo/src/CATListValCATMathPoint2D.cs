@@ -65,8 +65,8 @@ public class CATListValCATMathPoint2D : CATCollecRoot {
   }
 
   public void Append(CATMathPoint2D iAdd) {
-    // Only the raw handle is passed, so the argument is not kept alive by this call; a null item
-    // sends a zero pointer.
+    // Only the raw handle is passed, so the argument is kept alive here until the call returns; a
+    // null item sends a zero pointer.
     MathematicsPInvoke.CATListValCATMathPoint2D_Append(swigCPtr, CATMathPoint2D.getCPtr(iAdd).Handle);
     GC.KeepAlive(iAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();

@@ -71,6 +71,7 @@ public partial class CATListValCATString : CATCollecRoot {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATString.getCPtr(iArray[i]).Handle;
     return SystemPInvoke.new_CATListValCATString__SWIG_5(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   /// <summary>

@@ -354,6 +354,7 @@ public partial class CATMath3x3Matrix : IDisposable {
     }
 
     MathematicsPInvoke.CATMath3x3Matrix_EigenVectors__SWIG_0(swigCPtr, ref oNbEigenValues, oEigenValues, out_oEigenVectors);
+    GC.KeepAlive(oEigenVectors);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -372,6 +373,7 @@ public partial class CATMath3x3Matrix : IDisposable {
     }
 
     MathematicsPInvoke.CATMath3x3Matrix_EigenVectors__SWIG_1(swigCPtr, ref ioNbEigenValues, ioEigenValues, ioHasAssociatedVector, out_oEigenVectors, ref ioIsDiagonal);
+    GC.KeepAlive(oEigenVectors);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

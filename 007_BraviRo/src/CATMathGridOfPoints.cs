@@ -48,6 +48,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATMathPoint.getCPtr(iArrayPoint[i]).Handle;
     return MathematicsPInvoke.new_CATMathGridOfPoints__SWIG_2(iNbRows, iNbColumns, ptrs);
+    GC.KeepAlive(iArrayPoint);
   }
 
   public CATMathGridOfPoints(int iNbRows, int iNbColumns, CATMathPoint[] iArrayPoint) : this(SwigConstructCATMathGridOfPoints(iNbRows, iNbColumns, iArrayPoint), true) {

@@ -38,6 +38,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATMathVector.getCPtr(iArrayVector[i]).Handle;
     return MathematicsPInvoke.new_CATMathGridOfVectors__SWIG_2(iNbRows, iNbColumns, ptrs);
+    GC.KeepAlive(iArrayVector);
   }
 
   /// <summary>

@@ -688,6 +688,7 @@ namespace BraviRo {
       }
 
       GeometricObjectsPInvoke.CATMathNurbsMultiForm_Set__SWIG_0(swigCPtr, ip_arg1_array, iIsRational, CATKnotVector.getCPtr(iKnotVector), iDimension, nForms, nControlPoints, iNumberOfForms, iweights, CATTolerance.getCPtr(iTolObject));
+      global::System.GC.KeepAlive(iPoints);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 
@@ -708,6 +709,7 @@ namespace BraviRo {
       }
 
       GeometricObjectsPInvoke.CATMathNurbsMultiForm_Set__SWIG_1(swigCPtr, ip_arg1_array, iIsRational, CATKnotVector.getCPtr(iKnotVector), iDimension, nForms, nControlPoints, iNumberOfForms, iweights);
+      global::System.GC.KeepAlive(iPoints);
       if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     }
 

@@ -612,6 +612,7 @@ public class CATMathPolynomXY : CATMathFunctionXY {
     for (i = 0; i < tmpiFunc; i++)
       swig_tmpiFunc[i] = iFunc[i] is CATCGMVirtual ? iFunc[i].Handle : IntPtr.Zero;
     IntPtr cPtr = AdvancedMathematicsPInvoke.CATMathPolynomXY_FormalCombination(swigCPtr, iN, swig_tmpiFunc, iCoef, iConstant);
+    GC.KeepAlive(iFunc);
     // The result wrapper is created with ownership false, so disposing it does not release the
     // native combination. A zero pointer from native code becomes null rather than a wrapper
     // around zero.

@@ -149,6 +149,7 @@ public partial class CATListPtrCATDynDraftParam : global::System.IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynDraftParam.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftParam__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynDraftParam(CATDynDraftParam[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynDraftParam(iArray, iSize), true) {
@@ -447,6 +448,7 @@ public partial class CATListPtrCATDynDraftRibbon : global::System.IDisposable {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATDynDraftRibbon.getCPtr(iArray[i]).Handle;
     return GMOperatorsInterfacePInvoke.new_CATListPtrCATDynDraftRibbon__SWIG_3(ptrs, iSize);
+    GC.KeepAlive(iArray);
   }
 
   public CATListPtrCATDynDraftRibbon(CATDynDraftRibbon[] iArray, int iSize) : this(SwigConstructCATListPtrCATDynDraftRibbon(iArray, iSize), true) {

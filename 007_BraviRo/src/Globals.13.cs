@@ -256,6 +256,8 @@ public partial class Globals {
     }
     // Both pointer arrays are built before this call and are used only for its duration.
     IntPtr cPtr = GMOperatorsInterfacePInvoke.CATCGMCreateTopologicalFill__SWIG_0(CATGeoFactory.getCPtr(iFactory), CATTopData.getCPtr(iTopData), iNumberOfWires, iArrayOfBodyWiresPintPt, iArrayOfBodySupportsPintPt);
+    GC.KeepAlive(iArrayOfBodySupports);
+    GC.KeepAlive(iArrayOfBodyWires);
     CATICGMTopologicalFill ret = (cPtr == IntPtr.Zero) ? null : new CATICGMTopologicalFill(cPtr, false);
     if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     return ret;

@@ -25,6 +25,7 @@ public partial class Globals {
     // The overload with a constant and the one without it reach different native entry points. The
     // shorter one passes no constant at all, which is not the same call as passing zero.
     IntPtr cPtr = AdvancedMathematicsPInvoke.CreateCombination__SWIG_0(iN, iFuncCPtrArray, iCoef, iConstant);
+    GC.KeepAlive(iFunc);
     // The wrapper is created with ownership false, so releasing it does not free the native
     // function. A zero pointer from native code becomes null.
     CATMathFunctionX ret = (cPtr == IntPtr.Zero) ? null : new CATMathFunctionX(cPtr, false);
@@ -47,6 +48,7 @@ public partial class Globals {
       iFuncCPtrArray [i] = ((object)iFunc[i] != null) ? iFunc[i].Handle : new IntPtr(0);
     }
     IntPtr cPtr = AdvancedMathematicsPInvoke.CreateCombination__SWIG_1(iN, iFuncCPtrArray, iCoef);
+    GC.KeepAlive(iFunc);
     CATMathFunctionX ret = (cPtr == IntPtr.Zero) ? null : new CATMathFunctionX(cPtr, false);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -102,6 +104,7 @@ public partial class Globals {
       iFuncCPtrArray [i] = ((object)iFunc[i] != null) ? iFunc[i].Handle : new IntPtr(0);
     }
     IntPtr cPtr = AdvancedMathematicsPInvoke.CreateCombination__SWIG_2(iN, iFuncCPtrArray, iCoef, iConstant);
+    GC.KeepAlive(iFunc);
     CATMathFunctionXY ret = (cPtr == IntPtr.Zero) ? null : new CATMathFunctionXY(cPtr, false);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -116,6 +119,7 @@ public partial class Globals {
       iFuncCPtrArray [i] = ((object)iFunc[i] != null) ? iFunc[i].Handle : new IntPtr(0);
     }
     IntPtr cPtr = AdvancedMathematicsPInvoke.CreateCombination__SWIG_3(iN, iFuncCPtrArray, iCoef);
+    GC.KeepAlive(iFunc);
     CATMathFunctionXY ret = (cPtr == IntPtr.Zero) ? null : new CATMathFunctionXY(cPtr, false);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
