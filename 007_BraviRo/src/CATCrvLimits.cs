@@ -153,7 +153,10 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_1(swig_ptr_iLowParam, swig_ptr_iHighParam, (int)iMode);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_1(swig_ptr_iLowParam, swig_ptr_iHighParam, (int)iMode);
+    GC.KeepAlive(iLowParam);
+    GC.KeepAlive(iHighParam);
+    return ret;
   }
 
   public CATCrvLimits(CATCrvParam iLowParam, CATCrvParam iHighParam) : this(SwigConstructCATCrvLimits(iLowParam, iHighParam), true) {
@@ -164,7 +167,10 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_2(swig_ptr_iLowParam, swig_ptr_iHighParam);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_2(swig_ptr_iLowParam, swig_ptr_iHighParam);
+    GC.KeepAlive(iLowParam);
+    GC.KeepAlive(iHighParam);
+    return ret;
   }
 
   /// <summary>
@@ -175,7 +181,9 @@ public partial class CATCrvLimits : IDisposable {
   }
 
   private static IntPtr SwigConstructCATCrvLimits(CATCrvLimits iCrvLimitsToCopy) {
-    return GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_3(CATCrvLimits.getCPtr(iCrvLimitsToCopy).Handle);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvLimits__SWIG_3(CATCrvLimits.getCPtr(iCrvLimitsToCopy).Handle);
+    GC.KeepAlive(iCrvLimitsToCopy);
+    return ret;
   }
 
   /// <summary>
@@ -214,24 +222,28 @@ public partial class CATCrvLimits : IDisposable {
   public void SetStartParam(CATCrvParam Param) {
     IntPtr swig_ptr_Param = CATCrvParam.getCPtr(Param).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetStartParam(swigCPtr, swig_ptr_Param);
+    GC.KeepAlive(Param);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetEndParam(CATCrvParam Param) {
     IntPtr swig_ptr_Param = CATCrvParam.getCPtr(Param).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetEndParam(swigCPtr, swig_ptr_Param);
+    GC.KeepAlive(Param);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetLow(CATCrvParam iLowParam) {
     IntPtr swig_ptr_iLowParam = CATCrvParam.getCPtr(iLowParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetLow(swigCPtr, swig_ptr_iLowParam);
+    GC.KeepAlive(iLowParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATCrvParam iHighParam) {
     IntPtr swig_ptr_iHighParam = CATCrvParam.getCPtr(iHighParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetHigh(swigCPtr, swig_ptr_iHighParam);
+    GC.KeepAlive(iHighParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -252,6 +264,7 @@ public partial class CATCrvLimits : IDisposable {
   public double DistanceTo(CATCrvParam iParam) {
     IntPtr swig_ptr_iParam = CATCrvParam.getCPtr(iParam).Handle;
     double ret = GeometricObjectsPInvoke.CATCrvLimits_DistanceTo(swigCPtr, swig_ptr_iParam);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -299,6 +312,8 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLimits1 = CATCrvLimits.getCPtr(iLimits1).Handle;
     IntPtr swig_ptr_iLimits2 = CATCrvLimits.getCPtr(iLimits2).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetToIntersection(swigCPtr, swig_ptr_iLimits1, swig_ptr_iLimits2);
+    GC.KeepAlive(iLimits1);
+    GC.KeepAlive(iLimits2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -306,12 +321,15 @@ public partial class CATCrvLimits : IDisposable {
     IntPtr swig_ptr_iLimits1 = CATCrvLimits.getCPtr(iLimits1).Handle;
     IntPtr swig_ptr_iLimits2 = CATCrvLimits.getCPtr(iLimits2).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_SetToUnion(swigCPtr, swig_ptr_iLimits1, swig_ptr_iLimits2);
+    GC.KeepAlive(iLimits1);
+    GC.KeepAlive(iLimits2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATCrvParam iParam) {
     IntPtr swig_ptr_iParam = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_AddInside__SWIG_0(swigCPtr, swig_ptr_iParam);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -326,12 +344,14 @@ public partial class CATCrvLimits : IDisposable {
   public void AddInside(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCrvLimits_AddInside__SWIG_2(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public int IsIntersecting(CATCrvLimits iBoxToCompare) {
     IntPtr swig_ptr_iBoxToCompare = CATCrvLimits.getCPtr(iBoxToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsIntersecting(swigCPtr, swig_ptr_iBoxToCompare);
+    GC.KeepAlive(iBoxToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -339,6 +359,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvParam iParamToCompare) {
     IntPtr swig_ptr_iParamToCompare = CATCrvParam.getCPtr(iParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_0(swigCPtr, swig_ptr_iParamToCompare);
+    GC.KeepAlive(iParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -346,6 +367,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvParam iParamToCompare, double iTol) {
     IntPtr swig_ptr_iParamToCompare = CATCrvParam.getCPtr(iParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_1(swigCPtr, swig_ptr_iParamToCompare, iTol);
+    GC.KeepAlive(iParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -353,6 +375,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iOtherBox) {
     IntPtr swig_ptr_iOtherBox = CATCrvLimits.getCPtr(iOtherBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_2(swigCPtr, swig_ptr_iOtherBox);
+    GC.KeepAlive(iOtherBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -360,6 +383,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iOtherBox, double iTol) {
     IntPtr swig_ptr_iOtherBox = CATCrvLimits.getCPtr(iOtherBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_3(swigCPtr, swig_ptr_iOtherBox, iTol);
+    GC.KeepAlive(iOtherBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -371,6 +395,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D, double iPeriod, double iTol) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_4(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D), iPeriod, iTol);
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -378,6 +403,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D, double iPeriod) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_5(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D), iPeriod);
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -385,6 +411,7 @@ public partial class CATCrvLimits : IDisposable {
   public int IsContaining(CATCrvLimits iBox, CATMathTransformation1D ioTransfo1D) {
     IntPtr swig_ptr_iBox = CATCrvLimits.getCPtr(iBox).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_IsContaining__SWIG_6(swigCPtr, swig_ptr_iBox, CATMathTransformation1D.getCPtr(ioTransfo1D));
+    GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -396,6 +423,7 @@ public partial class CATCrvLimits : IDisposable {
   public int operator_equals_equals(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_operator_equals_equals(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -403,6 +431,7 @@ public partial class CATCrvLimits : IDisposable {
   public int operator_not_equals(CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvLimits_operator_not_equals(swigCPtr, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -201,7 +201,10 @@ public partial class CATCrvParam : IDisposable {
     IntPtr swig_ptr_iP1 = CATCrvParam.getCPtr(iP1).Handle;
     
     IntPtr swig_ptr_iP2 = CATCrvParam.getCPtr(iP2).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_0(iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_0(iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
+    return ret;
   }
 
   public CATCrvParam(double iLambda, CATCrvLimits iLimits) : this(SwigConstructCATCrvParam(iLambda, iLimits), true) {
@@ -210,7 +213,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(double iLambda, CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_1(iLambda, swig_ptr_iLimits);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_1(iLambda, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
+    return ret;
   }
 
   /// <summary>
@@ -221,7 +226,9 @@ public partial class CATCrvParam : IDisposable {
   }
 
   private static IntPtr SwigConstructCATCrvParam(CATCrvParam iCrvParamToCopy) {
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_2(CATCrvParam.getCPtr(iCrvParamToCopy).Handle);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_2(CATCrvParam.getCPtr(iCrvParamToCopy).Handle);
+    GC.KeepAlive(iCrvParamToCopy);
+    return ret;
   }
 
   public double GetParam() {
@@ -253,6 +260,7 @@ public partial class CATCrvParam : IDisposable {
   public void SetParam(CATCrvParam iParamToCopy) {
     IntPtr swig_ptr_iParamToCopy = CATCrvParam.getCPtr(iParamToCopy).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_1(swigCPtr, swig_ptr_iParamToCopy);
+    GC.KeepAlive(iParamToCopy);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -260,12 +268,15 @@ public partial class CATCrvParam : IDisposable {
     IntPtr swig_ptr_iP1 = CATCrvParam.getCPtr(iP1).Handle;
     IntPtr swig_ptr_iP2 = CATCrvParam.getCPtr(iP2).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_2(swigCPtr, iLambda, swig_ptr_iP1, swig_ptr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetParam(double iLambda, CATCrvLimits iLimits) {
     IntPtr swig_ptr_iLimits = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCrvParam_SetParam__SWIG_3(swigCPtr, iLambda, swig_ptr_iLimits);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -285,6 +296,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_less_than_or_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_less_than_or_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -292,6 +304,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_less_than(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_less_than(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -299,6 +312,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_greater_than_or_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_greater_than_or_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -306,6 +320,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_greater_than(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_greater_than(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -313,6 +328,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_equals_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_equals_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -320,6 +336,7 @@ public partial class CATCrvParam : IDisposable {
   public int operator_not_equals(CATCrvParam iOtherParam) {
     IntPtr swig_ptr_iOtherParam = CATCrvParam.getCPtr(iOtherParam).Handle;
     int ret = GeometricObjectsPInvoke.CATCrvParam_operator_not_equals(swigCPtr, swig_ptr_iOtherParam);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -327,6 +344,7 @@ public partial class CATCrvParam : IDisposable {
   public double operator_minus(CATCrvParam iParamToSubstrct) {
     IntPtr swig_ptr_iParamToSubstrct = CATCrvParam.getCPtr(iParamToSubstrct).Handle;
     double ret = GeometricObjectsPInvoke.CATCrvParam_operator_minus(swigCPtr, swig_ptr_iParamToSubstrct);
+    GC.KeepAlive(iParamToSubstrct);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -350,7 +368,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(double iGlobalParameter, CATCrvParam iReferenceParameter) {
     IntPtr swig_ptr_iReferenceParameter = CATCrvParam.getCPtr(iReferenceParameter).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_3(iGlobalParameter, swig_ptr_iReferenceParameter);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_3(iGlobalParameter, swig_ptr_iReferenceParameter);
+    GC.KeepAlive(iReferenceParameter);
+    return ret;
   }
 
   /// <summary>
@@ -363,7 +383,9 @@ public partial class CATCrvParam : IDisposable {
 
   private static IntPtr SwigConstructCATCrvParam(int iArcNumber, double iLocalParameter, CATCrvParam iReference) {
     IntPtr swig_ptr_iReference = CATCrvParam.getCPtr(iReference).Handle;
-    return GeometricObjectsPInvoke.new_CATCrvParam__SWIG_4(iArcNumber, iLocalParameter, swig_ptr_iReference);
+    IntPtr ret = GeometricObjectsPInvoke.new_CATCrvParam__SWIG_4(iArcNumber, iLocalParameter, swig_ptr_iReference);
+    GC.KeepAlive(iReference);
+    return ret;
   }
 
   public CATCrvParam() : this(GeometricObjectsPInvoke.new_CATCrvParam__SWIG_5(), true) {

@@ -54,6 +54,7 @@ public class CATCurve : CATGeometry {
     // boundary. The check right after the call turns it into a managed exception; calling further
     // native code before the check could lose or overwrite it.
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_0(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATCrvEvalLocal.getCPtr(ioResult));
+    GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -64,6 +65,7 @@ public class CATCurve : CATGeometry {
   public virtual void Eval(CATCrvLimits iDomainToEvaluate, int iNbOfPoints, CATCrvEvalCommand iCommand, CATCrvEvalResult ioResult) {
     IntPtr pJarg0 = CATCrvLimits.getCPtr(iDomainToEvaluate).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_1(swigCPtr, pJarg0, iNbOfPoints, CATCrvEvalCommand.getCPtr(iCommand), CATCrvEvalResult.getCPtr(ioResult));
+    GC.KeepAlive(iDomainToEvaluate);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -74,24 +76,28 @@ public class CATCurve : CATGeometry {
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv, CATMathVector iSecondDeriv, CATMathVector iThirdDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_2(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv), CATMathVector.getCPtr(iSecondDeriv), CATMathVector.getCPtr(iThirdDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv, CATMathVector iSecondDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_3(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv), CATMathVector.getCPtr(iSecondDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint, CATMathVector iFirstDeriv) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_4(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint), CATMathVector.getCPtr(iFirstDeriv));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void Eval(CATCrvParam iParam, CATCrvEvalCommand iCommand, CATMathPoint iPoint) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     GeometricObjectsPInvoke.CATCurve_Eval__SWIG_5(swigCPtr, pJarg0, CATCrvEvalCommand.getCPtr(iCommand), CATMathPoint.getCPtr(iPoint));
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -107,6 +113,7 @@ public class CATCurve : CATGeometry {
   public virtual void SetLimits(CATCrvLimits iLimits) {
     IntPtr pJarg0 = CATCrvLimits.getCPtr(iLimits).Handle;
     GeometricObjectsPInvoke.CATCurve_SetLimits(swigCPtr, pJarg0);
+    GC.KeepAlive(iLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -133,6 +140,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsInvariant(CATMathTransformation iTransfo, CATMathTransformation1D oTransfo1D) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsInvariant__SWIG_0(swigCPtr, pJarg0, CATMathTransformation1D.getCPtr(oTransfo1D));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -140,6 +148,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsInvariant(CATMathTransformation iTransfo) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsInvariant__SWIG_1(swigCPtr, pJarg0);
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -147,6 +156,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATCurve iTCurve, CATMathTransformation1D oTransfo1D) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsConfused__SWIG_0(swigCPtr, pJarg0, CATCurve.getCPtr(iTCurve), CATMathTransformation1D.getCPtr(oTransfo1D));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -154,6 +164,7 @@ public class CATCurve : CATGeometry {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATCurve iTCurve) {
     IntPtr pJarg0 = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATCurve_IsConfused__SWIG_1(swigCPtr, pJarg0, CATCurve.getCPtr(iTCurve));
+    GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -200,6 +211,7 @@ public class CATCurve : CATGeometry {
     // wrappers are created as owners and free them when released. The same holds for the
     // derivatives, params, limits and boxes below.
     CATMathPoint ret = new CATMathPoint(GeometricObjectsPInvoke.CATCurve_EvalPoint(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -207,6 +219,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalFirstDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalFirstDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -214,6 +227,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalSecondDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalSecondDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -221,6 +235,7 @@ public class CATCurve : CATGeometry {
   public virtual CATMathVector EvalThirdDeriv(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     CATMathVector ret = new CATMathVector(GeometricObjectsPInvoke.CATCurve_EvalThirdDeriv(swigCPtr, pJarg0), true);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -306,6 +321,7 @@ public class CATCurve : CATGeometry {
   public virtual double GetNaturalParamFromParam(CATCrvParam iParam) {
     IntPtr pJarg0 = CATCrvParam.getCPtr(iParam).Handle;
     double ret = GeometricObjectsPInvoke.CATCurve_GetNaturalParamFromParam(swigCPtr, pJarg0);
+    GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -54,6 +54,7 @@ namespace BraviRo
     public virtual uint AddBodyInstance(CATBody iBody, CATMathTransformation iTransformation) {
       IntPtr cPtr_CATMathTransformation = CATMathTransformation.getCPtr(iTransformation).Handle;
       uint ret = GMOperatorsInterfacePInvoke.CATICGMHLROperator_AddBodyInstance(swigCPtr, CATBody.getCPtr(iBody), cPtr_CATMathTransformation);
+      GC.KeepAlive(iTransformation);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -76,6 +77,7 @@ namespace BraviRo
     public virtual void SetProjectionPlane(CATMathPlane iProjectionPlane) {
       IntPtr cPtr_CATMathPlane = CATMathPlane.getCPtr(iProjectionPlane).Handle;
       GMOperatorsInterfacePInvoke.CATICGMHLROperator_SetProjectionPlane(swigCPtr, cPtr_CATMathPlane);
+      GC.KeepAlive(iProjectionPlane);
       if (GMOperatorsInterfacePInvoke.SWIGPendingException.Pending) throw GMOperatorsInterfacePInvoke.SWIGPendingException.Retrieve();
     }
 

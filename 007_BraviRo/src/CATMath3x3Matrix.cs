@@ -164,6 +164,9 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondColumn).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdColumn).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_4(cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstColumn);
+    GC.KeepAlive(iSecondColumn);
+    GC.KeepAlive(iThirdColumn);
     return ret;
   }
 
@@ -175,6 +178,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMathVector.getCPtr(iFirstVector).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(iVectorToTranspose).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_5(cPtr1, cPtr2);
+    GC.KeepAlive(iFirstVector);
+    GC.KeepAlive(iVectorToTranspose);
     return ret;
   }
 
@@ -185,6 +190,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iAxis, double iAngle) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iAxis).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_6(cPtr1, iAngle);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -195,6 +201,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMathVector iReflectPlaneNormal) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iReflectPlaneNormal).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_7(cPtr1);
+    GC.KeepAlive(iReflectPlaneNormal);
     return ret;
   }
 
@@ -205,6 +212,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   private static IntPtr SwigConstructCATMath3x3Matrix(CATMath3x3Matrix iMatrixToCopy) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrixToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMath3x3Matrix__SWIG_8(cPtr1);
+    GC.KeepAlive(iMatrixToCopy);
     return ret;
   }
 
@@ -233,18 +241,21 @@ public partial class CATMath3x3Matrix : IDisposable {
   public void SetFirstColumn(CATMathVector iFirstColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iFirstColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetFirstColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iFirstColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetSecondColumn(CATMathVector iSecondColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iSecondColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetSecondColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iSecondColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetThirdColumn(CATMathVector iThirdColumn) {
     IntPtr cPtr1 = CATMathVector.getCPtr(iThirdColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetThirdColumn(swigCPtr, cPtr1);
+    GC.KeepAlive(iThirdColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -253,6 +264,9 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondColumn).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdColumn).Handle;
     MathematicsPInvoke.CATMath3x3Matrix_SetMatrix(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstColumn);
+    GC.KeepAlive(iSecondColumn);
+    GC.KeepAlive(iThirdColumn);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -340,6 +354,7 @@ public partial class CATMath3x3Matrix : IDisposable {
     }
 
     MathematicsPInvoke.CATMath3x3Matrix_EigenVectors__SWIG_0(swigCPtr, ref oNbEigenValues, oEigenValues, out_oEigenVectors);
+    GC.KeepAlive(oEigenVectors);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -358,6 +373,7 @@ public partial class CATMath3x3Matrix : IDisposable {
     }
 
     MathematicsPInvoke.CATMath3x3Matrix_EigenVectors__SWIG_1(swigCPtr, ref ioNbEigenValues, ioEigenValues, ioHasAssociatedVector, out_oEigenVectors, ref ioIsDiagonal);
+    GC.KeepAlive(oEigenVectors);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -368,6 +384,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_plus(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -376,6 +394,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_minus(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -383,6 +403,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_slash(CATMath3x3Matrix iMatrix, double iScalar) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_slash(cPtr1, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -391,6 +412,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix1).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(iMatrix2).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_0(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix1);
+    GC.KeepAlive(iMatrix2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -402,6 +425,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_star(double iScalar, CATMath3x3Matrix iMatrix) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_1(iScalar, cPtr1), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -409,6 +433,7 @@ public partial class CATMath3x3Matrix : IDisposable {
   public static CATMath3x3Matrix operator_star(CATMath3x3Matrix iMatrix, double iScalar) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     CATMath3x3Matrix ret = new CATMath3x3Matrix(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_2(cPtr1, iScalar), true);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -421,6 +446,8 @@ public partial class CATMath3x3Matrix : IDisposable {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(iVector).Handle;
     CATMathVector ret = new CATMathVector(MathematicsPInvoke.CATMath3x3Matrix_operator_star__SWIG_3(cPtr1, cPtr2), true);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -126,6 +126,7 @@ public partial class CATMathAxis : IDisposable {
   private static IntPtr SwigConstructCATMathAxis(CATMathPoint P) {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_1(cPtr1);
+    GC.KeepAlive(P);
     return ret;
   }
 
@@ -137,6 +138,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_2(cPtr1, cPtr2);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
     return ret;
   }
 
@@ -149,6 +152,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(J).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_3(cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
+    GC.KeepAlive(J);
     return ret;
   }
 
@@ -162,6 +168,10 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr3 = CATMathVector.getCPtr(J).Handle;
     IntPtr cPtr4 = CATMathVector.getCPtr(K).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_4(cPtr1, cPtr2, cPtr3, cPtr4);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
+    GC.KeepAlive(J);
+    GC.KeepAlive(K);
     return ret;
   }
 
@@ -176,6 +186,7 @@ public partial class CATMathAxis : IDisposable {
   private static IntPtr SwigConstructCATMathAxis(CATMathAxis iAxisToCopy) {
     IntPtr cPtr1 = CATMathAxis.getCPtr(iAxisToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathAxis__SWIG_5(cPtr1);
+    GC.KeepAlive(iAxisToCopy);
     return ret;
   }
 
@@ -191,6 +202,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(P).Handle;
     IntPtr cPtr2 = CATMathVector.getCPtr(I).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_0(swigCPtr, cPtr1, cPtr2);
+    GC.KeepAlive(P);
+    GC.KeepAlive(I);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -200,6 +213,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(DV1).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(DV2).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_1(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(P);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -210,6 +226,10 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr3 = CATMathVector.getCPtr(DV2).Handle;
     IntPtr cPtr4 = CATMathVector.getCPtr(DV3).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_2(swigCPtr, cPtr1, cPtr2, cPtr3, cPtr4);
+    GC.KeepAlive(P);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
+    GC.KeepAlive(DV3);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -221,6 +241,8 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr1 = CATMathPoint.getCPtr(iP).Handle;
     IntPtr cPtr2 = CATMath3x3Matrix.getCPtr(i3x3Matrix).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_Set__SWIG_3(swigCPtr, cPtr1, cPtr2);
+    GC.KeepAlive(iP);
+    GC.KeepAlive(i3x3Matrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -233,6 +255,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(iSecondDirection).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(iThirdDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathAxis_SetDirections(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
+    GC.KeepAlive(iThirdDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -242,6 +267,9 @@ public partial class CATMathAxis : IDisposable {
     IntPtr cPtr2 = CATMathVector.getCPtr(DV2).Handle;
     IntPtr cPtr3 = CATMathVector.getCPtr(DV3).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_SetVectors__SWIG_0(swigCPtr, cPtr1, cPtr2, cPtr3);
+    GC.KeepAlive(DV1);
+    GC.KeepAlive(DV2);
+    GC.KeepAlive(DV3);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -249,6 +277,7 @@ public partial class CATMathAxis : IDisposable {
   public uint SetVectors(CATMath3x3Matrix i3x3Matrix) {
     IntPtr cPtr1 = CATMath3x3Matrix.getCPtr(i3x3Matrix).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis_SetVectors__SWIG_1(swigCPtr, cPtr1);
+    GC.KeepAlive(i3x3Matrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -256,6 +285,7 @@ public partial class CATMathAxis : IDisposable {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr cPtr1 = CATMathPoint.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathAxis_SetOrigin(swigCPtr, cPtr1);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -139,6 +139,9 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathAxis2D__SWIG_1(cPtr_iOrigin, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     return ret;
   }
  
@@ -148,6 +151,7 @@ public partial class CATMathAxis2D : IDisposable {
 
   private static IntPtr SwigConstructCATMathAxis2D(CATMathAxis2D iAxisToCopy) {
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathAxis2D__SWIG_2(CATMathAxis2D.getCPtr(iAxisToCopy).Handle);
+    GC.KeepAlive(iAxisToCopy);
     return ret;
   }
  
@@ -159,6 +163,8 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathAxis2D_SetDirections(swigCPtr, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -168,6 +174,9 @@ public partial class CATMathAxis2D : IDisposable {
     global::System.IntPtr cPtr_iFirstDirection = CATMathVector2D.getCPtr(iFirstDirection).Handle;
     global::System.IntPtr cPtr_iSecondDirection = CATMathVector2D.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathAxis2D_Set(swigCPtr, cPtr_iOrigin, cPtr_iFirstDirection, cPtr_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -175,6 +184,7 @@ public partial class CATMathAxis2D : IDisposable {
   public void SetOrigin(CATMathPoint2D iOrigin) {
     global::System.IntPtr cPtr_iOrigin = CATMathPoint2D.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathAxis2D_SetOrigin(swigCPtr, cPtr_iOrigin);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -132,6 +132,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iLowExtremity = CATMathPoint.getCPtr(iLowExtremity).Handle;
     global::System.IntPtr cPtr_iHighExtremity = CATMathPoint.getCPtr(iHighExtremity).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_1(cPtr_iLowExtremity, cPtr_iHighExtremity, iCheck);
+    GC.KeepAlive(iLowExtremity);
+    GC.KeepAlive(iHighExtremity);
     return ret;
   }
  
@@ -143,6 +145,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iLowExtremity = CATMathPoint.getCPtr(iLowExtremity).Handle;
     global::System.IntPtr cPtr_iHighExtremity = CATMathPoint.getCPtr(iHighExtremity).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_2(cPtr_iLowExtremity, cPtr_iHighExtremity);
+    GC.KeepAlive(iLowExtremity);
+    GC.KeepAlive(iHighExtremity);
     return ret;
   }
  
@@ -160,6 +164,7 @@ public partial class CATMathBox : IDisposable {
 
   private static IntPtr SwigConstructCATMathBox(CATMathBox iBoxToCopy) {
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox__SWIG_4(CATMathBox.getCPtr(iBoxToCopy).Handle);
+    GC.KeepAlive(iBoxToCopy);
     return ret;
   }
  
@@ -198,12 +203,14 @@ public partial class CATMathBox : IDisposable {
   public void SetLow(CATMathPoint iLowPoint) {
     global::System.IntPtr cPtr_iLowPoint = CATMathPoint.getCPtr(iLowPoint).Handle;
     MathematicsPInvoke.CATMathBox_SetLow(swigCPtr, cPtr_iLowPoint);
+    GC.KeepAlive(iLowPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATMathPoint iHighPoint) {
     global::System.IntPtr cPtr_iHighPoint = CATMathPoint.getCPtr(iHighPoint).Handle;
     MathematicsPInvoke.CATMathBox_SetHigh(swigCPtr, cPtr_iHighPoint);
+    GC.KeepAlive(iHighPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -226,6 +233,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iBox1 = CATMathBox.getCPtr(iBox1).Handle;
     global::System.IntPtr cPtr_iBox2 = CATMathBox.getCPtr(iBox2).Handle;
     MathematicsPInvoke.CATMathBox_SetToIntersection(swigCPtr, cPtr_iBox1, cPtr_iBox2);
+    GC.KeepAlive(iBox1);
+    GC.KeepAlive(iBox2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -233,18 +242,22 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iBox1 = CATMathBox.getCPtr(iBox1).Handle;
     global::System.IntPtr cPtr_iBox2 = CATMathBox.getCPtr(iBox2).Handle;
     MathematicsPInvoke.CATMathBox_SetToUnion(swigCPtr, cPtr_iBox1, cPtr_iBox2);
+    GC.KeepAlive(iBox1);
+    GC.KeepAlive(iBox2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATMathPoint iPointToAdd) {
     global::System.IntPtr cPtr_iPointToAdd = CATMathPoint.getCPtr(iPointToAdd).Handle;
     MathematicsPInvoke.CATMathBox_AddInside__SWIG_0(swigCPtr, cPtr_iPointToAdd);
+    GC.KeepAlive(iPointToAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void AddInside(CATMathBox iBoxToAdd) {
     global::System.IntPtr cPtr_iBoxToAdd = CATMathBox.getCPtr(iBoxToAdd).Handle;
     MathematicsPInvoke.CATMathBox_AddInside__SWIG_1(swigCPtr, cPtr_iBoxToAdd);
+    GC.KeepAlive(iBoxToAdd);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -265,6 +278,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathBox iBox, double iTol) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_0(swigCPtr, cPtr_iBox, iTol);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -272,6 +286,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_1(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -284,6 +299,8 @@ public partial class CATMathBox : IDisposable {
     global::System.IntPtr cPtr_iP1 = CATMathPoint.getCPtr(iP1).Handle;
     global::System.IntPtr cPtr_iP2 = CATMathPoint.getCPtr(iP2).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_2(swigCPtr, cPtr_iP1, cPtr_iP2);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -291,6 +308,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathLine iLine) {
     global::System.IntPtr cPtr_iLine = CATMathLine.getCPtr(iLine).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_3(swigCPtr, cPtr_iLine);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -298,6 +316,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsIntersecting(CATMathPlane iPlane) {
     global::System.IntPtr cPtr_iPlane = CATMathPlane.getCPtr(iPlane).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsIntersecting__SWIG_4(swigCPtr, cPtr_iPlane);
+    GC.KeepAlive(iPlane);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -305,6 +324,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathPoint iPoint, double iTol) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_0(swigCPtr, cPtr_iPoint, iTol);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -312,6 +332,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_1(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -319,6 +340,7 @@ public partial class CATMathBox : IDisposable {
   public bool IsContaining(CATMathBox iOtherBox) {
     global::System.IntPtr cPtr_iOtherBox = CATMathBox.getCPtr(iOtherBox).Handle;
     bool ret = MathematicsPInvoke.CATMathBox_IsContaining__SWIG_2(swigCPtr, cPtr_iOtherBox);
+    GC.KeepAlive(iOtherBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -335,6 +357,7 @@ public partial class CATMathBox : IDisposable {
   public double DistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_DistanceTo(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -346,6 +369,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceTo__SWIG_0(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -353,6 +377,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareMaxDistanceTo(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareMaxDistanceTo(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -364,6 +389,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceTo(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceTo__SWIG_1(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -371,6 +397,7 @@ public partial class CATMathBox : IDisposable {
   public double DistanceToPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_DistanceToPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -378,6 +405,7 @@ public partial class CATMathBox : IDisposable {
   public double SquareDistanceToPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathBox_SquareDistanceToPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -407,6 +435,7 @@ public partial class CATMathBox : IDisposable {
   public int ContainsPoint(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     int ret = MathematicsPInvoke.CATMathBox_ContainsPoint(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -48,6 +48,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATMathPoint.getCPtr(iArrayPoint[i]).Handle;
     return MathematicsPInvoke.new_CATMathGridOfPoints__SWIG_2(iNbRows, iNbColumns, ptrs);
+    GC.KeepAlive(iArrayPoint);
   }
 
   public CATMathGridOfPoints(int iNbRows, int iNbColumns, CATMathPoint[] iArrayPoint) : this(SwigConstructCATMathGridOfPoints(iNbRows, iNbColumns, iArrayPoint), true) {
@@ -107,6 +108,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public void SetPoint(CATMathPoint iPoint, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iPoint).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_SetPoint__SWIG_0(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -116,6 +118,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public uint SetOnePoint(CATMathPoint iPoint, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iPoint).Handle;
     uint ret = MathematicsPInvoke.CATMathGridOfPoints_SetOnePoint(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -127,6 +130,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public virtual new void ApplyTransformation(CATMathTransformation iTransfo) {
     IntPtr jarg1 = CATMathTransformation.getCPtr(iTransfo).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_ApplyTransformation(swigCPtr, jarg1);
+    GC.KeepAlive(iTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -137,6 +141,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public double DistanceTo(CATMathPoint iP, ref int iRow, ref int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathGridOfPoints_DistanceTo__SWIG_0(swigCPtr, jarg1, ref iRow, ref iColumn);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -148,6 +153,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public double SquareDistanceTo(CATMathPoint iP, ref int iRow, ref int iColumn) {
     IntPtr jarg1 = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathGridOfPoints_SquareDistanceTo__SWIG_0(swigCPtr, jarg1, ref iRow, ref iColumn);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -194,6 +200,7 @@ public partial class CATMathGridOfPoints : CATMathGrid {
   public void SetPoint(CATMathPoint P, int n) {
     IntPtr jarg1 = CATMathPoint.getCPtr(P).Handle;
     MathematicsPInvoke.CATMathGridOfPoints_SetPoint__SWIG_1(swigCPtr, jarg1, n);
+    GC.KeepAlive(P);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -38,6 +38,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
     for (int i = 0; i < ptrs.Length; i++)
       ptrs[i] = CATMathVector.getCPtr(iArrayVector[i]).Handle;
     return MathematicsPInvoke.new_CATMathGridOfVectors__SWIG_2(iNbRows, iNbColumns, ptrs);
+    GC.KeepAlive(iArrayVector);
   }
 
   /// <summary>
@@ -90,6 +91,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public void SetVector(CATMathVector iVector, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathVector.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_SetVector__SWIG_0(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -99,6 +101,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public uint SetOneVector(CATMathVector iVector, int iRow, int iColumn) {
     IntPtr jarg1 = CATMathVector.getCPtr(iVector).Handle;
     uint ret = MathematicsPInvoke.CATMathGridOfVectors_SetOneVector(swigCPtr, jarg1, iRow, iColumn);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,6 +113,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public virtual new void ApplyTransformation(CATMathTransformation iTransfo) {
     IntPtr jarg1 = CATMathTransformation.getCPtr(iTransfo).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_ApplyTransformation(swigCPtr, jarg1);
+    GC.KeepAlive(iTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -125,6 +129,7 @@ public partial class CATMathGridOfVectors : CATMathGrid {
   public void SetVector(CATMathVector P, int n) {
     IntPtr jarg1 = CATMathVector.getCPtr(P).Handle;
     MathematicsPInvoke.CATMathGridOfVectors_SetVector__SWIG_1(swigCPtr, jarg1, n);
+    GC.KeepAlive(P);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 

@@ -48,6 +48,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_1(ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
   
     return ret;
   }
@@ -63,6 +65,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathPoint.getCPtr((CATMathPoint)iSecondPoint ).Handle;
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_2(ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
   
     return ret;
   }
@@ -77,6 +81,7 @@ public class CATMathLine : CATMathCurve {
 
   private static IntPtr SwigConstructCATMathLine(CATMathLine iLineToCopy) {
     var ret = MathematicsPInvoke.new_CATMathLine__SWIG_3(CATMathLine.getCPtr((CATMathLine)iLineToCopy ).Handle);
+    GC.KeepAlive(iLineToCopy);
   
     return ret;
   }
@@ -108,6 +113,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_Set__SWIG_0(swigCPtr, ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -116,6 +123,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     IntPtr ptr2 = CATMathPoint.getCPtr((CATMathPoint)iSecondPoint ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_Set__SWIG_1(swigCPtr, ptr, ptr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -127,6 +136,7 @@ public class CATMathLine : CATMathCurve {
   public bool SetDirection(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     bool ret = MathematicsPInvoke.CATMathLine_SetDirection__SWIG_0(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -134,6 +144,7 @@ public class CATMathLine : CATMathCurve {
   public uint SetVector(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_SetVector(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -141,6 +152,7 @@ public class CATMathLine : CATMathCurve {
   public uint SetLineDirection(CATMathVector iVector) {
     IntPtr ptr = CATMathVector.getCPtr((CATMathVector)iVector ).Handle;
     uint ret = MathematicsPInvoke.CATMathLine_SetLineDirection(swigCPtr, ptr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -148,6 +160,7 @@ public class CATMathLine : CATMathCurve {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iOrigin ).Handle;
     MathematicsPInvoke.CATMathLine_SetOrigin(swigCPtr, ptr);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -181,6 +194,7 @@ public class CATMathLine : CATMathCurve {
   public int GetParam(CATMathPoint iPoint, double[] ioParam, double iTol, double iStartParam, double iEndParam) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     int ret = MathematicsPInvoke.CATMathLine_GetParam(swigCPtr, ptr, ioParam, iTol, iStartParam, iEndParam);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -191,6 +205,7 @@ public class CATMathLine : CATMathCurve {
   public void Project(CATMathPoint iPointToProject, ref double ioParam) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPointToProject ).Handle;
     MathematicsPInvoke.CATMathLine_Project__SWIG_1(swigCPtr, ptr, ref ioParam );
+    GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -201,6 +216,7 @@ public class CATMathLine : CATMathCurve {
   public double DistanceTo(CATMathLine iOtherLine, ref double ioParamOnOtherLine, ref double ioParamOnThisLine, ref int ioDiagnosis) {
     IntPtr intPtr = CATMathLine.getCPtr(iOtherLine).Handle;
     double ret = MathematicsPInvoke.CATMathLine_DistanceTo__SWIG_0(swigCPtr, intPtr,ref ioParamOnOtherLine, ref ioParamOnThisLine, ref ioDiagnosis);
+    GC.KeepAlive(iOtherLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -212,6 +228,7 @@ public class CATMathLine : CATMathCurve {
   public double SquareDistanceTo(CATMathPoint iPoint) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     double ret = MathematicsPInvoke.CATMathLine_SquareDistanceTo(swigCPtr, ptr);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -219,6 +236,7 @@ public class CATMathLine : CATMathCurve {
   public double DistanceTo(CATMathPoint iPoint) {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPoint ).Handle;
     double ret = MathematicsPInvoke.CATMathLine_DistanceTo__SWIG_1(swigCPtr, ptr);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -230,6 +248,7 @@ public class CATMathLine : CATMathCurve {
   public int Intersect(CATMathLine iOtherLine, double iStartParamOnOtherLine, double iEndParamOnOtherLine, double iStartParamOnThis, double iEndParamOnThis, double iTol, ref double ioParamOnOtherLine, ref double ioParamOnThisLine) {
     IntPtr intPtr = CATMathLine.getCPtr(iOtherLine).Handle;
     int ret = MathematicsPInvoke.CATMathLine_Intersect(swigCPtr, intPtr,iStartParamOnOtherLine, iEndParamOnOtherLine, iStartParamOnThis, iEndParamOnThis, iTol, ref ioParamOnOtherLine, ref ioParamOnThisLine);
+    GC.KeepAlive(iOtherLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -237,6 +256,7 @@ public class CATMathLine : CATMathCurve {
   public int Cross(CATMathBox iBox) {
     IntPtr ptr = CATMathBox.getCPtr((CATMathBox)iBox ).Handle;
     int ret = MathematicsPInvoke.CATMathLine_Cross(swigCPtr, ptr);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -295,6 +315,8 @@ public class CATMathLine : CATMathCurve {
     IntPtr ptr = CATMathPoint.getCPtr((CATMathPoint)iPointToProject ).Handle;
     IntPtr ptr2 = CATMathLine.getCPtr((CATMathLine)iOnLine ).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathLine_Proj(swigCPtr, ptr, ptr2), true);
+    GC.KeepAlive(iPointToProject);
+    GC.KeepAlive(iOnLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

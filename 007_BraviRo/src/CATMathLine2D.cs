@@ -155,30 +155,36 @@ public partial class CATMathLine2D : IDisposable {
 
   public uint Set(CATMathPoint2D iOrigin, CATMathPoint2D iSecondPoint) {
     uint ret = MathematicsPInvoke.CATMathLine2D_Set__SWIG_1(swigCPtr, CATMathPoint2D.getCPtr(iOrigin).Handle, CATMathPoint2D.getCPtr(iSecondPoint).Handle);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool SetDirection(CATMathVector2D iVector) {
     bool ret = MathematicsPInvoke.CATMathLine2D_SetDirection__SWIG_0(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint SetVector(CATMathVector2D iVector) {
     uint ret = MathematicsPInvoke.CATMathLine2D_SetVector(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint SetLineDirection(CATMathVector2D iVector) {
     uint ret = MathematicsPInvoke.CATMathLine2D_SetLineDirection(swigCPtr, CATMathVector2D.getCPtr(iVector).Handle);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void SetOrigin(CATMathPoint2D iOrigin) {
     MathematicsPInvoke.CATMathLine2D_SetOrigin(swigCPtr, CATMathPoint2D.getCPtr(iOrigin).Handle);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -205,12 +211,14 @@ public partial class CATMathLine2D : IDisposable {
 
   public double DistanceTo(CATMathPoint2D iPoint) {
     double ret = MathematicsPInvoke.CATMathLine2D_DistanceTo(swigCPtr, CATMathPoint2D.getCPtr(iPoint).Handle);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void Project(CATMathPoint2D iPoint, ref double ioParamOnLine) {
     MathematicsPInvoke.CATMathLine2D_Project__SWIG_0(swigCPtr, CATMathPoint2D.getCPtr(iPoint).Handle, ref ioParamOnLine);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -273,12 +281,15 @@ public partial class CATMathLine2D : IDisposable {
     IntPtr cPtr = CATMathPoint2D.getCPtr(iOrigin).Handle;
     IntPtr cPtr2 = CATMathPoint2D.getCPtr(iSecondPoint).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathLine2D__SWIG_2(cPtr, cPtr2);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
     return ret;
   }
 
   private static IntPtr SwigConstructCATMathLine2D(CATMathPoint2D iOrigin, CATMathDirection2D iDirection) {
     IntPtr cPtr = CATMathPoint2D.getCPtr(iOrigin).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathLine2D__SWIG_4(cPtr, CATMathDirection2D.getCPtr(iDirection));
+    GC.KeepAlive(iOrigin);
     return ret;
   }
 }

@@ -151,6 +151,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_2(p_iOrigin, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     return ret;
   }
 
@@ -163,6 +166,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iOrigin = CATMathPoint.getCPtr(iOrigin).Handle;
     IntPtr p_iNormal = CATMathVector.getCPtr(iNormal).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_3(p_iOrigin, p_iNormal);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iNormal);
     return ret;
   }
 
@@ -176,6 +181,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iSecondPoint = CATMathPoint.getCPtr(iSecondPoint).Handle;
     IntPtr p_iThirdPoint = CATMathPoint.getCPtr(iThirdPoint).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_4(p_iOrigin, p_iSecondPoint, p_iThirdPoint);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
+    GC.KeepAlive(iThirdPoint);
     return ret;
   }
 
@@ -187,6 +195,7 @@ public partial class CATMathPlane : IDisposable  {
   private static IntPtr SwigConstructCATMathPlane(CATMathPlane iPlaneToCopy) {
     IntPtr p_iPlaneToCopy = CATMathPlane.getCPtr(iPlaneToCopy).Handle;
     IntPtr ret = MathematicsPInvoke.new_CATMathPlane__SWIG_5(p_iPlaneToCopy);
+    GC.KeepAlive(iPlaneToCopy);
     return ret;
   }
 
@@ -200,6 +209,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_Set__SWIG_0(swigCPtr, p_iOrigin, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -210,6 +222,9 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iSecondPoint = CATMathPoint.getCPtr(iSecondPoint).Handle;
     IntPtr p_iThirdPoint = CATMathPoint.getCPtr(iThirdPoint).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_Set__SWIG_1(swigCPtr, p_iOrigin, p_iSecondPoint, p_iThirdPoint);
+    GC.KeepAlive(iOrigin);
+    GC.KeepAlive(iSecondPoint);
+    GC.KeepAlive(iThirdPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -219,6 +234,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     bool ret = MathematicsPInvoke.CATMathPlane_SetDirections(swigCPtr, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -228,6 +245,8 @@ public partial class CATMathPlane : IDisposable  {
     IntPtr p_iFirstDirection = CATMathVector.getCPtr(iFirstDirection).Handle;
     IntPtr p_iSecondDirection = CATMathVector.getCPtr(iSecondDirection).Handle;
     uint ret = MathematicsPInvoke.CATMathPlane_SetVectors(swigCPtr, p_iFirstDirection, p_iSecondDirection);
+    GC.KeepAlive(iFirstDirection);
+    GC.KeepAlive(iSecondDirection);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -236,6 +255,7 @@ public partial class CATMathPlane : IDisposable  {
   public void SetOrigin(CATMathPoint iOrigin) {
     IntPtr p_iOrigin = CATMathPoint.getCPtr(iOrigin).Handle;
     MathematicsPInvoke.CATMathPlane_SetOrigin(swigCPtr, p_iOrigin);
+    GC.KeepAlive(iOrigin);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
@@ -247,6 +267,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Intersect(CATMathLine iLine, ref double ioParamOnLine, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPlane, double iTol) {
     IntPtr p_iLine = CATMathLine.getCPtr(iLine).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Intersect__SWIG_0(swigCPtr, p_iLine, ref ioParamOnLine, ref ioFirstParamOnPlane, ref ioSecondParamOnPlane, iTol);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -258,6 +279,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Intersect(CATMathLine iLine, ref double ioParamOnLine, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPlane) {
     IntPtr p_iLine = CATMathLine.getCPtr(iLine).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Intersect__SWIG_1(swigCPtr, p_iLine, ref ioParamOnLine, ref ioFirstParamOnPlane, ref ioSecondParamOnPlane);
+    GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -266,6 +288,7 @@ public partial class CATMathPlane : IDisposable  {
   public double DistanceTo(CATMathPoint iPoint) {
     IntPtr p_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     double ret = MathematicsPInvoke.CATMathPlane_DistanceTo(swigCPtr, p_iPoint);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
@@ -274,6 +297,7 @@ public partial class CATMathPlane : IDisposable  {
   public void Project(CATMathPoint iPointToProject, ref double ioFirstParamOnPlane, ref double ioSecondParamOnPLane) {
     IntPtr p_iPointToProject = CATMathPoint.getCPtr(iPointToProject).Handle;
     MathematicsPInvoke.CATMathPlane_Project__SWIG_0(swigCPtr, p_iPointToProject, ref ioFirstParamOnPlane, ref ioSecondParamOnPLane);
+    GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
@@ -281,6 +305,7 @@ public partial class CATMathPlane : IDisposable  {
   public int Cross(CATMathBox iBox) {
     IntPtr p_iBox = CATMathBox.getCPtr(iBox).Handle;
     int ret = MathematicsPInvoke.CATMathPlane_Cross(swigCPtr, p_iBox);
+    GC.KeepAlive(iBox);
     if (MathematicsPInvoke.SWIGPendingException.Pending)
       throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;

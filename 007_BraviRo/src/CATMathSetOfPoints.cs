@@ -100,6 +100,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
     // A null point yields a zero pointer, which is passed to the native side unchecked.
     IntPtr arg0_fix = CATMathPoint.getCPtr(iPoint).Handle;
     MathematicsPInvoke.CATMathSetOfPoints_SetPoint__SWIG_0(swigCPtr, arg0_fix, iIndex);
+    GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -115,6 +116,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
   public double DistanceTo(CATMathPoint iP, ref int ioIndex) {
     IntPtr arg0_fix = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathSetOfPoints_DistanceTo__SWIG_0(swigCPtr, arg0_fix, ref ioIndex);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -122,6 +124,7 @@ public class CATMathSetOfPoints : CATMathSetOf3DObjects {
   public double SquareDistanceTo(CATMathPoint iP, ref int ioIndex) {
     IntPtr arg0_fix = CATMathPoint.getCPtr(iP).Handle;
     double ret = MathematicsPInvoke.CATMathSetOfPoints_SquareDistanceTo__SWIG_0(swigCPtr, arg0_fix, ref ioIndex);
+    GC.KeepAlive(iP);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -151,6 +151,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     global::System.IntPtr cPtr_1 = CATMathVector.getCPtr(iTranslation).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_1(cPtr, cPtr_1);
+    GC.KeepAlive(iMatrix);
+    GC.KeepAlive(iTranslation);
     return ret;
   }
 
@@ -161,6 +163,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPoint iCenter, double iScale) {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iCenter).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_2(cPtr, iScale);
+    GC.KeepAlive(iCenter);
     return ret;
   }
 
@@ -171,6 +174,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathVector iTranslation) {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iTranslation).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_3(cPtr);
+    GC.KeepAlive(iTranslation);
     return ret;
   }
 
@@ -182,6 +186,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathPoint.getCPtr(iReflectPlaneOrigin).Handle;
     global::System.IntPtr cPtr_1 = CATMathVector.getCPtr(iReflectPlaneNormal).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_4(cPtr, cPtr_1);
+    GC.KeepAlive(iReflectPlaneOrigin);
+    GC.KeepAlive(iReflectPlaneNormal);
     return ret;
   }
 
@@ -191,6 +197,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPlane iReflectPlane) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iReflectPlane).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_5(cPtr);
+    GC.KeepAlive(iReflectPlane);
     return ret;
   }
 
@@ -201,6 +208,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathPlane iPlane, double iScale) {
     global::System.IntPtr cPtr = CATMathPlane.getCPtr(iPlane).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_6(cPtr, iScale);
+    GC.KeepAlive(iPlane);
     return ret;
   }
 
@@ -211,6 +219,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(double iAngle, CATMathLine iAxis) {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_7(iAngle, cPtr);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -225,6 +234,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathAxis iAxis, double[] iRatio) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_8(cPtr, iRatio);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -236,6 +246,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     global::System.IntPtr cPtr_1 = CATMathAxis.getCPtr(iToAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_9(cPtr, cPtr_1);
+    GC.KeepAlive(iFromAxis);
+    GC.KeepAlive(iToAxis);
     return ret;
   }
 
@@ -247,6 +259,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iFromTansfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iToTransfo).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_10(iFactor, cPtr, cPtr_1);
+    GC.KeepAlive(iFromTansfo);
+    GC.KeepAlive(iToTransfo);
     return ret;
   }
 
@@ -257,6 +271,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathTransformation iTransfoToCopy) {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iTransfoToCopy).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_11(cPtr);
+    GC.KeepAlive(iTransfoToCopy);
     return ret;
   }
 
@@ -284,6 +299,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iFromTansfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iToTransfo).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_Set__SWIG_0(swigCPtr, iFactor, cPtr, cPtr_1);
+    GC.KeepAlive(iFromTansfo);
+    GC.KeepAlive(iToTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -292,6 +309,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     global::System.IntPtr cPtr_1 = CATMathAxis.getCPtr(iToAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_Set__SWIG_1(swigCPtr, cPtr, cPtr_1);
+    GC.KeepAlive(iFromAxis);
+    GC.KeepAlive(iToAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -299,6 +318,7 @@ public partial class CATMathTransformation : IDisposable {
   public uint SetFromAxisToOIJK(CATMathAxis iFromAxis) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iFromAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_SetFromAxisToOIJK(swigCPtr, cPtr);
+    GC.KeepAlive(iFromAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -306,6 +326,7 @@ public partial class CATMathTransformation : IDisposable {
   public uint SetFromOIJKToAxis(CATMathAxis iToAxis) {
     global::System.IntPtr cPtr = CATMathAxis.getCPtr(iToAxis).Handle;
     uint ret = MathematicsPInvoke.CATMathTransformation_SetFromOIJKToAxis(swigCPtr, cPtr);
+    GC.KeepAlive(iToAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -313,12 +334,14 @@ public partial class CATMathTransformation : IDisposable {
   public void SetMatrix(CATMath3x3Matrix iMatrix) {
     global::System.IntPtr cPtr = CATMath3x3Matrix.getCPtr(iMatrix).Handle;
     MathematicsPInvoke.CATMathTransformation_SetMatrix(swigCPtr, cPtr);
+    GC.KeepAlive(iMatrix);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetVector(CATMathVector iVector) {
     global::System.IntPtr cPtr = CATMathVector.getCPtr(iVector).Handle;
     MathematicsPInvoke.CATMathTransformation_SetVector(swigCPtr, cPtr);
+    GC.KeepAlive(iVector);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -417,6 +440,7 @@ public partial class CATMathTransformation : IDisposable {
   private static IntPtr SwigConstructCATMathTransformation(CATMathLine iAxis, double iAngle) {
     global::System.IntPtr cPtr = CATMathLine.getCPtr(iAxis).Handle;
     global::System.IntPtr ret = MathematicsPInvoke.new_CATMathTransformation__SWIG_14(cPtr, iAngle);
+    GC.KeepAlive(iAxis);
     return ret;
   }
 
@@ -463,6 +487,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iTransfo).Handle;
     global::System.IntPtr cPtr_1 = CATMathPoint.getCPtr(iPointToTransfo).Handle;
     CATMathPoint ret = new CATMathPoint(MathematicsPInvoke.CATMathTransformation_operator_star1(cPtr, cPtr_1), true);
+    GC.KeepAlive(iTransfo);
+    GC.KeepAlive(iPointToTransfo);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   } 
@@ -472,6 +498,8 @@ public partial class CATMathTransformation : IDisposable {
     global::System.IntPtr cPtr = CATMathTransformation.getCPtr(iLhs).Handle;
     global::System.IntPtr cPtr_1 = CATMathTransformation.getCPtr(iRhs).Handle;
     CATMathTransformation ret = new CATMathTransformation(MathematicsPInvoke.CATMathTransformation_operator_star2(cPtr, cPtr_1), true);
+    GC.KeepAlive(iLhs);
+    GC.KeepAlive(iRhs);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   } 

@@ -137,7 +137,10 @@ namespace BraviRo {
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam, CATVerificationMode iMode) {
             global::System.IntPtr lowPtr = CATSurParam.getCPtr(iLowSurParam).Handle;
             global::System.IntPtr highPtr = CATSurParam.getCPtr(iHighSurParam).Handle;
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_1(lowPtr, highPtr, (int)iMode);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_1(lowPtr, highPtr, (int)iMode);
+            global::System.GC.KeepAlive(iLowSurParam);
+            global::System.GC.KeepAlive(iHighSurParam);
+            return ret;
         }
 
         /// <summary>
@@ -150,7 +153,10 @@ namespace BraviRo {
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam) {
             global::System.IntPtr lowPtr = CATSurParam.getCPtr(iLowSurParam).Handle;
             global::System.IntPtr highPtr = CATSurParam.getCPtr(iHighSurParam).Handle;
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_2(lowPtr, highPtr);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_2(lowPtr, highPtr);
+            global::System.GC.KeepAlive(iLowSurParam);
+            global::System.GC.KeepAlive(iHighSurParam);
+            return ret;
         }
 
         public CATSurLimits(CATSurParam iLowSurParam, CATSurParam iHighSurParam) : this(SwigConstructCATSurLimits(iLowSurParam, iHighSurParam), true) {
@@ -158,7 +164,9 @@ namespace BraviRo {
         }
 
         private static global::System.IntPtr SwigConstructCATSurLimits(CATSurLimits iSurLimitsToCopy) {
-            return GeometricObjectsPInvoke.new_CATSurLimits__SWIG_3(getCPtr(iSurLimitsToCopy).Handle);
+            global::System.IntPtr ret = GeometricObjectsPInvoke.new_CATSurLimits__SWIG_3(getCPtr(iSurLimitsToCopy).Handle);
+            global::System.GC.KeepAlive(iSurLimitsToCopy);
+            return ret;
         }
 
         public CATSurLimits(CATSurLimits iSurLimitsToCopy) : this(SwigConstructCATSurLimits(iSurLimitsToCopy), true) {
@@ -181,11 +189,13 @@ namespace BraviRo {
 
         public void SetLow(CATSurParam iLowParam) {
             GeometricObjectsPInvoke.CATSurLimits_SetLow(swigCPtr, CATSurParam.getCPtr(iLowParam).Handle);
+            global::System.GC.KeepAlive(iLowParam);
             ThrowPendingException();
         }
 
         public void SetHigh(CATSurParam iHighParam) {
             GeometricObjectsPInvoke.CATSurLimits_SetHigh(swigCPtr, CATSurParam.getCPtr(iHighParam).Handle);
+            global::System.GC.KeepAlive(iHighParam);
             ThrowPendingException();
         }
 
@@ -224,6 +234,8 @@ namespace BraviRo {
             global::System.IntPtr firstPtr = getCPtr(iBox1).Handle;
             global::System.IntPtr secondPtr = getCPtr(iBox2).Handle;
             GeometricObjectsPInvoke.CATSurLimits_SetToIntersection(swigCPtr, firstPtr, secondPtr);
+            global::System.GC.KeepAlive(iBox1);
+            global::System.GC.KeepAlive(iBox2);
             ThrowPendingException();
         }
 
@@ -231,68 +243,81 @@ namespace BraviRo {
             global::System.IntPtr firstPtr = getCPtr(iBox1).Handle;
             global::System.IntPtr secondPtr = getCPtr(iBox2).Handle;
             GeometricObjectsPInvoke.CATSurLimits_SetToUnion(swigCPtr, firstPtr, secondPtr);
+            global::System.GC.KeepAlive(iBox1);
+            global::System.GC.KeepAlive(iBox2);
             ThrowPendingException();
         }
 
         public void AddInside(CATSurParam iPointOnSurface) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_0(swigCPtr, CATSurParam.getCPtr(iPointOnSurface).Handle);
+            global::System.GC.KeepAlive(iPointOnSurface);
             ThrowPendingException();
         }
 
         public void AddInside(CATSurLimits iOtherBox) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_1(swigCPtr, getCPtr(iOtherBox).Handle);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
         }
 
         public void AddInside(CATMathPoint2D iPointUV) {
             GeometricObjectsPInvoke.CATSurLimits_AddInside__SWIG_2(swigCPtr, CATMathPoint2D.getCPtr(iPointUV).Handle);
+            global::System.GC.KeepAlive(iPointUV);
             ThrowPendingException();
         }
 
         public int IsIntersecting(CATSurLimits iBoxToCompare) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsIntersecting__SWIG_0(swigCPtr, getCPtr(iBoxToCompare).Handle);
+            global::System.GC.KeepAlive(iBoxToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsIntersecting(CATSurLimits iBoxToCompare, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsIntersecting__SWIG_1(swigCPtr, getCPtr(iBoxToCompare).Handle, iTol);
+            global::System.GC.KeepAlive(iBoxToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurParam iPointToCompare) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_0(swigCPtr, CATSurParam.getCPtr(iPointToCompare).Handle);
+            global::System.GC.KeepAlive(iPointToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurParam iPointToCompare, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_1(swigCPtr, CATSurParam.getCPtr(iPointToCompare).Handle, iTol);
+            global::System.GC.KeepAlive(iPointToCompare);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurLimits iOtherBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_2(swigCPtr, getCPtr(iOtherBox).Handle);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
             return result;
         }
 
         public int IsContaining(CATSurLimits iOtherBox, double iTol) {
             int result = GeometricObjectsPInvoke.CATSurLimits_IsContaining__SWIG_3(swigCPtr, getCPtr(iOtherBox).Handle, iTol);
+            global::System.GC.KeepAlive(iOtherBox);
             ThrowPendingException();
             return result;
         }
 
         public bool IsEqualU(CATSurLimits iComparedBox) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_IsEqualU(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public bool IsEqualV(CATSurLimits iComparedBox) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_IsEqualV(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
@@ -303,29 +328,34 @@ namespace BraviRo {
         /// </summary>
         public int operator_equals_equals(CATSurLimits iComparedBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_operator_equals_equals(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public int operator_not_equals(CATSurLimits iComparedBox) {
             int result = GeometricObjectsPInvoke.CATSurLimits_operator_not_equals(swigCPtr, getCPtr(iComparedBox).Handle);
+            global::System.GC.KeepAlive(iComparedBox);
             ThrowPendingException();
             return result;
         }
 
         public bool Contains(CATSurParam P) {
             bool result = GeometricObjectsPInvoke.CATSurLimits_Contains(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
             return result;
         }
 
         public void SetStartParam(CATSurParam P) {
             GeometricObjectsPInvoke.CATSurLimits_SetStartParam(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
         }
 
         public void SetEndParam(CATSurParam P) {
             GeometricObjectsPInvoke.CATSurLimits_SetEndParam(swigCPtr, CATSurParam.getCPtr(P).Handle);
+            global::System.GC.KeepAlive(P);
             ThrowPendingException();
         }
 

@@ -158,6 +158,8 @@ public partial class CATSurParam : global::System.IDisposable {
     IntPtr ptr3 = CATSurParam.getCPtr(iP1).Handle;
     IntPtr ptr4 = CATSurParam.getCPtr(iP2).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_1(iLambdaU, iLambdaV, ptr3, ptr4);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     return ret;
   }
 
@@ -168,6 +170,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(double iLambdaU, double iLambdaV, CATSurLimits iBoxUV) {
     IntPtr ptr3 = CATSurLimits.getCPtr(iBoxUV).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_2(iLambdaU, iLambdaV, ptr3);
+    GC.KeepAlive(iBoxUV);
     return ret;
   }
 
@@ -177,6 +180,7 @@ public partial class CATSurParam : global::System.IDisposable {
 
   private static IntPtr SwigConstructCATSurParam(CATSurParam iSurParamToCopy) {
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_3(CATSurParam.getCPtr(iSurParamToCopy).Handle);
+    GC.KeepAlive(iSurParamToCopy);
     return ret;
   }
 
@@ -280,6 +284,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public void SetParam(CATSurParam iCopiedSurParam) {
     IntPtr ptr1 = CATSurParam.getCPtr(iCopiedSurParam).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_0(swigCPtr, ptr1);
+    GC.KeepAlive(iCopiedSurParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -294,6 +299,8 @@ public partial class CATSurParam : global::System.IDisposable {
     IntPtr ptr3 = CATSurParam.getCPtr(iP1).Handle;
     IntPtr ptr4 = CATSurParam.getCPtr(iP2).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_1(swigCPtr, iLambdaU, iLambdaV, ptr3, ptr4);
+    GC.KeepAlive(iP1);
+    GC.KeepAlive(iP2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -306,6 +313,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public void SetParam(double iLambdaU, double iLambdaV, CATSurLimits iBoxUV) {
     IntPtr ptr3 = CATSurLimits.getCPtr(iBoxUV).Handle;
     GeometricObjectsPInvoke.CATSurParam_SetParam__SWIG_2(swigCPtr, iLambdaU, iLambdaV, ptr3);
+    GC.KeepAlive(iBoxUV);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -363,6 +371,7 @@ public partial class CATSurParam : global::System.IDisposable {
 	public double SquareDistanceTo (CATSurParam iOtherParam) {
     IntPtr ptr2 = CATSurParam.getCPtr(iOtherParam).Handle;
     double ret = GeometricObjectsPInvoke.CATSurParam_SquareDistanceTo(swigCPtr, ptr2);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -375,6 +384,7 @@ public partial class CATSurParam : global::System.IDisposable {
 	public double DistanceTo (CATSurParam iOtherParam) {
     IntPtr ptr2 = CATSurParam.getCPtr(iOtherParam).Handle;
     double ret = GeometricObjectsPInvoke.CATSurParam_DistanceTo(swigCPtr, ptr2);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -387,6 +397,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public int operator_equals_equals(CATSurParam iSurParamToCompare) {
     IntPtr ptr1 = CATSurParam.getCPtr(iSurParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATSurParam_operator_equals_equals(swigCPtr, ptr1);
+    GC.KeepAlive(iSurParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -399,6 +410,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public int operator_not_equals(CATSurParam iSurParamToCompare) {
     IntPtr ptr1 = CATSurParam.getCPtr(iSurParamToCompare).Handle;
     int ret = GeometricObjectsPInvoke.CATSurParam_operator_not_equals(swigCPtr, ptr1);
+    GC.KeepAlive(iSurParamToCompare);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -411,6 +423,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATMathVector2D operator_minus(CATSurParam iOtherParam) {
     IntPtr ptr1 = CATSurParam.getCPtr(iOtherParam).Handle;
     CATMathVector2D ret = new CATMathVector2D(GeometricObjectsPInvoke.CATSurParam_operator_minus(swigCPtr, ptr1), true);
+    GC.KeepAlive(iOtherParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -423,6 +436,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATSurParam operator_plus(CATMathVector2D iGlobalVector) {
     IntPtr ptr1 = CATMathVector2D.getCPtr(iGlobalVector).Handle;
     CATSurParam ret = new CATSurParam(GeometricObjectsPInvoke.CATSurParam_operator_plus(swigCPtr, ptr1), true);
+    GC.KeepAlive(iGlobalVector);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -435,6 +449,7 @@ public partial class CATSurParam : global::System.IDisposable {
   public CATSurParam operator_star(CATMathTransformation2D iTransfo2D) {
     IntPtr ptr1 = CATMathTransformation2D.getCPtr(iTransfo2D).Handle;
     CATSurParam ret = new CATSurParam(GeometricObjectsPInvoke.CATSurParam_operator_star(swigCPtr, ptr1), true);
+    GC.KeepAlive(iTransfo2D);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -442,6 +457,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(double iGlobalParamU, double iGlobalParamV, CATSurParam iReference) {
     IntPtr ptr3 = CATSurParam.getCPtr(iReference).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_4(iGlobalParamU, iGlobalParamV, ptr3);
+    GC.KeepAlive(iReference);
     return ret;
   }
 
@@ -452,6 +468,7 @@ public partial class CATSurParam : global::System.IDisposable {
   private static IntPtr SwigConstructCATSurParam(int iPatchNumberU, double iLocalParamU, int iPatchNumberV, double iLocalParamV, CATSurParam iReference) {
     IntPtr ptr5 = CATSurParam.getCPtr(iReference).Handle;
     IntPtr ret = GeometricObjectsPInvoke.new_CATSurParam__SWIG_5(iPatchNumberU, iLocalParamU, iPatchNumberV, iLocalParamV, ptr5);
+    GC.KeepAlive(iReference);
     return ret;
   }
 

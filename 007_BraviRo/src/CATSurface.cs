@@ -35,6 +35,7 @@ namespace BraviRo {
     // The normal is written into ioNormal, which the caller supplies. The overload that returns a
     // new direction takes no output argument.
     GeometricObjectsPInvoke.CATSurface_EvalNormal__SWIG_0(swigCPtr, cPtr_iParam, CATMathDirection.getCPtr(ioNormal));
+    global::System.GC.KeepAlive(iParam);
     // This check must follow the native call. It turns the error recorded by native code into a
     // managed exception.
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
@@ -45,18 +46,21 @@ namespace BraviRo {
     // The results go into ioResult, which the caller owns. iNbOfPointsInU and iNbOfPointsInV are
     // passed through unchecked.
     GeometricObjectsPInvoke.CATSurface_EvalMultiple(swigCPtr, cPtr_iBox, iNbOfPointsInU, iNbOfPointsInV, CATSurEvalCommand.getCPtr(iCommand), CATSurEvalResult.getCPtr(ioResult));
+    global::System.GC.KeepAlive(iBox);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual void EvalLocal(CATSurParam iPoint, CATSurEvalCommand iCommand, CATSurEvalLocal ioResult) {
     global::System.IntPtr cPtr_iPoint = CATSurParam.getCPtr(iPoint).Handle;
     GeometricObjectsPInvoke.CATSurface_EvalLocal(swigCPtr, cPtr_iPoint, CATSurEvalCommand.getCPtr(iCommand), CATSurEvalLocal.getCPtr(ioResult));
+    global::System.GC.KeepAlive(iPoint);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public virtual CATCurve ExtractIsoParametricCurve(CATIsoParameter iIsoParameter, CATSurParam iParam, CATGeoFactory iWhere) {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     global::System.IntPtr cPtr = GeometricObjectsPInvoke.CATSurface_ExtractIsoParametricCurve(swigCPtr, (int)iIsoParameter, cPtr_iParam, CATGeoFactory.getCPtr(iWhere));
+    global::System.GC.KeepAlive(iParam);
     // A zero pointer becomes null. Otherwise the wrapper is created with cMemoryOwn false, so this
     // wrapper does not take ownership, and the factory may return a more specific subclass. The
     // "as" cast yields null if the factory returns something that is not a CATCurve.
@@ -83,6 +87,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     // This overload also fills ioTransfo2D, while the overload below only reports invariance.
     bool ret = GeometricObjectsPInvoke.CATSurface_IsInvariant__SWIG_0(swigCPtr, cPtr_iTransfo, CATMathTransformation2D.getCPtr(ioTransfo2D));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -90,6 +95,7 @@ namespace BraviRo {
   public virtual bool IsInvariant(CATMathTransformation iTransfo) {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_IsInvariant__SWIG_1(swigCPtr, cPtr_iTransfo);
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -98,6 +104,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     // This overload also fills ioTransfo2D, while the overload below only returns the comparison.
     bool ret = GeometricObjectsPInvoke.CATSurface_IsConfused__SWIG_0(swigCPtr, cPtr_iTransfo, CATSurface.getCPtr(iTSurface), CATMathTransformation2D.getCPtr(ioTransfo2D));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -105,6 +112,7 @@ namespace BraviRo {
   public virtual bool IsConfused(CATMathTransformation iTransfo, CATSurface iTSurface) {
     global::System.IntPtr cPtr_iTransfo = CATMathTransformation.getCPtr(iTransfo).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_IsConfused__SWIG_1(swigCPtr, cPtr_iTransfo, CATSurface.getCPtr(iTSurface));
+    global::System.GC.KeepAlive(iTransfo);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -128,6 +136,7 @@ namespace BraviRo {
   public virtual void SetLimits(CATSurLimits iNewLimits) {
     global::System.IntPtr cPtr_iNewLimits = CATSurLimits.getCPtr(iNewLimits).Handle;
     GeometricObjectsPInvoke.CATSurface_SetLimits(swigCPtr, cPtr_iNewLimits);
+    global::System.GC.KeepAlive(iNewLimits);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -146,6 +155,7 @@ namespace BraviRo {
   public virtual CATMathCurve GetMathCurve(CATIsoParameter iIsoParameter, CATSurParam iLocation) {
     global::System.IntPtr cPtr_iLocation = CATSurParam.getCPtr(iLocation).Handle;
     global::System.IntPtr cPtr = GeometricObjectsPInvoke.CATSurface_GetMathCurve(swigCPtr, (int)iIsoParameter, cPtr_iLocation);
+    global::System.GC.KeepAlive(iLocation);
     // The result is built through the virtual factory, unlike ExtractIsoParametricCurve, which
     // uses the unknown factory. Both are created with cMemoryOwn false.
     CATMathCurve ret = (cPtr == global::System.IntPtr.Zero) ? null : CATCGMVirtualFactory.Make(new CATMathCurve(cPtr, false)) as CATMathCurve;
@@ -156,6 +166,7 @@ namespace BraviRo {
   public virtual bool HasMathCurve(CATIsoParameter iIsoParameter, CATSurParam iLocation) {
     global::System.IntPtr cPtr_iLocation = CATSurParam.getCPtr(iLocation).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_HasMathCurve(swigCPtr, (int)iIsoParameter, cPtr_iLocation);
+    global::System.GC.KeepAlive(iLocation);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -167,6 +178,9 @@ namespace BraviRo {
     // ioLambdaOnIsopar is both read and written by native code. The int the native call returns is
     // cast to CATSolutionDiagnostic with no range check.
     int ret = GeometricObjectsPInvoke.CATSurface_GetParamOnIsopar(swigCPtr, cPtr_iPoint, (int)iIsoparam, cPtr_iStart, cPtr_iEnd, ref ioLambdaOnIsopar);
+    global::System.GC.KeepAlive(iPoint);
+    global::System.GC.KeepAlive(iStart);
+    global::System.GC.KeepAlive(iEnd);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return (CATSolutionDiagnostic)ret;
   }
@@ -186,6 +200,8 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iW1 = CATSurParam.getCPtr(iW1).Handle;
     global::System.IntPtr cPtr_iW2 = CATSurParam.getCPtr(iW2).Handle;
     bool ret = GeometricObjectsPInvoke.CATSurface_Compare(swigCPtr, cPtr_iW1, cPtr_iW2);
+    global::System.GC.KeepAlive(iW1);
+    global::System.GC.KeepAlive(iW2);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -251,6 +267,7 @@ namespace BraviRo {
   public virtual void Eval(CATSurLimits iBoxToEvaluate, int iCommand, CATMathGridOfPoints iPointm, CATMathGridOfVectors iVectord1, CATMathGridOfVectors iVectord2) {
     global::System.IntPtr cPtr_iBoxToEvaluate = CATSurLimits.getCPtr(iBoxToEvaluate).Handle;
     GeometricObjectsPInvoke.CATSurface_Eval(swigCPtr, cPtr_iBoxToEvaluate, iCommand, CATMathGridOfPoints.getCPtr(iPointm), CATMathGridOfVectors.getCPtr(iVectord1), CATMathGridOfVectors.getCPtr(iVectord2));
+    global::System.GC.KeepAlive(iBoxToEvaluate);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -258,6 +275,7 @@ namespace BraviRo {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     // The returned value is wrapped with cMemoryOwn true, so this wrapper owns the native copy.
     CATMathDirection ret = new CATMathDirection(GeometricObjectsPInvoke.CATSurface_EvalNormal__SWIG_1(swigCPtr, cPtr_iParam), true);
+    global::System.GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -265,6 +283,7 @@ namespace BraviRo {
   public virtual CATMathPoint EvalPoint(CATSurParam iParam) {
     global::System.IntPtr cPtr_iParam = CATSurParam.getCPtr(iParam).Handle;
     CATMathPoint ret = new CATMathPoint(GeometricObjectsPInvoke.CATSurface_EvalPoint__SWIG_1(swigCPtr, cPtr_iParam), true);
+    global::System.GC.KeepAlive(iParam);
     if (GeometricObjectsPInvoke.SWIGPendingException.Pending) throw GeometricObjectsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -122,6 +122,8 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
     IntPtr cPtr_pointOnCloud = CATMathPoint.getCPtr(pointOnCloud).Handle;
     IntPtr cPtr_pointOnBody = CATMathPoint.getCPtr(pointOnBody).Handle;
     CGMComponentPInvoke.CGMPointCloudAlignOptions_AddHintPointPair(swigCPtr, cPtr_pointOnCloud, cPtr_pointOnBody);
+    GC.KeepAlive(pointOnCloud);
+    GC.KeepAlive(pointOnBody);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -136,6 +138,7 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
   public void AddFavouritePoint(CATMathPoint position) {
     IntPtr cPtr_position = CATMathPoint.getCPtr(position).Handle;
     CGMComponentPInvoke.CGMPointCloudAlignOptions_AddFavouritePoint(swigCPtr, cPtr_position);
+    GC.KeepAlive(position);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -198,6 +201,7 @@ public partial class CGMPointCloudAlignOptions : IDisposable {
   public CGMPointCloudAlignOptions CreateTransformedOptions(CATMathTransformation pointCloudTransform) {
     IntPtr cPtr_pointCloudTransform = CATMathTransformation.getCPtr(pointCloudTransform).Handle;
     IntPtr cPtr = CGMComponentPInvoke.CGMPointCloudAlignOptions_CreateTransformedOptions(swigCPtr, cPtr_pointCloudTransform);
+    GC.KeepAlive(pointCloudTransform);
     // A zero pointer from native code becomes null. The returned wrapper does not own its native
     // object, so disposing it does not release that object.
     CGMPointCloudAlignOptions ret = (cPtr == IntPtr.Zero) ? null : new CGMPointCloudAlignOptions(cPtr, false);

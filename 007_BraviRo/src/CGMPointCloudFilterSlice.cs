@@ -29,6 +29,8 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
     global::System.IntPtr cPtr_iAPointOnPlane = CATMathPoint.getCPtr(iAPointOnPlane).Handle;
     global::System.IntPtr cPtr_iPlaneNormal = CATMathVector.getCPtr(iPlaneNormal).Handle;
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterSlice(cPtr_iAPointOnPlane, cPtr_iPlaneNormal, iSliceThickness);
+    GC.KeepAlive(iAPointOnPlane);
+    GC.KeepAlive(iPlaneNormal);
     return ret;
   }
 
@@ -41,6 +43,7 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
     // The value is cast to the shared enum, so the native numbering must match
     // CGMBoxClassification.
     CGMPointCloudFilterBase.CGMBoxClassification ret = (CGMPointCloudFilterBase.CGMBoxClassification)CGMComponentPInvoke.CGMPointCloudFilterSlice_ClassifyBox(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -48,6 +51,7 @@ public class CGMPointCloudFilterSlice : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterSlice_PointInFilter(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -25,6 +25,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
     // The radius is passed by value with no check on this side, so zero or negative values reach
     // native code unchanged.
     global::System.IntPtr ret = CGMComponentPInvoke.new_CGMPointCloudFilterSphere(cPtr_iSphereCenter, iSphereRadius);
+    GC.KeepAlive(iSphereCenter);
     return ret;
   }
 
@@ -39,6 +40,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
   public override CGMPointCloudFilterBase.CGMBoxClassification ClassifyBox(CATMathBox iBox) {
     global::System.IntPtr cPtr_iBox = CATMathBox.getCPtr(iBox).Handle;
     CGMPointCloudFilterBase.CGMBoxClassification ret = (CGMPointCloudFilterBase.CGMBoxClassification)CGMComponentPInvoke.CGMPointCloudFilterSphere_ClassifyBox(swigCPtr, cPtr_iBox);
+    GC.KeepAlive(iBox);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -46,6 +48,7 @@ public class CGMPointCloudFilterSphere : CGMPointCloudFilterBase {
   public override bool PointInFilter(CATMathPoint iPoint) {
     global::System.IntPtr cPtr_iPoint = CATMathPoint.getCPtr(iPoint).Handle;
     bool ret = CGMComponentPInvoke.CGMPointCloudFilterSphere_PointInFilter(swigCPtr, cPtr_iPoint);
+    GC.KeepAlive(iPoint);
     if (CGMComponentPInvoke.SWIGPendingException.Pending) throw CGMComponentPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

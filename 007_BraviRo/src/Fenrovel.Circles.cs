@@ -153,10 +153,13 @@ public partial class CATMathBox2D : IDisposable {
   private static global::System.IntPtr SwigConstructCATMathBox2D(CATMathPoint2D iLowPoint, CATMathPoint2D iHighPoint, bool iCheck) {
       global::System.IntPtr __ptrCATMathPoint2D_iLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
-      return MathematicsPInvoke.new_CATMathBox2D__SWIG_1(__ptrCATMathPoint2D_iLowPoint
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox2D__SWIG_1(__ptrCATMathPoint2D_iLowPoint
 , __ptrCATMathPoint2D_iHighPoint
 , iCheck)
     ;
+      GC.KeepAlive(iLowPoint);
+      GC.KeepAlive(iHighPoint);
+      return ret;
 }
 
 
@@ -167,9 +170,12 @@ public partial class CATMathBox2D : IDisposable {
   private static global::System.IntPtr SwigConstructCATMathBox2D(CATMathPoint2D iLowPoint, CATMathPoint2D iHighPoint) {
       global::System.IntPtr __ptrCATMathPoint2D_iLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
-      return MathematicsPInvoke.new_CATMathBox2D__SWIG_2(__ptrCATMathPoint2D_iLowPoint
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathBox2D__SWIG_2(__ptrCATMathPoint2D_iLowPoint
 , __ptrCATMathPoint2D_iHighPoint)
     ;
+      GC.KeepAlive(iLowPoint);
+      GC.KeepAlive(iHighPoint);
+      return ret;
 }
 
 
@@ -210,12 +216,14 @@ public partial class CATMathBox2D : IDisposable {
   public void SetLow(CATMathPoint2D iLowPoint) {
       global::System.IntPtr __ptriLowPoint = CATMathPoint2D.getCPtr(iLowPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_SetLow(swigCPtr, __ptriLowPoint);
+      GC.KeepAlive(iLowPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
   public void SetHigh(CATMathPoint2D iHighPoint) {
       global::System.IntPtr __ptriHighPoint = CATMathPoint2D.getCPtr(iHighPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_SetHigh(swigCPtr, __ptriHighPoint);
+      GC.KeepAlive(iHighPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -248,6 +256,7 @@ public partial class CATMathBox2D : IDisposable {
   public void AddInside(CATMathPoint2D iPoint) {
       global::System.IntPtr __ptriPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
       MathematicsPInvoke.CATMathBox2D_AddInside__SWIG_0(swigCPtr, __ptriPoint);
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
   }
 
@@ -279,6 +288,8 @@ public partial class CATMathBox2D : IDisposable {
       bool ret = MathematicsPInvoke.CATMathBox2D_IsIntersecting__SWIG_2(swigCPtr, __ptriP1
 , __ptriP2)
     ;
+      GC.KeepAlive(iP1);
+      GC.KeepAlive(iP2);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -286,6 +297,7 @@ public partial class CATMathBox2D : IDisposable {
   public bool IsContaining(CATMathPoint2D iPoint) {
       global::System.IntPtr __ptriPoint = CATMathPoint2D.getCPtr(iPoint).Handle;
       bool ret = MathematicsPInvoke.CATMathBox2D_IsContaining(swigCPtr, __ptriPoint);
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -333,13 +345,17 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_1(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_1(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius
 , iScale
 , iShift)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -351,12 +367,16 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_2(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_2(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius
 , iScale)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -368,11 +388,15 @@ public class CATMathCircle : CATMathCurve {
       global::System.IntPtr __ptrCATMathPoint_iCenter = CATMathPoint.getCPtr(iCenter).Handle;
       global::System.IntPtr __ptrCATMathVector_iFirstAxis = CATMathVector.getCPtr(iFirstAxis).Handle;
       global::System.IntPtr __ptrCATMathVector_iSecondAxis = CATMathVector.getCPtr(iSecondAxis).Handle;
-      return MathematicsPInvoke.new_CATMathCircle__SWIG_3(__ptrCATMathPoint_iCenter
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircle__SWIG_3(__ptrCATMathPoint_iCenter
 , __ptrCATMathVector_iFirstAxis
 , __ptrCATMathVector_iSecondAxis
 , iRadius)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
+      return ret;
 }
 
 
@@ -398,6 +422,9 @@ public class CATMathCircle : CATMathCurve {
 , iScale
 , iShift)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -412,6 +439,9 @@ public class CATMathCircle : CATMathCurve {
 , iRadius
 , iScale)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -425,6 +455,9 @@ public class CATMathCircle : CATMathCurve {
 , __ptriSecondAxis
 , iRadius)
     ;
+      GC.KeepAlive(iCenter);
+      GC.KeepAlive(iFirstAxis);
+      GC.KeepAlive(iSecondAxis);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -487,6 +520,7 @@ public class CATMathCircle : CATMathCurve {
 , CATTolerance.getCPtr(iTolObject)
 , oParam)
     ;
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -503,6 +537,7 @@ public class CATMathCircle : CATMathCurve {
 , iStartParam
 , iEndParam)
     ;
+      GC.KeepAlive(iPoint);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -516,6 +551,7 @@ public class CATMathCircle : CATMathCurve {
       bool ret = MathematicsPInvoke.CATMathCircle_Project__SWIG_0(swigCPtr, __ptriPointToProject
 , ref ioParamAtProjection)
     ;
+      GC.KeepAlive(iPointToProject);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -553,6 +589,7 @@ public class CATMathCircle : CATMathCurve {
 , ioParamOnLine
 , ioParamOnThisCircle)
     ;
+      GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -568,6 +605,7 @@ public class CATMathCircle : CATMathCurve {
 , ioParamOnLine
 , ioParamOnThisCircle)
     ;
+      GC.KeepAlive(iLine);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -731,10 +769,14 @@ public partial class CATMathCircleArc2D : IDisposable {
       global::System.IntPtr __ptrCATMathPoint2D_iLimit = CATMathPoint2D.getCPtr(iLimit).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iMiddle = CATMathPoint2D.getCPtr(iMiddle).Handle;
       global::System.IntPtr __ptrCATMathPoint2D_iOtherLimit = CATMathPoint2D.getCPtr(iOtherLimit).Handle;
-      return MathematicsPInvoke.new_CATMathCircleArc2D__SWIG_1(__ptrCATMathPoint2D_iLimit
+      global::System.IntPtr ret = MathematicsPInvoke.new_CATMathCircleArc2D__SWIG_1(__ptrCATMathPoint2D_iLimit
 , __ptrCATMathPoint2D_iMiddle
 , __ptrCATMathPoint2D_iOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
+      return ret;
 }
 
 
@@ -755,6 +797,9 @@ public partial class CATMathCircleArc2D : IDisposable {
 , __ptriMiddle
 , __ptriOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -767,6 +812,9 @@ public partial class CATMathCircleArc2D : IDisposable {
 , __ptriMiddle
 , __ptriOtherLimit)
     ;
+      GC.KeepAlive(iLimit);
+      GC.KeepAlive(iMiddle);
+      GC.KeepAlive(iOtherLimit);
     if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }
