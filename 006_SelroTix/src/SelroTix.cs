@@ -48,7 +48,7 @@ namespace SelroTix
 		public int margin_top;
 		public int margin_right;
 		public int margin_bottom;
-		public bool ransformsSet;
+		public bool transformsSet;
 	}
 
 	#endregion
@@ -264,7 +264,7 @@ namespace SelroTix
 			generator->margin_top = 20;
 			generator->margin_right = 20;
 			generator->margin_bottom = 20;
-			generator->ransformsSet = false;
+			generator->transformsSet = false;
 			return generator;
 		}
 
