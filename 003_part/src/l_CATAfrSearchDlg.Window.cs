@@ -34,14 +34,14 @@ internal partial class l_CATAfrSearchDlg
     /// Tells the envelope that the command of the line with this header id was picked.
     /// </summary>
     [DllImport("CATAfrSearchDlg", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CATAfrSearchDlg_CommandPicked")]
-    private static extern unsafe void CommandPicked(CATAfrSearchDlg* enveloppe, string headerID);
+    private static extern unsafe void CommandPicked(CATAfrSearchDlg* envelope, string headerID);
 
     /// <summary>
     /// The host creates the dialog with its envelope and the window shows at once.
     /// </summary>
-    public unsafe l_CATAfrSearchDlg(CATAfrSearchDlg* enveloppe)
+    public unsafe l_CATAfrSearchDlg(CATAfrSearchDlg* envelope)
     {
-        _enveloppe = enveloppe;
+        _envelope = envelope;
         _wpf = (StackPanel)XamlReader.Parse(PanelXaml);
         _LineStyle1 = (Style)_wpf.FindResource("LineStyle1");
         _LineStyle2 = (Style)_wpf.FindResource("LineStyle2");
@@ -65,9 +65,9 @@ internal partial class l_CATAfrSearchDlg
     /// </summary>
     private unsafe void CellClicked(object sender, MouseButtonEventArgs args)
     {
-        if (_enveloppe != null)
+        if (_envelope != null)
         {
-            CommandPicked(_enveloppe, ((TableCell)sender).Name.Substring(3));
+            CommandPicked(_envelope, ((TableCell)sender).Name.Substring(3));
         }
     }
 }

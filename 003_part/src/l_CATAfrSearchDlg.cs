@@ -35,12 +35,12 @@ internal partial class l_CATAfrSearchDlg : IDisposable
     private Style _DescriptionStyle;
     private Style _ImageStyle1;
     private Style _IconCellStyle1;
-    private unsafe CATAfrSearchDlg* _enveloppe;
+    private unsafe CATAfrSearchDlg* _envelope;
     private Window _myWindow;
 
     private unsafe void DetachEnvelope()
     {
-        _enveloppe = null;
+        _envelope = null;
     }
 
     public void AddLine(CATSearchCmdData LineData)
