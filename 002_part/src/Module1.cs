@@ -13,18 +13,18 @@ internal unsafe partial class Module1
 
         wr = mk_Gco(0);
         foreach(XmlNode unit in cvt.src.DocumentElement.SelectNodes("//DataContainer/Unit")) {
-            XmlNode node;
+            XmlNode prefix_node;
 
-            XmlNode nn = unit.SelectSingleNode("Name");
-            node = unit.SelectSingleNode("Prefix");
+            XmlNode name_node = unit.SelectSingleNode("Name");
+            prefix_node = unit.SelectSingleNode("Prefix");
 
             unit_name = unit_prefix = "";
             
-            if (nn != null) {
-                unit_name = nn.InnerText;
+            if (name_node != null) {
+                unit_name = name_node.InnerText;
             }
-            if (node != null) {
-                unit_prefix = node.InnerText;
+            if (prefix_node != null) {
+                unit_prefix = prefix_node.InnerText;
             }
 
             // Factors are millimetres per declared unit, e.g. centimetre gives 10 and inch gives
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
         cvt_add_properties(cvt, root, detailId);
 
         foreach(XmlNode doc_assign in root.SelectNodes("DocumentAssignment")) {
-            XmlNode node0, node;
+            XmlNode digital_file, doc_node;
             string uidRef;
 
             // The node name is matched as written, including its trailing space.
@@ -95,18 +95,18 @@ internal unsafe partial class Module1
             uidRef = ref_node.Attributes.GetNamedItem("uidRef").InnerText;
 
             // Resolves the reference to the element whose uid attribute equals the uidRef value.
-            node = cvt_find_refnode(cvt, ref_node);
+            doc_node = cvt_find_refnode(cvt, ref_node);
 
-            node0 = node.SelectSingleNode("Views/DocumentDefinition/Files/DigitalFile");
+            digital_file = doc_node.SelectSingleNode("Views/DocumentDefinition/Files/DigitalFile");
 
             // When the document has no DigitalFile under its definition, the document node itself
             // is handed to cvt_make_file.
-            if (node0 == null) {
-                cvt_make_file(cvt, node, detailId);
+            if (digital_file == null) {
+                cvt_make_file(cvt, doc_node, detailId);
                 continue;
             }
 
-            XmlNode file_node = cvt_find_refnode(cvt, node0);
+            XmlNode file_node = cvt_find_refnode(cvt, digital_file);
 
             cvt_make_file(cvt, file_node, detailId);
         }
