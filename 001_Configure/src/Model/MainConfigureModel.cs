@@ -255,8 +255,8 @@ namespace Configure.Model
             // A random folder name under temp keeps concurrent or repeated imports from colliding.
             // The folder is not deleted afterwards.
             string zipOutput = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            string exTemplates = Path.Combine(zipOutput, "Configurations");
-            string exTheorem = Path.Combine(zipOutput, "Configure");
+            string exConfigurations = Path.Combine(zipOutput, "Configurations");
+            string exConfigure = Path.Combine(zipOutput, "Configure");
             string exTemplate = Path.Combine(zipOutput, "Templates");
             string tsInstall = "";
             bool priHost = false;
@@ -357,12 +357,12 @@ namespace Configure.Model
             //-------------------------------------------
             // Generate local propsHosts.xml and updates
             //-------------------------------------------
-            if (Directory.Exists(exTemplates) || Directory.Exists(exTheorem))
+            if (Directory.Exists(exConfigurations) || Directory.Exists(exConfigure))
             {
                 // When both folders exist, only Configure is imported.
-                if (Directory.Exists(exTheorem))
+                if (Directory.Exists(exConfigure))
                 {
-                    exTemplates = exTheorem;
+                    exConfigurations = exConfigure;
                 }
 
                 string startupPath = System.IO.Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "TheoremProps.txt");
@@ -405,7 +405,7 @@ namespace Configure.Model
 
                 // Each top-level XML file is rewritten to a temp file. The original is only
                 // replaced when a publish reference was redirected.
-                foreach (string filePath in Directory.EnumerateFiles(exTemplates, "*.xml", System.IO.SearchOption.TopDirectoryOnly))
+                foreach (string filePath in Directory.EnumerateFiles(exConfigurations, "*.xml", System.IO.SearchOption.TopDirectoryOnly))
                 {
                     bool localOnly = false;
                     bool fileWrite = false;
@@ -456,7 +456,7 @@ namespace Configure.Model
                                         // file.
                                         if (!System.IO.File.Exists(tempStr) || !prop)
                                         {
-                                            if (!System.IO.File.Exists(System.IO.Path.Combine(exTemplates, fileStr)))
+                                            if (!System.IO.File.Exists(System.IO.Path.Combine(exConfigurations, fileStr)))
                                             {
                                                 errMess = fileStr + " is missing from the zip package. Please contact Northwind Support";
                                                 return errMess;
@@ -530,7 +530,7 @@ namespace Configure.Model
                 // Each line of a .txt file is a path. Paths that do not exist locally are replaced
                 // by the first match of the file name under writePath. An empty writePath finds
                 // no match.
-                foreach (string filePath in Directory.EnumerateFiles(exTemplates, "*.txt", System.IO.SearchOption.TopDirectoryOnly))
+                foreach (string filePath in Directory.EnumerateFiles(exConfigurations, "*.txt", System.IO.SearchOption.TopDirectoryOnly))
                 {
                     bool localOnly = false;
                     bool fileWrite = false;
@@ -630,14 +630,14 @@ namespace Configure.Model
                             Directory.CreateDirectory(configPath);
                         }
 
-                        foreach (string dirPath in Directory.GetDirectories(exTemplates, "*", System.IO.SearchOption.AllDirectories))
+                        foreach (string dirPath in Directory.GetDirectories(exConfigurations, "*", System.IO.SearchOption.AllDirectories))
                         {
-                            Directory.CreateDirectory(dirPath.Replace(exTemplates, configPath));
+                            Directory.CreateDirectory(dirPath.Replace(exConfigurations, configPath));
                         }
 
-                        foreach (string newPath in Directory.GetFiles(exTemplates, "*.*", System.IO.SearchOption.AllDirectories))
+                        foreach (string newPath in Directory.GetFiles(exConfigurations, "*.*", System.IO.SearchOption.AllDirectories))
                         {
-                            System.IO.File.Copy(newPath, newPath.Replace(exTemplates, configPath), true);
+                            System.IO.File.Copy(newPath, newPath.Replace(exConfigurations, configPath), true);
                         }
                     }
                     catch 
@@ -655,14 +655,14 @@ namespace Configure.Model
                             Directory.CreateDirectory(configPath);
                         }
 
-                        foreach (string dirPath in Directory.GetDirectories(exTemplates, "*", System.IO.SearchOption.AllDirectories))
+                        foreach (string dirPath in Directory.GetDirectories(exConfigurations, "*", System.IO.SearchOption.AllDirectories))
                         {
-                            Directory.CreateDirectory(dirPath.Replace(exTemplates, configPath));
+                            Directory.CreateDirectory(dirPath.Replace(exConfigurations, configPath));
                         }
 
-                        foreach (string newPath in Directory.GetFiles(exTemplates, "*.*", System.IO.SearchOption.AllDirectories))
+                        foreach (string newPath in Directory.GetFiles(exConfigurations, "*.*", System.IO.SearchOption.AllDirectories))
                         {
-                            System.IO.File.Copy(newPath, newPath.Replace(exTemplates, configPath), true);
+                            System.IO.File.Copy(newPath, newPath.Replace(exConfigurations, configPath), true);
                         }
                     }
                     catch
