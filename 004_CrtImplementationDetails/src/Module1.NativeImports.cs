@@ -10,7 +10,7 @@ internal unsafe partial class Module1
 	[DllImport("libc", CallingConvention = CallingConvention.Cdecl, EntryPoint = "strrchr", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* FindCharInString(sbyte* p0, int p1);
-	internal static unsafe sbyte* FindLastChar(sbyte* _Str, int _Ch) { sbyte* result = FindCharInString(_Str, _Ch); return result; }
+	internal static unsafe sbyte* FindLastChar(sbyte* _Str, int _Ch) { return FindCharInString(_Str, _Ch); }
 	[DllImport("libc", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* p0);
@@ -26,7 +26,7 @@ internal unsafe partial class Module1
 	/// The size is a byte count. The returned memory is native, so the garbage collector never
 	/// frees it, and each block needs one matching FreeBlock.
 	/// </summary>
-	internal static unsafe void* AllocateBlock(ulong sz) { void* result = Allocate(sz); return result; }
+	internal static unsafe void* AllocateBlock(ulong sz) { return Allocate(sz); }
 
 	[DllImport("stpmini", CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]

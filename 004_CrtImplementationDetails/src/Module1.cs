@@ -29,8 +29,7 @@ internal unsafe partial class Module1
 		if (nref==null)
 			return null;
 		// Searches the whole document, and the first matching uid wins.
-		XmlNode result = cvt.src.DocumentElement.SelectSingleNode(String.Format("//*[@uid = {0}]",XPathLiteral(nref.InnerText)));
-		return result;
+		return cvt.src.DocumentElement.SelectSingleNode(String.Format("//*[@uid = {0}]",XPathLiteral(nref.InnerText)));
 	}
 
 	/// <summary>
