@@ -175,8 +175,7 @@ internal partial class l_CATAfrSearchDlg : IDisposable
             }
         }
 
-        BitmapSource source = BitmapSource.Create(bitmap.PixelWidth, bitmap.PixelHeight, bitmap.DpiX, bitmap.DpiY, PixelFormats.Bgra32, null, pixels, stride);
-        result.Source = source;
+        result.Source = BitmapSource.Create(bitmap.PixelWidth, bitmap.PixelHeight, bitmap.DpiX, bitmap.DpiY, PixelFormats.Bgra32, null, pixels, stride);
         return result;
     }
 
