@@ -35,12 +35,12 @@ internal partial class l_CATAfrSearchDlg : IDisposable
     private Style _DescriptionStyle;
     private Style _ImageStyle1;
     private Style _IconCellStyle1;
-    private unsafe CATAfrSearchDlg* _enveloppe;
+    private unsafe CATAfrSearchDlg* _envelope;
     private Window _myWindow;
 
     private unsafe void DetachEnvelope()
     {
-        _enveloppe = null;
+        _envelope = null;
     }
 
     public void AddLine(CATSearchCmdData LineData)
@@ -175,8 +175,7 @@ internal partial class l_CATAfrSearchDlg : IDisposable
             }
         }
 
-        BitmapSource source = BitmapSource.Create(bitmap.PixelWidth, bitmap.PixelHeight, bitmap.DpiX, bitmap.DpiY, PixelFormats.Bgra32, null, pixels, stride);
-        result.Source = source;
+        result.Source = BitmapSource.Create(bitmap.PixelWidth, bitmap.PixelHeight, bitmap.DpiX, bitmap.DpiY, PixelFormats.Bgra32, null, pixels, stride);
         return result;
     }
 
