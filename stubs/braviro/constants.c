@@ -1,5 +1,5 @@
 /* Stand-in (see stub.h): the constants that BraviRo.NET's Globals reads from the native libraries
-   when it is first used (Globals.23.cs). Versions of the stream format count up from the oldest;
+   when it is first used (Globals.Constants.cs). Versions of the stream format count up from the oldest;
    the other codes are distinct numbers, with the usual values where the name fixes one. */
 #include "stub.h"
 
