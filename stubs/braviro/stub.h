@@ -1,7 +1,7 @@
 /* Stand-in for the native libraries behind BraviRo.NET: the CAD-translation and geometric-modelling
    kernel, which can't be had here. It is not that kernel. One library answers every proxy library
    name that the P/Invoke classes import (the build copies it under each name), with only the entry
-   points that the jobs reach; each entry keeps records of the objects the caller makes and answers
+   points in use; each entry keeps records of the objects the caller makes and answers
    from them. Entry points are named as the P/Invoke classes import them: CSharp_FenrovelfCGM_<member>___. */
 #ifndef BRAVIRO_STUB_H
 #define BRAVIRO_STUB_H
@@ -10,7 +10,7 @@
 
 #define FN(name) CSharp_FenrovelfCGM_##name##___
 #define EXPORT __attribute__((visibility("default")))
-/* An entry point that more than one job reaches may be written in each job's file; one copy is kept. */
+/* An entry point that several source files need may be written in each of them; one copy is kept. */
 #define SHARED __attribute__((weak, visibility("default")))
 
 /* Every object handed to the caller starts with this header. A derived object starts with its base,
@@ -42,7 +42,7 @@ char *stub_string(const char *s);
 #define UPCAST(cls) SHARED void *FN(cls##_SWIGUpcast)(void *p) { return p; }
 #define DELETE(cls) SHARED void FN(delete_##cls)(void *p) { obj_free(p); }
 
-/* system (issue 12) */
+/* system */
 /* Strings: the UTF-8 text of a CATUnicodeString, BriveLorWString or CATString (the caller frees it),
    and new ones from UTF-8. */
 char *stub_text(const void *s);
@@ -55,7 +55,7 @@ void *stub_catstring(const char *s);
    the end hook last. */
 int stub_run(void *op);
 
-/* modeller (issue 10): the session and the shapes that the modeller's operators make and read.
+/* modeller: the session and the shapes that the modeller's operators make and read.
    A container owns its factory; the factory owns what it creates (geometry, bodies) and frees it
    with the container. A body is a triangle mesh: a solid's triangles face outward, a skin's are
    one-sided, a wire holds segments and a point body nodes only. */

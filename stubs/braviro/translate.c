@@ -1,4 +1,4 @@
-/* Stand-in (see stub.h): the translator side of the kernel (issue 9, jobs J1-J8): the licence start,
+/* Stand-in (see stub.h): the translator side of the kernel: the licence start,
    which refuses every key; policies and their options, saved to and read from an XML file; documents
    read from a file; their import into entities, visualization, PMI, misc, manufacturing and mapping
    data; product structures; the export of output structures and containers; the multi-process batch.
@@ -135,7 +135,7 @@ UPCAST(BriveLorWString)
 EXPORT void *FN(new_BriveLorWString)(const char *s) { return wstr(s); }
 EXPORT char *FN(BriveLorWString_ToString)(void *w) { return stub_string(text(w)); }
 
-/* ---- J1 licence start: this stand-in has no key and accepts none ---- */
+/* ---- licence start: this stand-in has no key and accepts none ---- */
 
 enum { UNLOCK_NO_MSG, UNLOCK_ERROR, UNLOCK_INVALID_KEY, UNLOCK_KEY_EXPIRED, UNLOCK_KEY_WARN_EXPIRE,
        UNLOCK_INVALID_VERSION, UNLOCK_NOT_REGISTERED, UNLOCK_INVALID_REGISTRATION,
@@ -169,7 +169,7 @@ DELETE(BriveLorCGMSystemInitGuard)
 EXPORT void *FN(new_BriveLorCGMSystem)(void) { return obj_new(sizeof(Obj), "BriveLorCGMSystem"); }
 DELETE(BriveLorCGMSystem)
 
-/* ---- J2 policies and options ---- */
+/* ---- policies and options ---- */
 
 /* Formats by the name their option classes end with and the file extensions that name them; a
    BriveLorFormatType is the place in this table, from 1. */
@@ -547,7 +547,7 @@ typedef struct {
     Container *container;    /* the bodies of the import, made when first imported */
     Body **bodies;
     int *solids, nbodies;    /* the instance of each body */
-    double shift[3];         /* how far the import moved the bodies (J7) */
+    double shift[3];         /* how far the import moved the bodies */
     char *log;               /* the import's log file, or NULL */
 } Model;
 
@@ -769,7 +769,7 @@ static Model *model_read(const char *path)
     return m;
 }
 
-static void import_report(Model *m); /* J7 */
+static void import_report(Model *m); /* defined below, with the part's data */
 
 /* Makes the bodies of the file in a container of their own: a FACE is a fan of triangles. */
 static void model_import(Model *m)
@@ -864,7 +864,7 @@ static void *current(Handle *h, const char *kind)
     EXPORT void *FN(cls##_Current)(Handle *h) { return current(h, #elem); }
 #define COUNT(cls) EXPORT int FN(cls##_GetCount)(Handle *h) { return h->n; }
 
-/* ---- J3 documents and their import ---- */
+/* ---- documents and their import ---- */
 
 static int has(const Model *m, const char *type)
 {
@@ -1010,7 +1010,7 @@ EXPORT void *FN(BriveLorFeatureIter_Current)(Handle *h)
     return handle(h->m, "BriveLorFeature", h->items[h->pos]);
 }
 
-/* ---- J5 visualization: a node and its mesh a body, a face a FACE with its polygon ---- */
+/* ---- visualization: a node and its mesh a body, a face a FACE with its polygon ---- */
 
 UPCAST(BriveLorVisualizationImporter) UPCAST(BriveLorVisuImportResult) UPCAST(BriveLorVisualizationData)
 UPCAST(BriveLorVisuData) UPCAST(BriveLorVisuNode) UPCAST(BriveLorVisuMesh) UPCAST(BriveLorVisuFace)
@@ -1120,7 +1120,7 @@ EXPORT void FN(BriveLorVisuPolygon_GetPolygonWithIndicesCopy)(Handle *p, int *ou
         out[i] = i;
 }
 
-/* ---- J7 the part's data: PMI (DRAUGHTING_MODEL sets, ...ANNOTATION...OCCURRENCEs), layers
+/* ---- the part's data: PMI (DRAUGHTING_MODEL sets, ...ANNOTATION...OCCURRENCEs), layers
    (PRESENTATION_LAYER_ASSIGNMENT), holes (ROUND_HOLE), and each entity's original instance ---- */
 
 /* The import moves a part that reaches beyond the modeller's working space (1e8 resolutions from
@@ -1260,7 +1260,7 @@ EXPORT void *FN(BriveLorOriginalEntity_GetPID)(Handle *o)
     return wstr(pid);
 }
 
-/* ---- J4 and J6: files written ---- */
+/* ---- files written ---- */
 
 /* The schema of the STEP file to write: from the version in the policy's STEP export options. */
 static const char *const schemas[] = {"AUTOMOTIVE_DESIGN", "CONFIG_CONTROL_DESIGN",
@@ -1322,7 +1322,7 @@ static void *step_end(Writer *w)
     return obj_new(sizeof(Obj), "BriveLorResult");
 }
 
-/* J6: a solid body as a FACETED_BREP, a skin as a SHELL_BASED_SURFACE_MODEL; a triangle a FACE. */
+/* A solid body as a FACETED_BREP, a skin as a SHELL_BASED_SURFACE_MODEL; a triangle a FACE. */
 static void write_body(Writer *w, const Body *b)
 {
     int *pts = malloc((b->nnodes + 1) * sizeof(int)), *faces = malloc((b->ntris + 1) * sizeof(int)), shell;
@@ -1411,7 +1411,7 @@ EXPORT void *FN(BriveLorPartExporter_ExportWithPolicy)(void *exp, void *policy, 
     return export_part(policy, p, text(path));
 }
 
-/* J4: the input structure, read from an assembly file. Its product is the first PRODUCT_DEFINITION
+/* The input structure, read from an assembly file. Its product is the first PRODUCT_DEFINITION
    that no NEXT_ASSEMBLY_USAGE_OCCURRENCE places; the instances placed under it are its roots, and
    each definition placed under them is a reference, met once. A reference under which nothing is
    placed is a part: its document is the file named by the DOCUMENT_FILE (its id) that an
@@ -1428,7 +1428,7 @@ typedef struct {
     PSInst *insts;
     int *pds;         /* the product definition of each reference */
     int nrefs, ninsts;
-    Obj *spooler;     /* its simple spooler (J8), made when first asked for */
+    Obj *spooler;     /* its simple spooler, made when first asked for */
 } InPS;
 
 static void psref_free(PSRef *r) { free(r->name); free(r->file); free(r->kids); }
@@ -1759,7 +1759,7 @@ EXPORT void *FN(BriveLorProductStructureDataImporter_Import)(void *imp, InPS *p)
 }
 EXPORT void *FN(BriveLorPSDataImportResult_GetPMIData)(Handle *r) { return handle(r->m, "BriveLorPMIData", -1); }
 
-/* J4: the output structure, its references and instances. An instance holds its reference, a
+/* The output structure, its references and instances. An instance holds its reference, a
    reference and the structure the instances under them; a reference given a container by a CGM
    builder holds it, and is exported as a part file of its bodies. */
 typedef struct Out Out;
@@ -2015,7 +2015,7 @@ EXPORT void *FN(BriveLorProductStructureExporter_Export)(void *exp, Out *p, void
     return FN(BriveLorProductStructureExporter_ExportWithPolicy)(exp, NULL, p, path);
 }
 
-/* ---- J8 the multi-process batch: the parts of the input structure with the batch's policy, then
+/* ---- the multi-process batch: the parts of the input structure with the batch's policy, then
    the parts added with theirs, each imported as each representation type added, in turn; a part
    whose file cannot be read is passed over ---- */
 
