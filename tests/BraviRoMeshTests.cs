@@ -4,7 +4,7 @@ using System.Linq;
 using BraviRo;
 using Xunit;
 
-// Mesh processing, meshing and point clouds (jobs J18-J20) through BraviRo.NET on its native stand-in.
+// Mesh processing, meshing and point clouds through BraviRo.NET on its native stand-in.
 public class BraviRoMeshTests
 {
 	// Each test begins behind the licence start, which refuses every key.

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using BraviRo;
 using Xunit;
 
-// The modeller's jobs (J9-J17, J21) through BraviRo.NET over its native stand-in: every expected
+// The modeller, reached through BraviRo.NET over its native stand-in: every expected
 // number follows from the dimensions the test hands in.
 public class BraviRoModellerTests
 {
@@ -62,7 +62,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J9_SessionHoldsItsConfigurationUntilDisposed()
+	public void SessionHoldsItsConfigurationUntilDisposed()
 	{
 		using (CGMContainer scaled = Globals.CreateCGMContainer(CATCGMScaleCategory.ScaleL))
 			Assert.Equal(CATCGMScaleCategory.ScaleL, scaled.GetScaleCategory());
@@ -87,7 +87,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J10_MathValuesAndOperators()
+	public void MathValuesAndOperators()
 	{
 		CATMathPoint p = new CATMathPoint(1, 2, 3), q = new CATMathPoint(4, 6, 3);
 		Assert.Equal(5, p.DistanceTo(q), 12);
@@ -125,7 +125,7 @@ public class BraviRoModellerTests
 	[Theory]
 	[InlineData(new double[] { -8, 14, -7, 1 }, 0, 3, new double[] { 1, 2 })] // (x-1)(x-2)(x-4)
 	[InlineData(new double[] { 1, -1, -1, 1 }, -2, 2, new double[] { -1, 1 })] // (x-1)^2 (x+1): a double root
-	public void J11_PolynomialRootsAndDerivatives(double[] coefficients, double low, double high, double[] expected)
+	public void PolynomialRootsAndDerivatives(double[] coefficients, double low, double high, double[] expected)
 	{
 		CATMathPolynomX p = new CATMathPolynomX(3, coefficients);
 		CATMathSetOfPointsND roots = new CATMathSetOfPointsND(1, 3);
@@ -145,7 +145,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J12_GeometryFactoryCreatesAndReadsBack()
+	public void GeometryFactoryCreatesAndReadsBack()
 	{
 		using Session s = new Session();
 		CATGeoFactory f = s.Factory;
@@ -176,7 +176,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J13_CuboidAndPrismBodies()
+	public void CuboidAndPrismBodies()
 	{
 		using Session s = new Session();
 		CATBody cuboid = s.Cuboid(1, 2, 3, 10, 20, 30);
@@ -200,7 +200,7 @@ public class BraviRoModellerTests
 	[InlineData(2, 2, 2, 120, 8, 56)] // overlapping by a 2-cube
 	[InlineData(0, 0, 2, 96, 32, 32)] // sharing four side planes
 	[InlineData(4, 0, 0, 128, 0, 64)] // touching by a face
-	public void J14_BooleansAndTransformation(double x, double y, double z, double union, double common, double removal)
+	public void BooleansAndTransformation(double x, double y, double z, double union, double common, double removal)
 	{
 		using Session s = new Session();
 		CATBody part = s.Cuboid(0, 0, 0, 4, 4, 4), tool = s.Cuboid(x, y, z, 4, 4, 4);
@@ -223,7 +223,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J15_MassPropertiesAndDistance()
+	public void MassPropertiesAndDistance()
 	{
 		using Session s = new Session();
 		CATBody a = s.Cuboid(0, 0, 0, 10, 20, 30), b = s.Cuboid(13, 24, 0, 2, 2, 2);
@@ -240,7 +240,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J17_TessellationNodesAndTriangles()
+	public void TessellationNodesAndTriangles()
 	{
 		using Session s = new Session();
 		CATBody body = s.Cuboid(0, 0, 0, 1, 2, 3);
@@ -272,7 +272,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J16_PartStatesJournalAndProperties()
+	public void PartStatesJournalAndProperties()
 	{
 		using Session s = new Session();
 		CGMPart part = s.Container.GetPart();
@@ -321,7 +321,7 @@ public class BraviRoModellerTests
 	}
 
 	[Fact]
-	public void J21_ContainerToBytesAndFileAndBack()
+	public void ContainerToBytesAndFileAndBack()
 	{
 		using Session s = new Session();
 		CATBody cuboid = s.Cuboid(0, 0, 0, 1.5, 2, 3);

@@ -9,7 +9,7 @@ using Xunit;
 public class BraviRoSystemCollection { }
 
 // BraviRo.NET's system layer on the native stand-in: callbacks, errors, playback and the deprecated
-// gate around an operator run (J22); strings, units, time, environment, libraries (J23).
+// gate around an operator run; strings, units, time, environment, libraries.
 [Collection("BraviRo system")]
 public class BraviRoSystemTests
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using BraviRo;
 using Xunit;
 
-// The translation jobs of BraviRo.NET (J1-J8), run through the wrapper against the native stand-in,
+// The translation side of BraviRo.NET, run through the wrapper against the native stand-in,
 // each behind the licence call, which the stand-in refuses.
 public class BraviRoTranslationTests : IDisposable
 {
