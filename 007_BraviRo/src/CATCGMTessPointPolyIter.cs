@@ -53,7 +53,7 @@ public partial class CATCGMTessPointPolyIter : IDisposable {
   public static bool operator ==(CATCGMTessPointPolyIter a, Object b) {
     int d = opEqualsEqualsHelper(a, b);
     if (d == -1)
-      return (bool)((((a) as CATCGMTessPointPolyIter)).Handle == (((b) as CATCGMTessPointPolyIter)).Handle);
+      return a.Handle == (b as CATCGMTessPointPolyIter).Handle;
     return Convert.ToBoolean(d);
   }
 

@@ -55,7 +55,7 @@ public partial class CATCGMTessPolyIter : IDisposable {
   public static bool operator ==(CATCGMTessPolyIter a, Object b) {
     int d = opEqualsEqualsHelper(a, b);
     if (d == -1)
-      return (bool)((((a) as CATCGMTessPolyIter)).Handle == (((b) as CATCGMTessPolyIter)).Handle);
+      return a.Handle == (b as CATCGMTessPolyIter).Handle;
     return Convert.ToBoolean(d);
   }
 

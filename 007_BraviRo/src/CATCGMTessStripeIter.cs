@@ -49,7 +49,7 @@ public partial class CATCGMTessStripeIter : IDisposable {
   public static bool operator ==(CATCGMTessStripeIter a, Object b) {
     int d = opEqualsEqualsHelper(a, b);
     if (d == -1)
-      return (bool)((((a) as CATCGMTessStripeIter)).Handle == (((b) as CATCGMTessStripeIter)).Handle);
+      return a.Handle == (b as CATCGMTessStripeIter).Handle;
     return Convert.ToBoolean(d);
   }
 

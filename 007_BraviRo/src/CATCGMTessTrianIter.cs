@@ -52,7 +52,7 @@ public partial class CATCGMTessTrianIter : IDisposable {
   public static bool operator ==(CATCGMTessTrianIter a, Object b) {
     int d = opEqualsEqualsHelper(a, b);
     if (d == -1)
-      return (bool)((((a) as CATCGMTessTrianIter)).Handle == (((b) as CATCGMTessTrianIter)).Handle);
+      return a.Handle == (b as CATCGMTessTrianIter).Handle;
     return Convert.ToBoolean(d);
   }
 

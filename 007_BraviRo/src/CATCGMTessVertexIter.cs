@@ -52,7 +52,7 @@ public partial class CATCGMTessVertexIter : IDisposable {
   public static bool operator ==(CATCGMTessVertexIter a, Object b) {
     int d = opEqualsEqualsHelper(a, b);
     if (d == -1)
-      return (bool)((((a) as CATCGMTessVertexIter)).Handle == (((b) as CATCGMTessVertexIter)).Handle);
+      return a.Handle == (b as CATCGMTessVertexIter).Handle;
     return Convert.ToBoolean(d);
   }
 
