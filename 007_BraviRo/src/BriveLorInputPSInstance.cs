@@ -26,10 +26,10 @@ public class BriveLorInputPSInstance : BriveLorObject {
 	/// oTranslation is handed straight to native code, so the caller supplies that array as well.
 	/// </summary>
 	public void GetInstancePositionMatrix(ref double[,] oAffineTransform, ref double[] oTranslation) {
-	  double[] tmp, tmp1;
+	  double[] tmp;
 	  // Native code fills a flat nine-element buffer, which is then reshaped into the caller's
 	  // matrix.
-	  tmpf(tmp = new double[9], tmp1 = oTranslation);
+	  tmpf(tmp = new double[9], oTranslation);
 	  int c = 0;
 	  // Row-major copy: element c lands at [c / 3, c % 3]. For example, tmp[5] goes to [1, 2] and
 	  // tmp[8] goes to [2, 2].

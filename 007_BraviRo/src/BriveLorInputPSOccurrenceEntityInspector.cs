@@ -21,9 +21,9 @@ public class BriveLorInputPSOccurrenceEntityInspector : BriveLorObject {
 
 	/// <summary>Called if access to the position matrix is requested.</summary>
 	public void GetPositionMatrix(ref double[,] oAffineTransform, ref double[] oTranslation) {
-	  double[] tmp, tmp1;
+	  double[] tmp;
 	  // Native code fills a flat nine-element buffer.
-	  tmpf(tmp = new double[9], tmp1 = oTranslation);
+	  tmpf(tmp = new double[9], oTranslation);
 	  int c = 0;
 	  // Row-major copy: element c lands at [c / 3, c % 3]. For example, tmp[3] goes to [1, 0].
 	  for (int i = 0; i < 3; ++i)
