@@ -71,13 +71,22 @@ public class CATMathFunctionGeneral : CATCGMVirtual {
     }
     int ret = AdvancedMathematicsPInvoke.CATMathFunctionGeneral_GetDirectComponents(swigCPtr, iSizeOfComponents, ioPtr_components);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
+    WrapComponents(ioPtr_components, ioComponents);
+    return ret;
+  }
+
+  /// <summary>
+  /// Wraps each handle that a native GetDirectComponents wrote into the caller's array; slots whose
+  /// handle did not change keep their wrapper.
+  /// </summary>
+  internal static void WrapComponents(IntPtr[] handles, CATMathFunctionGeneral[] ioComponents) {
+    int iSize = ioComponents == null ? 0 : ioComponents.Length;
     for (int i = 0; i < iSize; i++) {
       IntPtr oldPtr = ioComponents [i] == null ? IntPtr.Zero : ioComponents [i].Handle;
-      if (ioPtr_components [i] != oldPtr) {
-        ioComponents [i] = ioPtr_components [i] == IntPtr.Zero ? null : new CATMathFunctionGeneral(ioPtr_components [i], false);
+      if (handles [i] != oldPtr) {
+        ioComponents [i] = handles [i] == IntPtr.Zero ? null : new CATMathFunctionGeneral(handles [i], false);
       }
     }
-    return ret;
   }
 
   public virtual short GetStreamDomainType(string ioDomain) {

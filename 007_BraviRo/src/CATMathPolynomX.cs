@@ -276,9 +276,7 @@ public class CATMathPolynomX : CATMathFunctionX {
     // Handles that the native call writes into that array are wrapped back into ioComponents.
     int ret = AdvancedMathematicsPInvoke.CATMathPolynomX_GetDirectComponents(swigCPtr, iSizeOfComponents, ioComponents_h);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
-    for (i = 0; i < ioComponents_swigarraysize; i++)
-      if (ioComponents_h[i] != ((ioComponents[i] == null) ? (IntPtr) 0 : ioComponents[i].Handle))
-        ioComponents[i] = (ioComponents_h[i] == IntPtr.Zero) ? null : new CATMathFunctionGeneral(ioComponents_h[i], false);
+    CATMathFunctionGeneral.WrapComponents(ioComponents_h, ioComponents);
     return ret;
   }
 

@@ -357,9 +357,7 @@ public class CATMathPolynomXY : CATMathFunctionXY {
     // the result is returned.
     int rv = AdvancedMathematicsPInvoke.CATMathPolynomXY_GetDirectComponents(swigCPtr, iSizeOfComponents, swig_tmpioComponents);
     if (AdvancedMathematicsPInvoke.SWIGPendingException.Pending) throw AdvancedMathematicsPInvoke.SWIGPendingException.Retrieve();
-    for (var i = 0; i < tmpioComponents; i++)
-      if (swig_tmpioComponents[i] != (ioComponents[i] is CATCGMVirtual ? ioComponents[i].Handle : IntPtr.Zero))
-        ioComponents[i] = swig_tmpioComponents[i] == IntPtr.Zero ? null : new CATMathFunctionGeneral(swig_tmpioComponents[i], false);
+    CATMathFunctionGeneral.WrapComponents(swig_tmpioComponents, ioComponents);
     return rv;
   }
 
