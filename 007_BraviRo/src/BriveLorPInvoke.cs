@@ -4948,7 +4948,7 @@ partial class BriveLorPInvoke {
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuCurve_GetBSplineDataCopy___")]
   public static extern bool BriveLorVisuCurve_GetBSplineDataCopy(HandleRef jarg1, ref double jarg2, ref int jarg3, [In, Out, MarshalAs(UnmanagedType.LPArray)] double[] jarg4, [In, Out, MarshalAs(UnmanagedType.LPArray)] double[] jarg5, ref int jarg6, [In, Out, MarshalAs(UnmanagedType.LPArray)] double[] jarg7, ref int jarg8);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuCurve_GetNumberOfBSplinePoints___")]
-  public static extern void BriveLorVisuCurve_GetNumberOfBSplinePoints(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
+  public static extern void BriveLorVisuCurve_GetNumberOfBSplinePoints(HandleRef jarg1, ref int jarg2, ref int jarg3, ref int jarg4);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuData_SWIGUpcast___")]
   public static extern IntPtr BriveLorVisuData_SWIGUpcast(IntPtr jarg1);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_new_BriveLorVisuData__SWIG_0___")]
@@ -5932,7 +5932,7 @@ partial class BriveLorPInvoke {
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuTexture_GetTextureAlpha___")]
   public static extern bool BriveLorVisuTexture_GetTextureAlpha(HandleRef jarg1, ref float jarg2);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuTexture_GetTextureFilePath___")]
-  public static extern bool BriveLorVisuTexture_GetTextureFilePath(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+  public static extern bool BriveLorVisuTexture_GetTextureFilePath(HandleRef jarg1, HandleRef jarg2, ref bool jarg3);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuTexture_GetTextureInMemoryImage___")]
   public static extern bool BriveLorVisuTexture_GetTextureInMemoryImage(HandleRef jarg1, HandleRef jarg2);
   [DllImport("BriveLorProxyCs", EntryPoint="CSharp_FenrovelfCGM_BriveLorVisuTexture_GetTextureUVName___")]

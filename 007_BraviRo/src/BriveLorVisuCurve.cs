@@ -32,12 +32,12 @@ public class BriveLorVisuCurve : BriveLorObject {
   }
 
   /// <summary>
-  /// Allocates the three output arrays, then copies into them. Each array is sized from the count
-  /// the caller passes in, so set the counts before calling. A zero count gives an empty array.
+  /// Reads the three counts from native code, allocates the output arrays to those sizes, then
+  /// copies into them. A zero count gives an empty array.
   /// </summary>
   public bool GetBSplineData(ref double oDegree, ref int oContolPointsCount, out double[] oControlPoints, out double[] oWeights, ref int oWeightsCount, out double[] oKnots, ref int oKnotCount)
   {
-    GetNumberOfBSplinePoints(oContolPointsCount, oWeightsCount, oKnotCount);
+    GetNumberOfBSplinePoints(ref oContolPointsCount, ref oWeightsCount, ref oKnotCount);
 
     oControlPoints = new double[oContolPointsCount];
     oWeights = new double[oWeightsCount];
@@ -101,8 +101,8 @@ public class BriveLorVisuCurve : BriveLorObject {
     return ret;
   }
 
-  public void GetNumberOfBSplinePoints(int ctrlPtsCnt, int weightsCnt, int knotsCnt) {
-    BriveLorPInvoke.BriveLorVisuCurve_GetNumberOfBSplinePoints(swigCPtr, ctrlPtsCnt, weightsCnt, knotsCnt);
+  public void GetNumberOfBSplinePoints(ref int ctrlPtsCnt, ref int weightsCnt, ref int knotsCnt) {
+    BriveLorPInvoke.BriveLorVisuCurve_GetNumberOfBSplinePoints(swigCPtr, ref ctrlPtsCnt, ref weightsCnt, ref knotsCnt);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
   }
 

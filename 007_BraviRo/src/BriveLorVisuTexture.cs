@@ -66,8 +66,8 @@ return swigCPtr;}
     return ret;
   }
 
-  public bool GetTextureFilePath(BriveLorWString oFilePath, bool oIsRelative) {
-    bool ret = BriveLorPInvoke.BriveLorVisuTexture_GetTextureFilePath(swigCPtr, BriveLorWString.getCPtr(oFilePath), oIsRelative);
+  public bool GetTextureFilePath(BriveLorWString oFilePath, ref bool oIsRelative) {
+    bool ret = BriveLorPInvoke.BriveLorVisuTexture_GetTextureFilePath(swigCPtr, BriveLorWString.getCPtr(oFilePath), ref oIsRelative);
     if (BriveLorPInvoke.SWIGPendingException.Pending) throw BriveLorPInvoke.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -325,13 +325,13 @@ public class CATMathStream : CATCGMVirtual {
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
-  public void ReadString(string ioString, string iReservedLabel) {
-    CATMathStreamPInvoke.CATMathStream_ReadString__SWIG_0(swigCPtr, ioString, iReservedLabel);
+  public void ReadString(ref string ioString, string iReservedLabel) {
+    CATMathStreamPInvoke.CATMathStream_ReadString__SWIG_0(swigCPtr, ref ioString, iReservedLabel);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 
-  public void ReadString(string ioString) {
-    CATMathStreamPInvoke.CATMathStream_ReadString__SWIG_1(swigCPtr, ioString);
+  public void ReadString(ref string ioString) {
+    CATMathStreamPInvoke.CATMathStream_ReadString__SWIG_1(swigCPtr, ref ioString);
     if (CATMathStreamPInvoke.SWIGPendingException.Pending) throw CATMathStreamPInvoke.SWIGPendingException.Retrieve();
   }
 

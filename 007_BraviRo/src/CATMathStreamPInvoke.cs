@@ -244,9 +244,9 @@ partial class CATMathStreamPInvoke {
   [DllImport("CATMathStreamProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATMathStream_WriteString__SWIG_1___")]
   public static extern void CATMathStream_WriteString__SWIG_1(HandleRef jarg1, string jarg2);
   [DllImport("CATMathStreamProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATMathStream_ReadString__SWIG_0___")]
-  public static extern void CATMathStream_ReadString__SWIG_0(HandleRef jarg1, string jarg2, string jarg3);
+  public static extern void CATMathStream_ReadString__SWIG_0(HandleRef jarg1, ref string jarg2, string jarg3);
   [DllImport("CATMathStreamProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATMathStream_ReadString__SWIG_1___")]
-  public static extern void CATMathStream_ReadString__SWIG_1(HandleRef jarg1, string jarg2);
+  public static extern void CATMathStream_ReadString__SWIG_1(HandleRef jarg1, ref string jarg2);
   [DllImport("CATMathStreamProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATMathStream_WriteBox__SWIG_0___")]
   public static extern void CATMathStream_WriteBox__SWIG_0(HandleRef jarg1, IntPtr jarg2, string jarg3);
   [DllImport("CATMathStreamProxyCs", EntryPoint="CSharp_FenrovelfCGM_CATMathStream_WriteBox__SWIG_1___")]

@@ -239,13 +239,13 @@ public partial class Globals {
   }
 
   /// <summary>
-  /// These getters wrap their native pointers as CATMathDirection, with ownership set to false.
+  /// These getters wrap their native pointers as CATMathDirectionf, with ownership set to false.
   /// </summary>
-  public static CATMathDirection CATMathIf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathIf_get(); CATMathDirection ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirection(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
+  public static CATMathDirectionf CATMathIf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathIf_get(); CATMathDirectionf ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirectionf(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
 
-  public static CATMathDirection CATMathJf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathJf_get(); CATMathDirection ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirection(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
+  public static CATMathDirectionf CATMathJf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathJf_get(); CATMathDirectionf ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirectionf(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
 
-  public static CATMathDirection CATMathKf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathKf_get(); CATMathDirection ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirection(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
+  public static CATMathDirectionf CATMathKf { get { global::System.IntPtr cPtr = MathematicsPInvoke.CATMathKf_get(); CATMathDirectionf ret = (cPtr == global::System.IntPtr.Zero) ? null : new CATMathDirectionf(cPtr, false); if (MathematicsPInvoke.SWIGPendingException.Pending) throw MathematicsPInvoke.SWIGPendingException.Retrieve(); return ret; } }
 
   /// <summary>
   /// The reference axis system is a native-owned constant. A zero pointer gives null.
